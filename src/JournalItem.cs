@@ -1,0 +1,11 @@
+using UnityEngine;
+
+/*
+ * Used for text journals
+ */
+ 
+public class JournalItem : InventoryItem {
+	void Start() {
+		HideInventoryOnActivate = true;
+	}
+}

@@ -1,0 +1,6 @@
+using UnityEngine;
+
+[AddComponentMenu("House/Inventory/Key Item")]
+public class KeyItem : InventoryItem {
+	public string KeyName;
+}
