@@ -32,6 +32,7 @@ namespace Host
   open OBJECT         the scene's UI wiring shows an object (close hides it)
   send OBJECT METHOD  the scene's wiring sends a message by name (buttons' targets)
   show OBJECT         print an object's state
+  (OBJECT may be NAME#N: the Nth, from 0, of the objects of that name, e.g. copies of a prefab)
   quit                OnApplicationQuit, then exit";
 
         public static int Main(string[] args)
@@ -56,6 +57,14 @@ namespace Host
 
         static GameObject Find(string name)
         {
+            int hash = name.LastIndexOf('#');
+            if (hash > 0)
+            {
+                var same = Engine.GameObjects().Where(g => g.name == name.Substring(0, hash)).ToList();
+                int n = int.Parse(name.Substring(hash + 1));
+                if (n < same.Count) return same[n];
+                throw new ArgumentException("no object named " + name);
+            }
             var go = Engine.GameObjects().FirstOrDefault(g => g.name == name && g.activeInHierarchy)
                 ?? Engine.GameObjects().FirstOrDefault(g => g.name == name);
             if (go == null) throw new ArgumentException("no object named " + name);

@@ -5,7 +5,7 @@ public class AudioDiaryPlayer : MonoBehaviour {
 	
 	public InputContext AudioDiaryInputContext; // Context to use while playing an audio diary. 
 	public AudioSource AudioDiarySource; // Source to play.
-	public string StopPromptText = "Press <StopJournal> to stop playing."; 
+	public string StopPromptText = "Press <StopDiary> to stop playing."; 
 	
 	private AudioDiary CurrentDiary;
 	private bool FromInventory;
@@ -77,9 +77,9 @@ public class AudioDiaryPlayer : MonoBehaviour {
         // Start playing audio diary subtitles from the beginning
         SubtitleManager.instance.DiaryStartedPlaying(CurrentDiary.FriendlyName);
 
-		// The text is added to the inventory only when the diary is played from the world. Replays
-		// from the inventory don't add it again.
-		if (CurrentDiary.DiaryText && !FromInventory) {
+		// The text is added to the inventory only the first time the diary is played from the world.
+		// Replays don't add it again.
+		if (CurrentDiary.DiaryText && !FromInventory && CurrentDiary.ShouldAddToInventory()) {
 			NGUI_Inventory.instance.AddItem(CurrentDiary.DiaryText, true);
 			CurrentDiary.AddedToInventory();
 		}

@@ -534,6 +534,8 @@ public class Door: MonoBehaviour, Saveable
 		
 		motor = Hinge.motor;
 		motor.force = 100;
+		// The last swing's speed would drive the loaded door away from its loaded rotation.
+		motor.targetVelocity = 0;
 		Hinge.motor = motor;
 		Hinge.useMotor = true;
 		

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 using Object=UnityEngine.Object;
-using Detox.ScriptEditor;
 
 public partial class FrontPorch : uScriptLogic
 {

@@ -4,9 +4,6 @@ using System;
 using UnityEngine;
  							
 
-[FriendlyNameAttribute("CrouchTraining", "")]
-[NodePathAttribute("Graphs")]
-[System.SerializableAttribute()]
 public partial class FrontPorch : uScriptLogic
 {
    /// <summary>

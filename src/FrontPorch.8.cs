@@ -289,5 +289,895 @@ public partial class FrontPorch : uScriptLogic
       logic_uScriptAct_SetMaterial_uScriptAct_SetMaterial_1123.SetParent(g);
    }
 
+   /// <summary>
+   /// The node events (animation and audio Finished, Toggle outputs, Gate Out) are wired once here
+   /// and released in OnDestroy, so they stay hooked while the component is disabled.
+   /// </summary>
+   public void Awake()
+   {
+      logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_62.Finished += new System.EventHandler(uScriptAct_PlayAudioSource_Finished_62);
+      logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_77.Finished += new System.EventHandler(uScriptAct_PlayAudioSource_Finished_77);
+      logic_uScriptCon_Gate_uScriptCon_Gate_93.Out += new uScriptCon_Gate.uScriptEventHandler(uScriptCon_Gate_Out_93);
+      logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_113.OnOut += new System.EventHandler(uScriptAct_ToggleComponent_OnOut_113);
+      logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_113.OffOut += new System.EventHandler(uScriptAct_ToggleComponent_OffOut_113);
+      logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_113.ToggleOut += new System.EventHandler(uScriptAct_ToggleComponent_ToggleOut_113);
+      logic_uScriptCon_Gate_uScriptCon_Gate_158.Out += new uScriptCon_Gate.uScriptEventHandler(uScriptCon_Gate_Out_158);
+      logic_uScriptCon_Gate_uScriptCon_Gate_173.Out += new uScriptCon_Gate.uScriptEventHandler(uScriptCon_Gate_Out_173);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_218.OnOut += new System.EventHandler(uScriptAct_Toggle_OnOut_218);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_218.OffOut += new System.EventHandler(uScriptAct_Toggle_OffOut_218);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_218.ToggleOut += new System.EventHandler(uScriptAct_Toggle_ToggleOut_218);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_225.OnOut += new System.EventHandler(uScriptAct_Toggle_OnOut_225);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_225.OffOut += new System.EventHandler(uScriptAct_Toggle_OffOut_225);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_225.ToggleOut += new System.EventHandler(uScriptAct_Toggle_ToggleOut_225);
+      logic_uScriptAct_MoveToLocationFixed_uScriptAct_MoveToLocationFixed_227.Finished += new System.EventHandler(uScriptAct_MoveToLocationFixed_Finished_227);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_255.OnOut += new System.EventHandler(uScriptAct_Toggle_OnOut_255);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_255.OffOut += new System.EventHandler(uScriptAct_Toggle_OffOut_255);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_255.ToggleOut += new System.EventHandler(uScriptAct_Toggle_ToggleOut_255);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_273.OnOut += new System.EventHandler(uScriptAct_Toggle_OnOut_273);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_273.OffOut += new System.EventHandler(uScriptAct_Toggle_OffOut_273);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_273.ToggleOut += new System.EventHandler(uScriptAct_Toggle_ToggleOut_273);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_298.OnOut += new System.EventHandler(uScriptAct_Toggle_OnOut_298);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_298.OffOut += new System.EventHandler(uScriptAct_Toggle_OffOut_298);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_298.ToggleOut += new System.EventHandler(uScriptAct_Toggle_ToggleOut_298);
+      logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_375.Finished += new System.EventHandler(uScriptAct_PlayAudioSource_Finished_375);
+      logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_377.Finished += new System.EventHandler(uScriptAct_PlayAudioSource_Finished_377);
+      logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_384.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_384);
+      logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_446.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_446);
+      logic_uScriptAct_LookAt_uScriptAct_LookAt_449.Finished += new System.EventHandler(uScriptAct_LookAt_Finished_449);
+      logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_505.Finished += new System.EventHandler(uScriptAct_PlayAudioSource_Finished_505);
+      logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_507.Finished += new System.EventHandler(uScriptAct_PlayAudioSource_Finished_507);
+      logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_522.Finished += new System.EventHandler(uScriptAct_PlayAudioSource_Finished_522);
+      logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_541.Finished += new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_541);
+      logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_542.OnOut += new System.EventHandler(uScriptAct_ToggleComponent_OnOut_542);
+      logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_542.OffOut += new System.EventHandler(uScriptAct_ToggleComponent_OffOut_542);
+      logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_542.ToggleOut += new System.EventHandler(uScriptAct_ToggleComponent_ToggleOut_542);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_545.OnOut += new System.EventHandler(uScriptAct_Toggle_OnOut_545);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_545.OffOut += new System.EventHandler(uScriptAct_Toggle_OffOut_545);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_545.ToggleOut += new System.EventHandler(uScriptAct_Toggle_ToggleOut_545);
+   }
+
+   public void Start()
+   {
+      SyncUnityHooks();
+      m_RegisteredForEvents = true;
+   }
+
+   public void OnEnable()
+   {
+      RegisterForUnityHooks();
+      m_RegisteredForEvents = true;
+   }
+
+   public void OnDisable()
+   {
+      UnregisterEventListeners();
+      m_RegisteredForEvents = false;
+   }
+
+   public void Update()
+   {
+      // The relay counter is cleared once a frame, while it is still below the cap.
+      if (relayCallCount < MaxRelayCallCount)
+      {
+         relayCallCount = 0;
+      }
+      if (null != m_ContinueExecution)
+      {
+         ContinueExecution continueExecution = m_ContinueExecution;
+         m_ContinueExecution = null;
+         m_Breakpoint = false;
+         continueExecution();
+         return;
+      }
+      UpdateEditorValues();
+      SyncEventListeners();
+
+      logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_5.Update();
+      logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_8.Update();
+      logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_27.Update();
+      logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_384.Update();
+      logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_446.Update();
+      logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_541.Update();
+      logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_62.Update();
+      logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_77.Update();
+      logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_375.Update();
+      logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_377.Update();
+      logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_505.Update();
+      logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_507.Update();
+      logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_522.Update();
+      if (true == logic_uScriptAct_Delay_DrivenDelay_52)
+      {
+         Relay_DrivenDelay_52();
+      }
+      if (true == logic_uScriptAct_Delay_DrivenDelay_54)
+      {
+         Relay_DrivenDelay_54();
+      }
+      if (true == logic_uScriptAct_Destroy_WaitOneTick_72)
+      {
+         Relay_WaitOneTick_72();
+      }
+      if (true == logic_uScriptAct_Destroy_WaitOneTick_74)
+      {
+         Relay_WaitOneTick_74();
+      }
+      if (true == logic_uScriptAct_Delay_DrivenDelay_76)
+      {
+         Relay_DrivenDelay_76();
+      }
+      if (true == logic_uScriptAct_Delay_DrivenDelay_94)
+      {
+         Relay_DrivenDelay_94();
+      }
+      if (true == logic_uScriptAct_Delay_DrivenDelay_95)
+      {
+         Relay_DrivenDelay_95();
+      }
+      if (true == logic_uScriptAct_Delay_DrivenDelay_96)
+      {
+         Relay_DrivenDelay_96();
+      }
+      if (true == logic_uScriptAct_Destroy_WaitOneTick_196)
+      {
+         Relay_WaitOneTick_196();
+      }
+      if (true == logic_uScriptAct_Destroy_WaitOneTick_248)
+      {
+         Relay_WaitOneTick_248();
+      }
+      if (true == logic_uScriptAct_Delay_DrivenDelay_285)
+      {
+         Relay_DrivenDelay_285();
+      }
+      if (true == logic_uScriptAct_Delay_DrivenDelay_369)
+      {
+         Relay_DrivenDelay_369();
+      }
+      if (true == logic_uScriptAct_Destroy_WaitOneTick_371)
+      {
+         Relay_WaitOneTick_371();
+      }
+      if (true == logic_uScriptAct_Destroy_WaitOneTick_373)
+      {
+         Relay_WaitOneTick_373();
+      }
+      if (true == logic_uScriptAct_Destroy_WaitOneTick_526)
+      {
+         Relay_WaitOneTick_526();
+      }
+      if (true == logic_uScriptAct_Delay_DrivenDelay_538)
+      {
+         Relay_DrivenDelay_538();
+      }
+      if (true == logic_uScriptAct_Destroy_WaitOneTick_539)
+      {
+         Relay_WaitOneTick_539();
+      }
+   }
+
+   public void OnDestroy()
+   {
+      logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_62.Finished -= new System.EventHandler(uScriptAct_PlayAudioSource_Finished_62);
+      logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_77.Finished -= new System.EventHandler(uScriptAct_PlayAudioSource_Finished_77);
+      logic_uScriptCon_Gate_uScriptCon_Gate_93.Out -= new uScriptCon_Gate.uScriptEventHandler(uScriptCon_Gate_Out_93);
+      logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_113.OnOut -= new System.EventHandler(uScriptAct_ToggleComponent_OnOut_113);
+      logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_113.OffOut -= new System.EventHandler(uScriptAct_ToggleComponent_OffOut_113);
+      logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_113.ToggleOut -= new System.EventHandler(uScriptAct_ToggleComponent_ToggleOut_113);
+      logic_uScriptCon_Gate_uScriptCon_Gate_158.Out -= new uScriptCon_Gate.uScriptEventHandler(uScriptCon_Gate_Out_158);
+      logic_uScriptCon_Gate_uScriptCon_Gate_173.Out -= new uScriptCon_Gate.uScriptEventHandler(uScriptCon_Gate_Out_173);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_218.OnOut -= new System.EventHandler(uScriptAct_Toggle_OnOut_218);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_218.OffOut -= new System.EventHandler(uScriptAct_Toggle_OffOut_218);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_218.ToggleOut -= new System.EventHandler(uScriptAct_Toggle_ToggleOut_218);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_225.OnOut -= new System.EventHandler(uScriptAct_Toggle_OnOut_225);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_225.OffOut -= new System.EventHandler(uScriptAct_Toggle_OffOut_225);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_225.ToggleOut -= new System.EventHandler(uScriptAct_Toggle_ToggleOut_225);
+      logic_uScriptAct_MoveToLocationFixed_uScriptAct_MoveToLocationFixed_227.Finished -= new System.EventHandler(uScriptAct_MoveToLocationFixed_Finished_227);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_255.OnOut -= new System.EventHandler(uScriptAct_Toggle_OnOut_255);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_255.OffOut -= new System.EventHandler(uScriptAct_Toggle_OffOut_255);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_255.ToggleOut -= new System.EventHandler(uScriptAct_Toggle_ToggleOut_255);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_273.OnOut -= new System.EventHandler(uScriptAct_Toggle_OnOut_273);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_273.OffOut -= new System.EventHandler(uScriptAct_Toggle_OffOut_273);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_273.ToggleOut -= new System.EventHandler(uScriptAct_Toggle_ToggleOut_273);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_298.OnOut -= new System.EventHandler(uScriptAct_Toggle_OnOut_298);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_298.OffOut -= new System.EventHandler(uScriptAct_Toggle_OffOut_298);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_298.ToggleOut -= new System.EventHandler(uScriptAct_Toggle_ToggleOut_298);
+      logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_375.Finished -= new System.EventHandler(uScriptAct_PlayAudioSource_Finished_375);
+      logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_377.Finished -= new System.EventHandler(uScriptAct_PlayAudioSource_Finished_377);
+      logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_384.Finished -= new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_384);
+      logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_446.Finished -= new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_446);
+      logic_uScriptAct_LookAt_uScriptAct_LookAt_449.Finished -= new System.EventHandler(uScriptAct_LookAt_Finished_449);
+      logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_505.Finished -= new System.EventHandler(uScriptAct_PlayAudioSource_Finished_505);
+      logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_507.Finished -= new System.EventHandler(uScriptAct_PlayAudioSource_Finished_507);
+      logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_522.Finished -= new System.EventHandler(uScriptAct_PlayAudioSource_Finished_522);
+      logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_541.Finished -= new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_541);
+      logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_542.OnOut -= new System.EventHandler(uScriptAct_ToggleComponent_OnOut_542);
+      logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_542.OffOut -= new System.EventHandler(uScriptAct_ToggleComponent_OffOut_542);
+      logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_542.ToggleOut -= new System.EventHandler(uScriptAct_ToggleComponent_ToggleOut_542);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_545.OnOut -= new System.EventHandler(uScriptAct_Toggle_OnOut_545);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_545.OffOut -= new System.EventHandler(uScriptAct_Toggle_OffOut_545);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_545.ToggleOut -= new System.EventHandler(uScriptAct_Toggle_ToggleOut_545);
+   }
+
+   /// <summary>
+   /// There is no editor to set breakpoints here, so a relay only holds while m_Breakpoint is set;
+   /// the held relay is kept for Update to resume.
+   /// </summary>
+   bool CheckDebugBreak(string guid, string name, ContinueExecution method)
+   {
+      if (true == m_Breakpoint)
+      {
+         if (null == m_ContinueExecution)
+         {
+            m_ContinueExecution = method;
+         }
+         return true;
+      }
+      return false;
+   }
+
+   void Instance_OnEnterTrigger_1(object o, uScript_Triggers.TriggerEventArgs e)
+   {
+      event_UnityEngine_GameObject_GameObject_1 = e.GameObject;
+      Relay_OnEnterTrigger_1();
+   }
+
+   void Instance_OnExitTrigger_1(object o, uScript_Triggers.TriggerEventArgs e)
+   {
+      event_UnityEngine_GameObject_GameObject_1 = e.GameObject;
+      Relay_OnExitTrigger_1();
+   }
+
+   void Instance_WhileInsideTrigger_1(object o, uScript_Triggers.TriggerEventArgs e)
+   {
+      event_UnityEngine_GameObject_GameObject_1 = e.GameObject;
+      Relay_WhileInsideTrigger_1();
+   }
+
+   void Instance_OnGrabbed_20(object o, System.EventArgs e)
+   {
+      Relay_OnGrabbed_20();
+   }
+
+   void Instance_OnLetGo_20(object o, System.EventArgs e)
+   {
+      Relay_OnLetGo_20();
+   }
+
+   void Instance_OnGrabbed_21(object o, System.EventArgs e)
+   {
+      Relay_OnGrabbed_21();
+   }
+
+   void Instance_OnLetGo_21(object o, System.EventArgs e)
+   {
+      Relay_OnLetGo_21();
+   }
+
+   void Instance_OnGrabbed_22(object o, System.EventArgs e)
+   {
+      Relay_OnGrabbed_22();
+   }
+
+   void Instance_OnLetGo_22(object o, System.EventArgs e)
+   {
+      Relay_OnLetGo_22();
+   }
+
+   void Instance_OnFrob_24(object o, System.EventArgs e)
+   {
+      Relay_OnFrob_24();
+   }
+
+   void Instance_DataLoadedEvent_26(object o, System.EventArgs e)
+   {
+      Relay_DataLoadedEvent_26();
+   }
+
+   void Instance_DataLoadedEvent_64(object o, System.EventArgs e)
+   {
+      Relay_DataLoadedEvent_64();
+   }
+
+   void Instance_OnExamine_79(object o, uScript_ObjectExamined.ExamineEventArgs e)
+   {
+      event_UnityEngine_GameObject_ExamineObject_79 = e.ExamineObject;
+      Relay_OnExamine_79();
+   }
+
+   void Instance_OnUnExamine_79(object o, uScript_ObjectExamined.ExamineEventArgs e)
+   {
+      event_UnityEngine_GameObject_ExamineObject_79 = e.ExamineObject;
+      Relay_OnUnExamine_79();
+   }
+
+   void Instance_DataLoadedEvent_107(object o, System.EventArgs e)
+   {
+      Relay_DataLoadedEvent_107();
+   }
+
+   void Instance_OnGrabbed_117(object o, uScript_PlayerGrabbedObject.GrabbedEventArgs e)
+   {
+      event_UnityEngine_GameObject_GrabbedObject_117 = e.GrabbedObject;
+      Relay_OnGrabbed_117();
+   }
+
+   void Instance_OnLetGo_117(object o, uScript_PlayerGrabbedObject.GrabbedEventArgs e)
+   {
+      event_UnityEngine_GameObject_GrabbedObject_117 = e.GrabbedObject;
+      Relay_OnLetGo_117();
+   }
+
+   void Instance_DataLoadedEvent_121(object o, System.EventArgs e)
+   {
+      Relay_DataLoadedEvent_121();
+   }
+
+   void Instance_DataLoadedEvent_126(object o, System.EventArgs e)
+   {
+      Relay_DataLoadedEvent_126();
+   }
+
+   void Instance_OnGrabbed_134(object o, uScript_PlayerGrabbedObject.GrabbedEventArgs e)
+   {
+      event_UnityEngine_GameObject_GrabbedObject_134 = e.GrabbedObject;
+      Relay_OnGrabbed_134();
+   }
+
+   void Instance_OnLetGo_134(object o, uScript_PlayerGrabbedObject.GrabbedEventArgs e)
+   {
+      event_UnityEngine_GameObject_GrabbedObject_134 = e.GrabbedObject;
+      Relay_OnLetGo_134();
+   }
+
+   void Instance_OnFrob_140(object o, System.EventArgs e)
+   {
+      Relay_OnFrob_140();
+   }
+
+   void Instance_OnFrob_144(object o, System.EventArgs e)
+   {
+      Relay_OnFrob_144();
+   }
+
+   void Instance_OnOpen_150(object o, System.EventArgs e)
+   {
+      Relay_OnOpen_150();
+   }
+
+   void Instance_OnClose_150(object o, System.EventArgs e)
+   {
+      Relay_OnClose_150();
+   }
+
+   void Instance_OnEnterTrigger_177(object o, uScript_Triggers.TriggerEventArgs e)
+   {
+      event_UnityEngine_GameObject_GameObject_177 = e.GameObject;
+      Relay_OnEnterTrigger_177();
+   }
+
+   void Instance_OnExitTrigger_177(object o, uScript_Triggers.TriggerEventArgs e)
+   {
+      event_UnityEngine_GameObject_GameObject_177 = e.GameObject;
+      Relay_OnExitTrigger_177();
+   }
+
+   void Instance_WhileInsideTrigger_177(object o, uScript_Triggers.TriggerEventArgs e)
+   {
+      event_UnityEngine_GameObject_GameObject_177 = e.GameObject;
+      Relay_WhileInsideTrigger_177();
+   }
+
+   void Instance_OnTrigger_179(object o, uScript_ComboLockActivated.ComboLockEventArgs e)
+   {
+      event_UnityEngine_GameObject_Combination_179 = e.Combination;
+      Relay_OnTrigger_179();
+   }
+
+   void Instance_DataLoadedEvent_188(object o, System.EventArgs e)
+   {
+      Relay_DataLoadedEvent_188();
+   }
+
+   void Instance_DataLoadedEvent_205(object o, System.EventArgs e)
+   {
+      Relay_DataLoadedEvent_205();
+   }
+
+   void Instance_OnGrabbed_209(object o, uScript_PlayerGrabbedObject.GrabbedEventArgs e)
+   {
+      event_UnityEngine_GameObject_GrabbedObject_209 = e.GrabbedObject;
+      Relay_OnGrabbed_209();
+   }
+
+   void Instance_OnLetGo_209(object o, uScript_PlayerGrabbedObject.GrabbedEventArgs e)
+   {
+      event_UnityEngine_GameObject_GrabbedObject_209 = e.GrabbedObject;
+      Relay_OnLetGo_209();
+   }
+
+   void Instance_uScriptStart_217(object o, System.EventArgs e)
+   {
+      Relay_uScriptStart_217();
+   }
+
+   void Instance_uScriptLateStart_217(object o, System.EventArgs e)
+   {
+      Relay_uScriptLateStart_217();
+   }
+
+   void Instance_uScriptStart_234(object o, System.EventArgs e)
+   {
+      Relay_uScriptStart_234();
+   }
+
+   void Instance_uScriptLateStart_234(object o, System.EventArgs e)
+   {
+      Relay_uScriptLateStart_234();
+   }
+
+   void Instance_OnTrigger_239(object o, uScript_ComboLockActivated.ComboLockEventArgs e)
+   {
+      event_UnityEngine_GameObject_Combination_239 = e.Combination;
+      Relay_OnTrigger_239();
+   }
+
+   void Instance_DataLoadedEvent_242(object o, System.EventArgs e)
+   {
+      Relay_DataLoadedEvent_242();
+   }
+
+   void Instance_DataLoadedEvent_251(object o, System.EventArgs e)
+   {
+      Relay_DataLoadedEvent_251();
+   }
+
+   void Instance_OnUnlocked_257(object o, System.EventArgs e)
+   {
+      Relay_OnUnlocked_257();
+   }
+
+   void Instance_OnJournalExited_259(object o, uScript_JournalExited.JournalExitedArgs e)
+   {
+      event_UnityEngine_GameObject_JournalName_259 = e.JournalName;
+      Relay_OnJournalExited_259();
+   }
+
+   void Instance_OnJournalExited_266(object o, uScript_JournalExited.JournalExitedArgs e)
+   {
+      event_UnityEngine_GameObject_JournalName_266 = e.JournalName;
+      Relay_OnJournalExited_266();
+   }
+
+   void Instance_OnFrob_271(object o, System.EventArgs e)
+   {
+      Relay_OnFrob_271();
+   }
+
+   void Instance_OnFrob_281(object o, System.EventArgs e)
+   {
+      Relay_OnFrob_281();
+   }
+
+   void Instance_uScriptStart_288(object o, System.EventArgs e)
+   {
+      Relay_uScriptStart_288();
+   }
+
+   void Instance_uScriptLateStart_288(object o, System.EventArgs e)
+   {
+      Relay_uScriptLateStart_288();
+   }
+
+   void Instance_uScriptStart_295(object o, System.EventArgs e)
+   {
+      Relay_uScriptStart_295();
+   }
+
+   void Instance_uScriptLateStart_295(object o, System.EventArgs e)
+   {
+      Relay_uScriptLateStart_295();
+   }
+
+   void Instance_OnFrob_296(object o, System.EventArgs e)
+   {
+      Relay_OnFrob_296();
+   }
+
+   void Instance_DataLoadedEvent_301(object o, System.EventArgs e)
+   {
+      Relay_DataLoadedEvent_301();
+   }
+
+   void Instance_DataLoadedEvent_307(object o, System.EventArgs e)
+   {
+      Relay_DataLoadedEvent_307();
+   }
+
+   void Instance_DataLoadedEvent_309(object o, System.EventArgs e)
+   {
+      Relay_DataLoadedEvent_309();
+   }
+
+   void Instance_NewGameEvent_310(object o, System.EventArgs e)
+   {
+      Relay_NewGameEvent_310();
+   }
+
+   void Instance_uScriptStart_313(object o, System.EventArgs e)
+   {
+      Relay_uScriptStart_313();
+   }
+
+   void Instance_uScriptLateStart_313(object o, System.EventArgs e)
+   {
+      Relay_uScriptLateStart_313();
+   }
+
+   void Instance_OnGrabbed_316(object o, System.EventArgs e)
+   {
+      Relay_OnGrabbed_316();
+   }
+
+   void Instance_OnLetGo_316(object o, System.EventArgs e)
+   {
+      Relay_OnLetGo_316();
+   }
+
+   void Instance_OnGrabbed_320(object o, System.EventArgs e)
+   {
+      Relay_OnGrabbed_320();
+   }
+
+   void Instance_OnLetGo_320(object o, System.EventArgs e)
+   {
+      Relay_OnLetGo_320();
+   }
+
+   void Instance_OnFrob_331(object o, System.EventArgs e)
+   {
+      Relay_OnFrob_331();
+   }
+
+   void Instance_DataLoadedEvent_346(object o, System.EventArgs e)
+   {
+      Relay_DataLoadedEvent_346();
+   }
+
+   void Instance_NewGameEvent_348(object o, System.EventArgs e)
+   {
+      Relay_NewGameEvent_348();
+   }
+
+   void Instance_uScriptStart_349(object o, System.EventArgs e)
+   {
+      Relay_uScriptStart_349();
+   }
+
+   void Instance_uScriptLateStart_349(object o, System.EventArgs e)
+   {
+      Relay_uScriptLateStart_349();
+   }
+
+   void Instance_OnGrabbed_352(object o, System.EventArgs e)
+   {
+      Relay_OnGrabbed_352();
+   }
+
+   void Instance_OnLetGo_352(object o, System.EventArgs e)
+   {
+      Relay_OnLetGo_352();
+   }
+
+   void Instance_OnFrob_366(object o, System.EventArgs e)
+   {
+      Relay_OnFrob_366();
+   }
+
+   void Instance_OnFrob_370(object o, System.EventArgs e)
+   {
+      Relay_OnFrob_370();
+   }
+
+   void Instance_OnFrob_380(object o, System.EventArgs e)
+   {
+      Relay_OnFrob_380();
+   }
+
+   void Instance_OnFrob_389(object o, System.EventArgs e)
+   {
+      Relay_OnFrob_389();
+   }
+
+   void Instance_OnFrob_393(object o, System.EventArgs e)
+   {
+      Relay_OnFrob_393();
+   }
+
+   void Instance_OnFrob_394(object o, System.EventArgs e)
+   {
+      Relay_OnFrob_394();
+   }
+
+   void Instance_OnJournalExited_400(object o, uScript_JournalExited.JournalExitedArgs e)
+   {
+      event_UnityEngine_GameObject_JournalName_400 = e.JournalName;
+      Relay_OnJournalExited_400();
+   }
+
+   void Instance_DataLoadedEvent_411(object o, System.EventArgs e)
+   {
+      Relay_DataLoadedEvent_411();
+   }
+
+   void Instance_OnFrob_421(object o, System.EventArgs e)
+   {
+      Relay_OnFrob_421();
+   }
+
+   void Instance_OnJournalExited_423(object o, uScript_JournalExited.JournalExitedArgs e)
+   {
+      event_UnityEngine_GameObject_JournalName_423 = e.JournalName;
+      Relay_OnJournalExited_423();
+   }
+
+   void Instance_OnJournalExited_434(object o, uScript_JournalExited.JournalExitedArgs e)
+   {
+      event_UnityEngine_GameObject_JournalName_434 = e.JournalName;
+      Relay_OnJournalExited_434();
+   }
+
+   void Instance_NewGameEvent_457(object o, System.EventArgs e)
+   {
+      Relay_NewGameEvent_457();
+   }
+
+   void Instance_uScriptStart_498(object o, System.EventArgs e)
+   {
+      Relay_uScriptStart_498();
+   }
+
+   void Instance_uScriptLateStart_498(object o, System.EventArgs e)
+   {
+      Relay_uScriptLateStart_498();
+   }
+
+   void Instance_uScriptStart_509(object o, System.EventArgs e)
+   {
+      Relay_uScriptStart_509();
+   }
+
+   void Instance_uScriptLateStart_509(object o, System.EventArgs e)
+   {
+      Relay_uScriptLateStart_509();
+   }
+
+   void Instance_DataLoadedEvent_511(object o, System.EventArgs e)
+   {
+      Relay_DataLoadedEvent_511();
+   }
+
+   void Instance_OnTrigger_521(object o, uScript_ComboLockActivated.ComboLockEventArgs e)
+   {
+      event_UnityEngine_GameObject_Combination_521 = e.Combination;
+      Relay_OnTrigger_521();
+   }
+
+   void Instance_OnFrob_537(object o, System.EventArgs e)
+   {
+      Relay_OnFrob_537();
+   }
+
+   void Instance_OnGrabbed_547(object o, uScript_PlayerGrabbedObject.GrabbedEventArgs e)
+   {
+      event_UnityEngine_GameObject_GrabbedObject_547 = e.GrabbedObject;
+      Relay_OnGrabbed_547();
+   }
+
+   void Instance_OnLetGo_547(object o, uScript_PlayerGrabbedObject.GrabbedEventArgs e)
+   {
+      event_UnityEngine_GameObject_GrabbedObject_547 = e.GrabbedObject;
+      Relay_OnLetGo_547();
+   }
+
+   void Instance_DataLoadedEvent_552(object o, System.EventArgs e)
+   {
+      Relay_DataLoadedEvent_552();
+   }
+
+   void uScriptAct_PlayAudioSource_Finished_62(object o, System.EventArgs e)
+   {
+      Relay_Finished_62();
+   }
+
+   void uScriptAct_PlayAudioSource_Finished_77(object o, System.EventArgs e)
+   {
+      Relay_Finished_77();
+   }
+
+   void uScriptCon_Gate_Out_93(object o, System.EventArgs e)
+   {
+      Relay_Out_93();
+   }
+
+   void uScriptAct_ToggleComponent_OnOut_113(object o, System.EventArgs e)
+   {
+      Relay_OnOut_113();
+   }
+
+   void uScriptAct_ToggleComponent_OffOut_113(object o, System.EventArgs e)
+   {
+      Relay_OffOut_113();
+   }
+
+   void uScriptAct_ToggleComponent_ToggleOut_113(object o, System.EventArgs e)
+   {
+      Relay_ToggleOut_113();
+   }
+
+   void uScriptCon_Gate_Out_158(object o, System.EventArgs e)
+   {
+      Relay_Out_158();
+   }
+
+   void uScriptCon_Gate_Out_173(object o, System.EventArgs e)
+   {
+      Relay_Out_173();
+   }
+
+   void uScriptAct_Toggle_OnOut_218(object o, System.EventArgs e)
+   {
+      Relay_OnOut_218();
+   }
+
+   void uScriptAct_Toggle_OffOut_218(object o, System.EventArgs e)
+   {
+      Relay_OffOut_218();
+   }
+
+   void uScriptAct_Toggle_ToggleOut_218(object o, System.EventArgs e)
+   {
+      Relay_ToggleOut_218();
+   }
+
+   void uScriptAct_Toggle_OnOut_225(object o, System.EventArgs e)
+   {
+      Relay_OnOut_225();
+   }
+
+   void uScriptAct_Toggle_OffOut_225(object o, System.EventArgs e)
+   {
+      Relay_OffOut_225();
+   }
+
+   void uScriptAct_Toggle_ToggleOut_225(object o, System.EventArgs e)
+   {
+      Relay_ToggleOut_225();
+   }
+
+   void uScriptAct_MoveToLocationFixed_Finished_227(object o, System.EventArgs e)
+   {
+      Relay_Finished_227();
+   }
+
+   void uScriptAct_Toggle_OnOut_255(object o, System.EventArgs e)
+   {
+      Relay_OnOut_255();
+   }
+
+   void uScriptAct_Toggle_OffOut_255(object o, System.EventArgs e)
+   {
+      Relay_OffOut_255();
+   }
+
+   void uScriptAct_Toggle_ToggleOut_255(object o, System.EventArgs e)
+   {
+      Relay_ToggleOut_255();
+   }
+
+   void uScriptAct_Toggle_OnOut_273(object o, System.EventArgs e)
+   {
+      Relay_OnOut_273();
+   }
+
+   void uScriptAct_Toggle_OffOut_273(object o, System.EventArgs e)
+   {
+      Relay_OffOut_273();
+   }
+
+   void uScriptAct_Toggle_ToggleOut_273(object o, System.EventArgs e)
+   {
+      Relay_ToggleOut_273();
+   }
+
+   void uScriptAct_Toggle_OnOut_298(object o, System.EventArgs e)
+   {
+      Relay_OnOut_298();
+   }
+
+   void uScriptAct_Toggle_OffOut_298(object o, System.EventArgs e)
+   {
+      Relay_OffOut_298();
+   }
+
+   void uScriptAct_Toggle_ToggleOut_298(object o, System.EventArgs e)
+   {
+      Relay_ToggleOut_298();
+   }
+
+   void uScriptAct_PlayAudioSource_Finished_375(object o, System.EventArgs e)
+   {
+      Relay_Finished_375();
+   }
+
+   void uScriptAct_PlayAudioSource_Finished_377(object o, System.EventArgs e)
+   {
+      Relay_Finished_377();
+   }
+
+   void uScriptAct_PlayAnimation_Finished_384(object o, System.EventArgs e)
+   {
+      Relay_Finished_384();
+   }
+
+   void uScriptAct_PlayAnimation_Finished_446(object o, System.EventArgs e)
+   {
+      Relay_Finished_446();
+   }
+
+   void uScriptAct_LookAt_Finished_449(object o, System.EventArgs e)
+   {
+      Relay_Finished_449();
+   }
+
+   void uScriptAct_PlayAudioSource_Finished_505(object o, System.EventArgs e)
+   {
+      Relay_Finished_505();
+   }
+
+   void uScriptAct_PlayAudioSource_Finished_507(object o, System.EventArgs e)
+   {
+      Relay_Finished_507();
+   }
+
+   void uScriptAct_PlayAudioSource_Finished_522(object o, System.EventArgs e)
+   {
+      Relay_Finished_522();
+   }
+
+   void uScriptAct_PlayAnimation_Finished_541(object o, System.EventArgs e)
+   {
+      Relay_Finished_541();
+   }
+
+   void uScriptAct_ToggleComponent_OnOut_542(object o, System.EventArgs e)
+   {
+      Relay_OnOut_542();
+   }
+
+   void uScriptAct_ToggleComponent_OffOut_542(object o, System.EventArgs e)
+   {
+      Relay_OffOut_542();
+   }
+
+   void uScriptAct_ToggleComponent_ToggleOut_542(object o, System.EventArgs e)
+   {
+      Relay_ToggleOut_542();
+   }
+
+   void uScriptAct_Toggle_OnOut_545(object o, System.EventArgs e)
+   {
+      Relay_OnOut_545();
+   }
+
+   void uScriptAct_Toggle_OffOut_545(object o, System.EventArgs e)
+   {
+      Relay_OffOut_545();
+   }
+
+   void uScriptAct_Toggle_ToggleOut_545(object o, System.EventArgs e)
+   {
+      Relay_ToggleOut_545();
+   }
+
 #endregion
 }

@@ -6,12 +6,345 @@ using Object = UnityEngine.Object;
 
 using Random = UnityEngine.Random;
 
-[NodePath("Graphs")]
-[FriendlyName("CrouchTraining", "")]
-[System.Serializable]
 public partial class FrontPorch : uScriptLogic
 {
 //graph functions
+
+   /// <summary>
+   /// Entering the foyer lights trigger copies the entering object into local_3 and compares it
+   /// with the player in Relay_In_2. Leaving or staying inside only keeps local_3 current.
+   /// </summary>
+   void Relay_OnEnterTrigger_1()
+   {
+      if (CheckDebugBreak("acaf80a2-5571-4429-a556-2577fea5e587", "Trigger Events", Relay_OnEnterTrigger_1)) {
+         return;
+      };
+
+      local_3_UnityEngine_GameObject = event_UnityEngine_GameObject_GameObject_1;
+      if (local_3_UnityEngine_GameObject_previous != local_3_UnityEngine_GameObject || !m_RegisteredForEvents)
+      {
+         local_3_UnityEngine_GameObject_previous = local_3_UnityEngine_GameObject;
+      }
+      Relay_In_2();
+   }
+
+   void Relay_OnExitTrigger_1()
+   {
+      if (CheckDebugBreak("acaf80a2-5571-4429-a556-2577fea5e587", "Trigger Events", Relay_OnExitTrigger_1)) {
+         return;
+      };
+
+      local_3_UnityEngine_GameObject = event_UnityEngine_GameObject_GameObject_1;
+      if (local_3_UnityEngine_GameObject_previous != local_3_UnityEngine_GameObject || !m_RegisteredForEvents)
+      {
+         local_3_UnityEngine_GameObject_previous = local_3_UnityEngine_GameObject;
+      }
+   }
+
+   void Relay_WhileInsideTrigger_1()
+   {
+      if (CheckDebugBreak("acaf80a2-5571-4429-a556-2577fea5e587", "Trigger Events", Relay_WhileInsideTrigger_1)) {
+         return;
+      };
+
+      local_3_UnityEngine_GameObject = event_UnityEngine_GameObject_GameObject_1;
+      if (local_3_UnityEngine_GameObject_previous != local_3_UnityEngine_GameObject || !m_RegisteredForEvents)
+      {
+         local_3_UnityEngine_GameObject_previous = local_3_UnityEngine_GameObject;
+      }
+   }
+
+   /// <summary>
+   /// Compares the object in the foyer lights trigger (local_3) with the player (local_4) by tag.
+   /// Only Same goes on, to the LightsOn modifier check in Relay_In_215.
+   /// </summary>
+   void Relay_In_2()
+   {
+      if(relayCallCount++ < MaxRelayCallCount)
+      {
+      if (CheckDebugBreak("a1dca234-ff71-441e-80f2-663865a5adbc", "Compare GameObjects", Relay_In_2)) {
+         return;
+      };
+
+         if (local_3_UnityEngine_GameObject_previous != local_3_UnityEngine_GameObject || !m_RegisteredForEvents)
+         {
+            local_3_UnityEngine_GameObject_previous = local_3_UnityEngine_GameObject;
+         }
+         logic_uScriptCon_CompareGameObjects_A_2 = local_3_UnityEngine_GameObject;
+         if (local_4_UnityEngine_GameObject_previous != local_4_UnityEngine_GameObject || !m_RegisteredForEvents)
+         {
+            local_4_UnityEngine_GameObject_previous = local_4_UnityEngine_GameObject;
+         }
+         logic_uScriptCon_CompareGameObjects_B_2 = local_4_UnityEngine_GameObject;
+         logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_2.In(logic_uScriptCon_CompareGameObjects_A_2, logic_uScriptCon_CompareGameObjects_B_2, logic_uScriptCon_CompareGameObjects_CompareByTag_2, logic_uScriptCon_CompareGameObjects_CompareByName_2, logic_uScriptCon_CompareGameObjects_ReportNull_2);
+         bool logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_2_Same = logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_2.Same;
+
+
+         if (logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_2_Same == true)
+         {
+            Relay_In_215();
+         }
+      }
+      else
+      {
+         uScriptDebug.Log("Possible infinite loop detected in uScript FrontPorch.uscript at Compare GameObjects.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+
+   }
+
+   /// <summary>
+   /// Plays the sewing table's clip when it is frobbed; on Out the table's frob distance is set in
+   /// Relay_In_6. Relay_In_27 is the same clip played at load time.
+   /// </summary>
+   void Relay_In_5()
+   {
+      if(relayCallCount++ < MaxRelayCallCount)
+      {
+      if (CheckDebugBreak("584c1497-dbeb-4b92-bb26-7556875215a9", "Play Animation", Relay_In_5)) {
+         return;
+      };
+
+         logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_5.In(logic_uScriptAct_PlayAnimation_Target_5, logic_uScriptAct_PlayAnimation_Animation_5, logic_uScriptAct_PlayAnimation_SpeedFactor_5, logic_uScriptAct_PlayAnimation_AnimWrapMode_5, logic_uScriptAct_PlayAnimation_StopOtherAnimations_5);
+         bool logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_5_Out = logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_5.Out;
+
+
+         if (logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_5_Out == true)
+         {
+            Relay_In_6();
+         }
+      }
+      else
+      {
+         uScriptDebug.Log("Possible infinite loop detected in uScript FrontPorch.uscript at Play Animation.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+
+   }
+
+   /// <summary>
+   /// Sets the sewing table's ValidFrobDistance (property 7), then stores SewingMachineOpen in
+   /// Relay_Store_23.
+   /// </summary>
+   void Relay_In_6()
+   {
+      if(relayCallCount++ < MaxRelayCallCount)
+      {
+      if (CheckDebugBreak("07d13e4b-84fd-48be-a824-56233b42b2bb", "Set Float", Relay_In_6)) {
+         return;
+      };
+
+         logic_uScriptAct_SetFloat_uScriptAct_SetFloat_6.In(logic_uScriptAct_SetFloat_Value_6, out logic_uScriptAct_SetFloat_Target_6);
+
+         property_ValidFrobDistance_Detox_ScriptEditor_Parameter_ValidFrobDistance_7 = logic_uScriptAct_SetFloat_Target_6;
+         property_ValidFrobDistance_Detox_ScriptEditor_Parameter_ValidFrobDistance_7_Set_Refresh();
+         bool logic_uScriptAct_SetFloat_uScriptAct_SetFloat_6_Out = logic_uScriptAct_SetFloat_uScriptAct_SetFloat_6.Out;
+
+
+         if (logic_uScriptAct_SetFloat_uScriptAct_SetFloat_6_Out == true)
+         {
+            Relay_Store_23();
+         }
+      }
+      else
+      {
+         uScriptDebug.Log("Possible infinite loop detected in uScript FrontPorch.uscript at Set Float.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+
+   }
+
+   /// <summary>
+   /// Flickers the five foyer chandelier lights, then on Out stores EntryLightFlicker and plays
+   /// the flicker sound (Relay_Store_37).
+   /// </summary>
+   void Relay_In_8()
+   {
+      if(relayCallCount++ < MaxRelayCallCount)
+      {
+      if (CheckDebugBreak("26374fcd-a71e-402c-9254-b92f4272c5f2", "Play Animation", Relay_In_8)) {
+         return;
+      };
+
+         logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_8.In(logic_uScriptAct_PlayAnimation_Target_8, logic_uScriptAct_PlayAnimation_Animation_8, logic_uScriptAct_PlayAnimation_SpeedFactor_8, logic_uScriptAct_PlayAnimation_AnimWrapMode_8, logic_uScriptAct_PlayAnimation_StopOtherAnimations_8);
+         bool logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_8_Out = logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_8.Out;
+
+
+         if (logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_8_Out == true)
+         {
+            Relay_Store_37();
+         }
+      }
+      else
+      {
+         uScriptDebug.Log("Possible infinite loop detected in uScript FrontPorch.uscript at Play Animation.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+
+   }
+
+   /// <summary>
+   /// Plays the diary held in local_11. Its flag was stored just before, in Relay_Store_38.
+   /// </summary>
+   void Relay_In_10()
+   {
+      if(relayCallCount++ < MaxRelayCallCount)
+      {
+      if (CheckDebugBreak("02d968c4-be9d-454e-ba0f-6ad49ad0fc55", "Play Audio Diary", Relay_In_10)) {
+         return;
+      };
+
+         logic_uScriptAct_PlayAudioDiary_Diary_10 = local_11_System_String;
+         logic_uScriptAct_PlayAudioDiary_uScriptAct_PlayAudioDiary_10.In(logic_uScriptAct_PlayAudioDiary_Diary_10);
+      }
+      else
+      {
+         uScriptDebug.Log("Possible infinite loop detected in uScript FrontPorch.uscript at Play Audio Diary.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+
+   }
+
+   /// <summary>
+   /// Plays the diary held in local_14. Its flag was stored just before, in Relay_Store_39.
+   /// </summary>
+   void Relay_In_13()
+   {
+      if(relayCallCount++ < MaxRelayCallCount)
+      {
+      if (CheckDebugBreak("0ab18361-6a40-48d5-97c0-02dedb4d132c", "Play Audio Diary", Relay_In_13)) {
+         return;
+      };
+
+         logic_uScriptAct_PlayAudioDiary_Diary_13 = local_14_System_String;
+         logic_uScriptAct_PlayAudioDiary_uScriptAct_PlayAudioDiary_13.In(logic_uScriptAct_PlayAudioDiary_Diary_13);
+      }
+      else
+      {
+         uScriptDebug.Log("Possible infinite loop detected in uScript FrontPorch.uscript at Play Audio Diary.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+
+   }
+
+   /// <summary>
+   /// Plays the diary held in local_17, then on Out stores its flag in Relay_Store_40.
+   /// </summary>
+   void Relay_In_16()
+   {
+      if(relayCallCount++ < MaxRelayCallCount)
+      {
+      if (CheckDebugBreak("eae3ef22-a429-49d0-98c2-dd267b8e0bda", "Play Audio Diary", Relay_In_16)) {
+         return;
+      };
+
+         logic_uScriptAct_PlayAudioDiary_Diary_16 = local_17_System_String;
+         logic_uScriptAct_PlayAudioDiary_uScriptAct_PlayAudioDiary_16.In(logic_uScriptAct_PlayAudioDiary_Diary_16);
+         bool logic_uScriptAct_PlayAudioDiary_uScriptAct_PlayAudioDiary_16_Out = logic_uScriptAct_PlayAudioDiary_uScriptAct_PlayAudioDiary_16.Out;
+
+
+         if (logic_uScriptAct_PlayAudioDiary_uScriptAct_PlayAudioDiary_16_Out == true)
+         {
+            Relay_Store_40();
+         }
+      }
+      else
+      {
+         uScriptDebug.Log("Possible infinite loop detected in uScript FrontPorch.uscript at Play Audio Diary.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+
+   }
+
+   /// <summary>
+   /// Grabbing the tape (local_15) does nothing; letting it go reads the FirstHangout flag in
+   /// Relay_Read_43.
+   /// </summary>
+   void Relay_OnGrabbed_20()
+   {
+      if (CheckDebugBreak("7355aa0c-8d46-42da-8c85-f5c30079b5f5", "Object Grabbed", Relay_OnGrabbed_20)) {
+         return;
+      };
+   }
+
+   void Relay_OnLetGo_20()
+   {
+      if (CheckDebugBreak("7355aa0c-8d46-42da-8c85-f5c30079b5f5", "Object Grabbed", Relay_OnLetGo_20)) {
+         return;
+      };
+      Relay_Read_43();
+   }
+
+   /// <summary>
+   /// Letting go of the hair dye (local_12) reads the HairDye flag in Relay_Read_42.
+   /// </summary>
+   void Relay_OnGrabbed_21()
+   {
+      if (CheckDebugBreak("b19ffe7f-28a3-425a-8baf-5e0b09b78353", "Object Grabbed", Relay_OnGrabbed_21)) {
+         return;
+      };
+   }
+
+   void Relay_OnLetGo_21()
+   {
+      if (CheckDebugBreak("b19ffe7f-28a3-425a-8baf-5e0b09b78353", "Object Grabbed", Relay_OnLetGo_21)) {
+         return;
+      };
+      Relay_Read_42();
+   }
+
+   /// <summary>
+   /// Letting go of the book (local_9) reads the ImportantDiscovery flag in Relay_Read_41.
+   /// </summary>
+   void Relay_OnGrabbed_22()
+   {
+      if (CheckDebugBreak("bd528371-f4db-4141-83f4-dd1b45142376", "Object Grabbed", Relay_OnGrabbed_22)) {
+         return;
+      };
+   }
+
+   void Relay_OnLetGo_22()
+   {
+      if (CheckDebugBreak("bd528371-f4db-4141-83f4-dd1b45142376", "Object Grabbed", Relay_OnLetGo_22)) {
+         return;
+      };
+      Relay_Read_41();
+   }
+
+   /// <summary>
+   /// Stores SewingMachineOpen, which Relay_Read_30 reads when a game is loaded. Nothing follows.
+   /// </summary>
+   void Relay_Store_23()
+   {
+      if(relayCallCount++ < MaxRelayCallCount)
+      {
+      if (CheckDebugBreak("0131f1cf-4dce-4b52-8cd9-d019a2493bb8", "Store Bool Value", Relay_Store_23)) {
+         return;
+      };
+
+         logic_uScriptAct_StoreBoolValue_uScriptAct_StoreBoolValue_23.Store(logic_uScriptAct_StoreBoolValue_name_23, logic_uScriptAct_StoreBoolValue_value_23);
+      }
+      else
+      {
+         uScriptDebug.Log("Possible infinite loop detected in uScript FrontPorch.uscript at Store Bool Value.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+
+   }
+
+   /// <summary>
+   /// Frobbing the sewing table (local_25) plays its clip in Relay_In_5.
+   /// </summary>
+   void Relay_OnFrob_24()
+   {
+      if (CheckDebugBreak("599618cf-42da-44d5-91ea-9b8740d33e4a", "Object Frobbed", Relay_OnFrob_24)) {
+         return;
+      };
+      Relay_In_5();
+   }
+
+   /// <summary>
+   /// After a load, the SewingMachineOpen flag is read in Relay_Read_30.
+   /// </summary>
+   void Relay_DataLoadedEvent_26()
+   {
+      if (CheckDebugBreak("2fd0b14e-f4a1-4e0f-b066-a938fd7abdad", "Data Loaded", Relay_DataLoadedEvent_26)) {
+         return;
+      };
+      Relay_Read_30();
+   }
 
    void Relay_In_27()
    {

@@ -13,7 +13,7 @@ public partial class FrontPorch : uScriptLogic
     /// Ceiling for relayCallCount, declared alongside it. At 1000 it is far above the handful of
     /// relays a single event normally passes through.
     /// </summary>
-    private const int MaxRelayCallCount = 1000;
+    private int MaxRelayCallCount = 1000;
                 
     /// <summary>
     /// The GameObject this graph is attached to. It stays null until the graph is bound to an
@@ -32,9 +32,9 @@ public partial class FrontPorch : uScriptLogic
     private bool m_RegisteredForEvents = false;
 
     /// <summary>
-    /// Starts at Continue, so execution is not paused unless something changes this value.
+    /// The relay to resume after a debug break. It starts null, so Update has nothing to resume.
     /// </summary>
-    private ContinueExecution m_ContinueExecution = ContinueExecution.Continue;
+    private ContinueExecution m_ContinueExecution;
 
     /// <summary>
     /// Breakpoint flag. It defaults to false, so a fresh instance does not halt.

@@ -41,10 +41,9 @@ public partial class IntroOutro : uScriptLogic
    
                      logic_uScriptAct_PlayAnimation_Target_77 = local_Target_397_UnityEngine_GameObject.ToArray();
      
-                    System.Int32 local_StopOtherAnimations_400_System_Int32 = (System.Int32)0;
+                    System.Boolean local_StopOtherAnimations_400_System_Int32 = false;
    
-                    // The node takes the stop flag as an int. The zero it is initialised with is
-                    // always overwritten before the call.
+                    // The false it is initialised with is always overwritten before the call.
                     local_StopOtherAnimations_400_System_Int32 = logic_uScriptAct_PlayAnimation_StopOtherAnimations_77;
    
    
@@ -146,7 +145,7 @@ public partial class IntroOutro : uScriptLogic
    
                      logic_uScriptAct_PlayAnimation_Target_82 = local_Target_86_UnityEngine_GameObject.ToArray();
      
-                    System.Int32 local_StopOtherAnimations_89_System_Int32 = (System.Int32)0;
+                    System.Boolean local_StopOtherAnimations_89_System_Int32 = false;
    
                     local_StopOtherAnimations_89_System_Int32 = logic_uScriptAct_PlayAnimation_StopOtherAnimations_82;
    
@@ -507,7 +506,7 @@ public partial class IntroOutro : uScriptLogic
    
                      logic_uScriptAct_PlayAnimation_Target_88 = local_Target_103_UnityEngine_GameObject.ToArray();
      
-                    System.Int32 local_StopOtherAnimations_106_System_Int32 = (System.Int32)0;
+                    System.Boolean local_StopOtherAnimations_106_System_Int32 = false;
    
                     local_StopOtherAnimations_106_System_Int32 = logic_uScriptAct_PlayAnimation_StopOtherAnimations_88;
    

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Xml.XPath;
 using System.Xml.Schema;
 using UnityEngine;
-using Device;
 using Random = UnityEngine.Random;
 
 public partial class IntroOutro : uScriptLogic

@@ -4,9 +4,6 @@ using System.Xml.XPath;
 /// INSERT USING STATEMENTS - DO NOT REMOVE THIS LINE!
 using UnityEngine;
 
-[System.Serializable]
-[FriendlyName("Untitled")]
-[NodePath("Graphs")]
 public partial class IntroOutro : uScriptLogic
 {
 
@@ -273,5 +270,23 @@ public partial class IntroOutro : uScriptLogic
       uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("cf652b5c-6154-4380-b2d0-4d5244749cc1", (System.Object)property_mute_Detox_ScriptEditor_Parameter_mute_313);
       //// Detox : ScriptEditor : Parameter : mute (property) ////
       uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("4044d8e7-f82e-40f0-a258-3ab4258ee589", (System.Object)property_mute_Detox_ScriptEditor_Parameter_mute_314);
+   }
+
+   /// <summary>
+   /// Every relay asks here before running its node. While the breakpoint is on, the node is held
+   /// instead of run; the first one held is kept in m_ContinueExecution, and Update resumes it on
+   /// the next frame.
+   /// </summary>
+   private bool CheckDebugBreak(string guid, string name, ContinueExecution method)
+   {
+      if (true == m_Breakpoint)
+      {
+         if (null == m_ContinueExecution)
+         {
+            m_ContinueExecution = method;
+         }
+         return true;
+      }
+      return false;
    }
 }

@@ -327,4 +327,105 @@ public partial class IntroOutro : uScriptLogic {
          Relay_DrivenDelay_311();
       }
    }
+   /// <summary>
+   /// Takes off the node-event handlers that Awake attached, so a destroyed graph's nodes no
+   /// longer call into it.
+   /// </summary>
+   public void OnDestroy() {
+      logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_1.Finished -= new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_1);
+      logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_3.Finished -= new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_3);
+      logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_29.Finished -= new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_29);
+      logic_uScriptCon_Gate_uScriptCon_Gate_43.Out -= new uScriptCon_Gate.uScriptEventHandler(uScriptCon_Gate_Out_43);
+      logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_51.Finished -= new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_51);
+      logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_54.Finished -= new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_54);
+      logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_55.Finished -= new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_55);
+      logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_64.Finished -= new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_64);
+      logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_66.Finished -= new System.EventHandler(uScriptAct_PlayAudioSource_Finished_66);
+      logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_76.Finished -= new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_76);
+      logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_77.Finished -= new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_77);
+      logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_82.Finished -= new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_82);
+      logic_uScriptCon_Gate_uScriptCon_Gate_85.Out -= new uScriptCon_Gate.uScriptEventHandler(uScriptCon_Gate_Out_85);
+      logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_88.Finished -= new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_88);
+      logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_93.Finished -= new System.EventHandler(uScriptAct_PlayAudioSource_Finished_93);
+      logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_95.Finished -= new System.EventHandler(uScriptAct_PlayAudioSource_Finished_95);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_110.OnOut -= new System.EventHandler(uScriptAct_Toggle_OnOut_110);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_110.OffOut -= new System.EventHandler(uScriptAct_Toggle_OffOut_110);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_110.ToggleOut -= new System.EventHandler(uScriptAct_Toggle_ToggleOut_110);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_112.OnOut -= new System.EventHandler(uScriptAct_Toggle_OnOut_112);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_112.OffOut -= new System.EventHandler(uScriptAct_Toggle_OffOut_112);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_112.ToggleOut -= new System.EventHandler(uScriptAct_Toggle_ToggleOut_112);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_116.OnOut -= new System.EventHandler(uScriptAct_Toggle_OnOut_116);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_116.OffOut -= new System.EventHandler(uScriptAct_Toggle_OffOut_116);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_116.ToggleOut -= new System.EventHandler(uScriptAct_Toggle_ToggleOut_116);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_117.OnOut -= new System.EventHandler(uScriptAct_Toggle_OnOut_117);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_117.OffOut -= new System.EventHandler(uScriptAct_Toggle_OffOut_117);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_117.ToggleOut -= new System.EventHandler(uScriptAct_Toggle_ToggleOut_117);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_124.OnOut -= new System.EventHandler(uScriptAct_Toggle_OnOut_124);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_124.OffOut -= new System.EventHandler(uScriptAct_Toggle_OffOut_124);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_124.ToggleOut -= new System.EventHandler(uScriptAct_Toggle_ToggleOut_124);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_125.OnOut -= new System.EventHandler(uScriptAct_Toggle_OnOut_125);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_125.OffOut -= new System.EventHandler(uScriptAct_Toggle_OffOut_125);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_125.ToggleOut -= new System.EventHandler(uScriptAct_Toggle_ToggleOut_125);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_140.OnOut -= new System.EventHandler(uScriptAct_Toggle_OnOut_140);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_140.OffOut -= new System.EventHandler(uScriptAct_Toggle_OffOut_140);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_140.ToggleOut -= new System.EventHandler(uScriptAct_Toggle_ToggleOut_140);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_143.OnOut -= new System.EventHandler(uScriptAct_Toggle_OnOut_143);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_143.OffOut -= new System.EventHandler(uScriptAct_Toggle_OffOut_143);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_143.ToggleOut -= new System.EventHandler(uScriptAct_Toggle_ToggleOut_143);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_145.OnOut -= new System.EventHandler(uScriptAct_Toggle_OnOut_145);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_145.OffOut -= new System.EventHandler(uScriptAct_Toggle_OffOut_145);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_145.ToggleOut -= new System.EventHandler(uScriptAct_Toggle_ToggleOut_145);
+      logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_149.Finished -= new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_149);
+      logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_152.Finished -= new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_152);
+      logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_153.Finished -= new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_153);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_181.OnOut -= new System.EventHandler(uScriptAct_Toggle_OnOut_181);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_181.OffOut -= new System.EventHandler(uScriptAct_Toggle_OffOut_181);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_181.ToggleOut -= new System.EventHandler(uScriptAct_Toggle_ToggleOut_181);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_184.OnOut -= new System.EventHandler(uScriptAct_Toggle_OnOut_184);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_184.OffOut -= new System.EventHandler(uScriptAct_Toggle_OffOut_184);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_184.ToggleOut -= new System.EventHandler(uScriptAct_Toggle_ToggleOut_184);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_194.OnOut -= new System.EventHandler(uScriptAct_Toggle_OnOut_194);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_194.OffOut -= new System.EventHandler(uScriptAct_Toggle_OffOut_194);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_194.ToggleOut -= new System.EventHandler(uScriptAct_Toggle_ToggleOut_194);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_196.OnOut -= new System.EventHandler(uScriptAct_Toggle_OnOut_196);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_196.OffOut -= new System.EventHandler(uScriptAct_Toggle_OffOut_196);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_196.ToggleOut -= new System.EventHandler(uScriptAct_Toggle_ToggleOut_196);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_202.OnOut -= new System.EventHandler(uScriptAct_Toggle_OnOut_202);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_202.OffOut -= new System.EventHandler(uScriptAct_Toggle_OffOut_202);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_202.ToggleOut -= new System.EventHandler(uScriptAct_Toggle_ToggleOut_202);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_204.OnOut -= new System.EventHandler(uScriptAct_Toggle_OnOut_204);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_204.OffOut -= new System.EventHandler(uScriptAct_Toggle_OffOut_204);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_204.ToggleOut -= new System.EventHandler(uScriptAct_Toggle_ToggleOut_204);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_206.OnOut -= new System.EventHandler(uScriptAct_Toggle_OnOut_206);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_206.OffOut -= new System.EventHandler(uScriptAct_Toggle_OffOut_206);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_206.ToggleOut -= new System.EventHandler(uScriptAct_Toggle_ToggleOut_206);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_208.OnOut -= new System.EventHandler(uScriptAct_Toggle_OnOut_208);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_208.OffOut -= new System.EventHandler(uScriptAct_Toggle_OffOut_208);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_208.ToggleOut -= new System.EventHandler(uScriptAct_Toggle_ToggleOut_208);
+      logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_213.Finished -= new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_213);
+      logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_214.Finished -= new System.EventHandler(uScriptAct_PlayAudioSource_Finished_214);
+      logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_219.Finished -= new System.EventHandler(uScriptAct_PlayAudioSource_Finished_219);
+      logic_uScriptCon_Gate_uScriptCon_Gate_233.Out -= new uScriptCon_Gate.uScriptEventHandler(uScriptCon_Gate_Out_233);
+      logic_uScriptCon_Gate_uScriptCon_Gate_246.Out -= new uScriptCon_Gate.uScriptEventHandler(uScriptCon_Gate_Out_246);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_262.OnOut -= new System.EventHandler(uScriptAct_Toggle_OnOut_262);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_262.OffOut -= new System.EventHandler(uScriptAct_Toggle_OffOut_262);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_262.ToggleOut -= new System.EventHandler(uScriptAct_Toggle_ToggleOut_262);
+      logic_uScriptCon_Gate_uScriptCon_Gate_271.Out -= new uScriptCon_Gate.uScriptEventHandler(uScriptCon_Gate_Out_271);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_278.OnOut -= new System.EventHandler(uScriptAct_Toggle_OnOut_278);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_278.OffOut -= new System.EventHandler(uScriptAct_Toggle_OffOut_278);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_278.ToggleOut -= new System.EventHandler(uScriptAct_Toggle_ToggleOut_278);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_288.OnOut -= new System.EventHandler(uScriptAct_Toggle_OnOut_288);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_288.OffOut -= new System.EventHandler(uScriptAct_Toggle_OffOut_288);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_288.ToggleOut -= new System.EventHandler(uScriptAct_Toggle_ToggleOut_288);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_295.OnOut -= new System.EventHandler(uScriptAct_Toggle_OnOut_295);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_295.OffOut -= new System.EventHandler(uScriptAct_Toggle_OffOut_295);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_295.ToggleOut -= new System.EventHandler(uScriptAct_Toggle_ToggleOut_295);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_297.OnOut -= new System.EventHandler(uScriptAct_Toggle_OnOut_297);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_297.OffOut -= new System.EventHandler(uScriptAct_Toggle_OffOut_297);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_297.ToggleOut -= new System.EventHandler(uScriptAct_Toggle_ToggleOut_297);
+      logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_298.Finished -= new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_298);
+      logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_301.Finished -= new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_301);
+      logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_302.Finished -= new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_302);
+      logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_305.Finished -= new uScriptAct_PlayAnimation.uScriptEventHandler(uScriptAct_PlayAnimation_Finished_305);
+   }
 }

@@ -5,9 +5,325 @@ using UnityEngine;
 public partial class IntroOutro : uScriptLogic
 {
     /// <summary>
+    /// Each event handler copies what its event carries into the graph's event fields, then runs
+    /// the relay of that event.
+    /// </summary>
+    private void Instance_uScriptStart_0(object o, System.EventArgs e) {
+        Relay_uScriptStart_0();
+    }
+    private void Instance_uScriptLateStart_0(object o, System.EventArgs e) {
+        Relay_uScriptLateStart_0();
+    }
+    private void Instance_uScriptStart_4(object o, System.EventArgs e) {
+        Relay_uScriptStart_4();
+    }
+    private void Instance_uScriptLateStart_4(object o, System.EventArgs e) {
+        Relay_uScriptLateStart_4();
+    }
+    private void Instance_OnCommand_17(object o, uScript_PlayerCommand.PlayerCommandArgs e) {
+        event_UnityEngine_GameObject_Command_17 = e.Command;
+        Relay_OnCommand_17();
+    }
+    private void Instance_DataLoadedEvent_28(object o, System.EventArgs e) {
+        Relay_DataLoadedEvent_28();
+    }
+    private void Instance_NewGameEvent_41(object o, System.EventArgs e) {
+        Relay_NewGameEvent_41();
+    }
+    private void Instance_uScriptStart_60(object o, System.EventArgs e) {
+        Relay_uScriptStart_60();
+    }
+    private void Instance_uScriptLateStart_60(object o, System.EventArgs e) {
+        Relay_uScriptLateStart_60();
+    }
+    private void Instance_OnFrob_98(object o, System.EventArgs e) {
+        Relay_OnFrob_98();
+    }
+    private void Instance_NewGameEvent_102(object o, System.EventArgs e) {
+        Relay_NewGameEvent_102();
+    }
+    private void Instance_uScriptStart_107(object o, System.EventArgs e) {
+        Relay_uScriptStart_107();
+    }
+    private void Instance_uScriptLateStart_107(object o, System.EventArgs e) {
+        Relay_uScriptLateStart_107();
+    }
+    private void Instance_OnCommand_229(object o, uScript_PlayerCommand.PlayerCommandArgs e) {
+        event_UnityEngine_GameObject_Command_229 = e.Command;
+        Relay_OnCommand_229();
+    }
+    private void Instance_OnEnterTrigger_234(object o, uScript_Triggers.TriggerEventArgs e) {
+        event_UnityEngine_GameObject_GameObject_234 = e.GameObject;
+        Relay_OnEnterTrigger_234();
+    }
+    private void Instance_OnExitTrigger_234(object o, uScript_Triggers.TriggerEventArgs e) {
+        event_UnityEngine_GameObject_GameObject_234 = e.GameObject;
+        Relay_OnExitTrigger_234();
+    }
+    private void Instance_WhileInsideTrigger_234(object o, uScript_Triggers.TriggerEventArgs e) {
+        event_UnityEngine_GameObject_GameObject_234 = e.GameObject;
+        Relay_WhileInsideTrigger_234();
+    }
+    private void Instance_OnStarted_244(object o, System.EventArgs e) {
+        Relay_OnStarted_244();
+    }
+    private void Instance_OnStopped_244(object o, System.EventArgs e) {
+        Relay_OnStopped_244();
+    }
+    private void Instance_OnJournalExited_251(object o, uScript_JournalExited.JournalExitedArgs e) {
+        event_UnityEngine_GameObject_JournalName_251 = e.JournalName;
+        Relay_OnJournalExited_251();
+    }
+    private void Instance_OnStarted_269(object o, System.EventArgs e) {
+        Relay_OnStarted_269();
+    }
+    private void Instance_OnStopped_269(object o, System.EventArgs e) {
+        Relay_OnStopped_269();
+    }
+    /// <summary>
     /// These handlers only adapt the node events to their relays. The sender and event arguments
     /// are ignored.
     /// </summary>
+    private void uScriptAct_PlayAnimation_Finished_1(object o, System.EventArgs e) {
+        Relay_Finished_1();
+    }
+    private void uScriptAct_PlayAnimation_Finished_3(object o, System.EventArgs e) {
+        Relay_Finished_3();
+    }
+    private void uScriptAct_PlayAnimation_Finished_29(object o, System.EventArgs e) {
+        Relay_Finished_29();
+    }
+    private void uScriptCon_Gate_Out_43(object o, System.EventArgs e) {
+        Relay_Out_43();
+    }
+    private void uScriptAct_PlayAnimation_Finished_51(object o, System.EventArgs e) {
+        Relay_Finished_51();
+    }
+    private void uScriptAct_PlayAnimation_Finished_54(object o, System.EventArgs e) {
+        Relay_Finished_54();
+    }
+    private void uScriptAct_PlayAnimation_Finished_55(object o, System.EventArgs e) {
+        Relay_Finished_55();
+    }
+    private void uScriptAct_PlayAnimation_Finished_64(object o, System.EventArgs e) {
+        Relay_Finished_64();
+    }
+    private void uScriptAct_PlayAudioSource_Finished_66(object o, System.EventArgs e) {
+        Relay_Finished_66();
+    }
+    private void uScriptAct_PlayAnimation_Finished_76(object o, System.EventArgs e) {
+        Relay_Finished_76();
+    }
+    private void uScriptAct_PlayAnimation_Finished_77(object o, System.EventArgs e) {
+        Relay_Finished_77();
+    }
+    private void uScriptAct_PlayAnimation_Finished_82(object o, System.EventArgs e) {
+        Relay_Finished_82();
+    }
+    private void uScriptCon_Gate_Out_85(object o, System.EventArgs e) {
+        Relay_Out_85();
+    }
+    private void uScriptAct_PlayAnimation_Finished_88(object o, System.EventArgs e) {
+        Relay_Finished_88();
+    }
+    private void uScriptAct_PlayAudioSource_Finished_93(object o, System.EventArgs e) {
+        Relay_Finished_93();
+    }
+    private void uScriptAct_PlayAudioSource_Finished_95(object o, System.EventArgs e) {
+        Relay_Finished_95();
+    }
+    private void uScriptAct_Toggle_OnOut_110(object o, System.EventArgs e) {
+        Relay_OnOut_110();
+    }
+    private void uScriptAct_Toggle_OffOut_110(object o, System.EventArgs e) {
+        Relay_OffOut_110();
+    }
+    private void uScriptAct_Toggle_ToggleOut_110(object o, System.EventArgs e) {
+        Relay_ToggleOut_110();
+    }
+    private void uScriptAct_Toggle_OnOut_112(object o, System.EventArgs e) {
+        Relay_OnOut_112();
+    }
+    private void uScriptAct_Toggle_OffOut_112(object o, System.EventArgs e) {
+        Relay_OffOut_112();
+    }
+    private void uScriptAct_Toggle_ToggleOut_112(object o, System.EventArgs e) {
+        Relay_ToggleOut_112();
+    }
+    private void uScriptAct_Toggle_OnOut_116(object o, System.EventArgs e) {
+        Relay_OnOut_116();
+    }
+    private void uScriptAct_Toggle_OffOut_116(object o, System.EventArgs e) {
+        Relay_OffOut_116();
+    }
+    private void uScriptAct_Toggle_ToggleOut_116(object o, System.EventArgs e) {
+        Relay_ToggleOut_116();
+    }
+    private void uScriptAct_Toggle_OnOut_117(object o, System.EventArgs e) {
+        Relay_OnOut_117();
+    }
+    private void uScriptAct_Toggle_OffOut_117(object o, System.EventArgs e) {
+        Relay_OffOut_117();
+    }
+    private void uScriptAct_Toggle_ToggleOut_117(object o, System.EventArgs e) {
+        Relay_ToggleOut_117();
+    }
+    private void uScriptAct_Toggle_OnOut_124(object o, System.EventArgs e) {
+        Relay_OnOut_124();
+    }
+    private void uScriptAct_Toggle_OffOut_124(object o, System.EventArgs e) {
+        Relay_OffOut_124();
+    }
+    private void uScriptAct_Toggle_ToggleOut_124(object o, System.EventArgs e) {
+        Relay_ToggleOut_124();
+    }
+    private void uScriptAct_Toggle_OnOut_125(object o, System.EventArgs e) {
+        Relay_OnOut_125();
+    }
+    private void uScriptAct_Toggle_OffOut_125(object o, System.EventArgs e) {
+        Relay_OffOut_125();
+    }
+    private void uScriptAct_Toggle_ToggleOut_125(object o, System.EventArgs e) {
+        Relay_ToggleOut_125();
+    }
+    private void uScriptAct_Toggle_OnOut_140(object o, System.EventArgs e) {
+        Relay_OnOut_140();
+    }
+    private void uScriptAct_Toggle_OffOut_140(object o, System.EventArgs e) {
+        Relay_OffOut_140();
+    }
+    private void uScriptAct_Toggle_ToggleOut_140(object o, System.EventArgs e) {
+        Relay_ToggleOut_140();
+    }
+    private void uScriptAct_Toggle_OnOut_143(object o, System.EventArgs e) {
+        Relay_OnOut_143();
+    }
+    private void uScriptAct_Toggle_OffOut_143(object o, System.EventArgs e) {
+        Relay_OffOut_143();
+    }
+    private void uScriptAct_Toggle_ToggleOut_143(object o, System.EventArgs e) {
+        Relay_ToggleOut_143();
+    }
+    private void uScriptAct_Toggle_OnOut_145(object o, System.EventArgs e) {
+        Relay_OnOut_145();
+    }
+    private void uScriptAct_Toggle_OffOut_145(object o, System.EventArgs e) {
+        Relay_OffOut_145();
+    }
+    private void uScriptAct_Toggle_ToggleOut_145(object o, System.EventArgs e) {
+        Relay_ToggleOut_145();
+    }
+    private void uScriptAct_PlayAnimation_Finished_149(object o, System.EventArgs e) {
+        Relay_Finished_149();
+    }
+    private void uScriptAct_PlayAnimation_Finished_152(object o, System.EventArgs e) {
+        Relay_Finished_152();
+    }
+    private void uScriptAct_PlayAnimation_Finished_153(object o, System.EventArgs e) {
+        Relay_Finished_153();
+    }
+    private void uScriptAct_Toggle_OnOut_181(object o, System.EventArgs e) {
+        Relay_OnOut_181();
+    }
+    private void uScriptAct_Toggle_OffOut_181(object o, System.EventArgs e) {
+        Relay_OffOut_181();
+    }
+    private void uScriptAct_Toggle_ToggleOut_181(object o, System.EventArgs e) {
+        Relay_ToggleOut_181();
+    }
+    private void uScriptAct_Toggle_OnOut_184(object o, System.EventArgs e) {
+        Relay_OnOut_184();
+    }
+    private void uScriptAct_Toggle_OffOut_184(object o, System.EventArgs e) {
+        Relay_OffOut_184();
+    }
+    private void uScriptAct_Toggle_ToggleOut_184(object o, System.EventArgs e) {
+        Relay_ToggleOut_184();
+    }
+    private void uScriptAct_Toggle_OnOut_194(object o, System.EventArgs e) {
+        Relay_OnOut_194();
+    }
+    private void uScriptAct_Toggle_OffOut_194(object o, System.EventArgs e) {
+        Relay_OffOut_194();
+    }
+    private void uScriptAct_Toggle_ToggleOut_194(object o, System.EventArgs e) {
+        Relay_ToggleOut_194();
+    }
+    private void uScriptAct_Toggle_OnOut_196(object o, System.EventArgs e) {
+        Relay_OnOut_196();
+    }
+    private void uScriptAct_Toggle_OffOut_196(object o, System.EventArgs e) {
+        Relay_OffOut_196();
+    }
+    private void uScriptAct_Toggle_ToggleOut_196(object o, System.EventArgs e) {
+        Relay_ToggleOut_196();
+    }
+    private void uScriptAct_Toggle_OnOut_202(object o, System.EventArgs e) {
+        Relay_OnOut_202();
+    }
+    private void uScriptAct_Toggle_OffOut_202(object o, System.EventArgs e) {
+        Relay_OffOut_202();
+    }
+    private void uScriptAct_Toggle_ToggleOut_202(object o, System.EventArgs e) {
+        Relay_ToggleOut_202();
+    }
+    private void uScriptAct_Toggle_OnOut_204(object o, System.EventArgs e) {
+        Relay_OnOut_204();
+    }
+    private void uScriptAct_Toggle_OffOut_204(object o, System.EventArgs e) {
+        Relay_OffOut_204();
+    }
+    private void uScriptAct_Toggle_ToggleOut_204(object o, System.EventArgs e) {
+        Relay_ToggleOut_204();
+    }
+    private void uScriptAct_Toggle_OnOut_206(object o, System.EventArgs e) {
+        Relay_OnOut_206();
+    }
+    private void uScriptAct_Toggle_OffOut_206(object o, System.EventArgs e) {
+        Relay_OffOut_206();
+    }
+    private void uScriptAct_Toggle_ToggleOut_206(object o, System.EventArgs e) {
+        Relay_ToggleOut_206();
+    }
+    private void uScriptAct_Toggle_OnOut_208(object o, System.EventArgs e) {
+        Relay_OnOut_208();
+    }
+    private void uScriptAct_Toggle_OffOut_208(object o, System.EventArgs e) {
+        Relay_OffOut_208();
+    }
+    private void uScriptAct_Toggle_ToggleOut_208(object o, System.EventArgs e) {
+        Relay_ToggleOut_208();
+    }
+    private void uScriptAct_PlayAnimation_Finished_213(object o, System.EventArgs e) {
+        Relay_Finished_213();
+    }
+    private void uScriptAct_PlayAudioSource_Finished_214(object o, System.EventArgs e) {
+        Relay_Finished_214();
+    }
+    private void uScriptAct_PlayAudioSource_Finished_219(object o, System.EventArgs e) {
+        Relay_Finished_219();
+    }
+    private void uScriptCon_Gate_Out_233(object o, System.EventArgs e) {
+        Relay_Out_233();
+    }
+    private void uScriptCon_Gate_Out_246(object o, System.EventArgs e) {
+        Relay_Out_246();
+    }
+    private void uScriptAct_Toggle_OnOut_262(object o, System.EventArgs e) {
+        Relay_OnOut_262();
+    }
+    private void uScriptAct_Toggle_OffOut_262(object o, System.EventArgs e) {
+        Relay_OffOut_262();
+    }
+    private void uScriptAct_Toggle_ToggleOut_262(object o, System.EventArgs e) {
+        Relay_ToggleOut_262();
+    }
+    private void uScriptCon_Gate_Out_271(object o, System.EventArgs e) {
+        Relay_Out_271();
+    }
+    private void uScriptAct_Toggle_OnOut_278(object o, System.EventArgs e) {
+        Relay_OnOut_278();
+    }
     private void uScriptAct_Toggle_OffOut_278(object o, System.EventArgs e) {
         Relay_OffOut_278();
     }

@@ -1,5 +1,4 @@
 using System;
-using Detox.ScriptEditor;
 using UnityEngine;
 
 [FriendlyName("Untitled", "")]
@@ -8,11 +7,10 @@ using UnityEngine;
 public partial class IntroOutro : uScriptLogic
 {
     /// <summary>
-    /// Serialized so the setting is saved with the scene and can be changed in the Inspector. It
-    /// starts at Continue, so execution carries on unless someone changes it there.
+    /// The node to resume after a breakpoint. It starts null, so Update has nothing to resume.
     /// </summary>
     [SerializeField]
-    private ContinueExecution m_ContinueExecution = ContinueExecution.Continue;
+    private ContinueExecution m_ContinueExecution;
     /// <summary>
     /// Also serialized. It defaults to false, so execution does not stop on this graph unless it is
     /// switched on in the Inspector.
@@ -30,10 +28,9 @@ public partial class IntroOutro : uScriptLogic
     /// </summary>
     private int relayCallCount = 0;
     /// <summary>
-    /// Upper bound for relayCallCount. It is a compile-time constant, so raising it means
-    /// rebuilding, not editing the scene.
+    /// Upper bound for relayCallCount.
     /// </summary>
-    private const int MaxRelayCallCount = 1000;
+    private int MaxRelayCallCount = 1000;
 
     // Pins, Properties, and Return Nodes.
     public GameObject @BlackBackground;
@@ -187,14 +184,9 @@ public partial class IntroOutro : uScriptLogic
     /// </summary>
     GameObject local_TitleCard_UnityEngine_GameObject = default(GameObject);
     GameObject local_TitleCard_UnityEngine_GameObject_previous = null;
-    /// <summary>
-    /// WrapMode.Once plays the animation a single time and then stops.
-    /// </summary>
-    WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_1 = (WrapMode) WrapMode.Once;
     bool logic_uScriptAct_SetBool_Target_9 = (bool) false;
     GameObject logic_uScriptAct_Teleport_Destination_20 = default(GameObject);
     bool logic_uScriptAct_Teleport_UpdateRotation_20 = (bool) false;
-    WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_29 = (WrapMode) WrapMode.Once;
     bool logic_uScriptAct_Delay_DrivenDelay_31 = (bool) false;
     /// <summary>
     /// A zero delay with WaitOneTick true defers the destroy by one frame instead of acting at
@@ -213,8 +205,6 @@ public partial class IntroOutro : uScriptLogic
     bool logic_uScriptCon_Gate_IsOpen_43 = (bool) true;
     float logic_uScriptAct_Destroy_DelayTime_47 = (float) 0;
     bool logic_uScriptAct_Destroy_WaitOneTick_47 = (bool) false;
-    WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_54 = (WrapMode) WrapMode.Once;
-    WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_55 = (WrapMode) WrapMode.Once;
     bool logic_uScriptAct_Delay_DrivenDelay_56 = (bool) false;
     float logic_uScriptAct_Destroy_DelayTime_58 = (float) 0;
     bool logic_uScriptAct_Destroy_WaitOneTick_58 = (bool) true;
@@ -230,10 +220,6 @@ public partial class IntroOutro : uScriptLogic
     /// </summary>
     bool logic_uScriptCon_Gate_IsOpen_85 = (bool) true;
     bool logic_uScriptAct_SetBool_Target_87 = (bool) false;
-    /// <summary>
-    /// The only animation here set to WrapMode.Loop. Every other PlayAnimation node plays once.
-    /// </summary>
-    WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_88 = (WrapMode) WrapMode.Loop;
     bool logic_uScriptAct_Delay_DrivenDelay_90 = (bool) false;
     float logic_uScriptAct_SetFloat_Target_91 = (float) 0;
     bool logic_uScriptAct_Delay_DrivenDelay_92 = (bool) false;
@@ -258,11 +244,6 @@ public partial class IntroOutro : uScriptLogic
     bool logic_uScriptAct_StoreBoolValue_value_104 = (bool) true;
     Camera logic_uScriptAct_CameraFade_TargetCamera_109 = default(Camera);
     Material logic_uScriptAct_CameraFade_FadeMaterial_109 = default(Material);
-    /// <summary>
-    /// The only fade with an explicit HoldTime, set to 1. Other fades leave it at the node's own
-    /// default.
-    /// </summary>
-    float logic_uScriptAct_CameraFade_HoldTime_109 = (float) 1;
     bool logic_uScriptAct_CameraFade_ColorOverride_109 = (bool) false;
     bool logic_uScriptAct_CameraFade_DrivenFade_109 = (bool) false;
     /// <summary>
@@ -319,8 +300,6 @@ public partial class IntroOutro : uScriptLogic
     bool logic_uScriptAct_Toggle_IgnoreChildren_145 = (bool) true;
     GameObject logic_uScriptAct_Teleport_Destination_146 = default(GameObject);
     bool logic_uScriptAct_Teleport_UpdateRotation_146 = (bool) false;
-    WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_152 = (WrapMode) WrapMode.Once;
-    WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_153 = (WrapMode) WrapMode.Once;
     float logic_uScriptAct_SetFloat_Value_168 = (float) 0;
     float logic_uScriptAct_SetFloat_Target_168 = (float) 0;
     /// <summary>
@@ -434,8 +413,6 @@ public partial class IntroOutro : uScriptLogic
     bool logic_uScriptCon_CompareBool_Bool_281 = (bool) true;
     bool logic_uScriptAct_Delay_DrivenDelay_283 = (bool) false;
     bool logic_uScriptAct_StoreBoolValue_value_284 = (bool) false;
-    bool logic_uScriptAct_StoreBoolValue_value_285 = (bool) false;
-    bool logic_uScriptAct_StoreBoolValue_value_286 = (bool) false;
     bool logic_uScriptAct_Delay_DrivenDelay_287 = (bool) false;
     bool logic_uScriptAct_Toggle_IgnoreChildren_288 = (bool) true;
     Camera logic_uScriptAct_CameraFade_TargetCamera_290 = default(Camera);
@@ -450,9 +427,9 @@ public partial class IntroOutro : uScriptLogic
     bool logic_uScriptAct_Toggle_IgnoreChildren_295 = (bool) true;
     bool logic_uScriptAct_Toggle_IgnoreChildren_297 = (bool) true;
     /// <summary>
-    /// Modifier queried by node 304, fixed to ModifierNames.Walking.
+    /// Modifier queried by node 304, fixed to ModifierNames.DisableAudioDiaries.
     /// </summary>
-    ModifierNames logic_uScriptAct_GetModifierValue_name_304 = ModifierNames.Walking;
+    ModifierNames logic_uScriptAct_GetModifierValue_name_304 = ModifierNames.DisableAudioDiaries;
     /// <summary>
     /// These SetFloat values have no cast and start at zero, like the (float)-cast targets around
     /// them.

@@ -555,4 +555,564 @@ global108.uScriptLateStart += Instance_uScriptLateStart_108;
 
 
 }
+
+/// <summary>
+/// Takes this graph's handlers off the event components of the objects it hooked, and off the
+/// master's start events. An object or component that is gone is skipped.
+/// </summary>
+void UnregisterEventListeners()
+	{
+		if (null != local_0_UnityEngine_GameObject)
+		{
+var objectFrobbedComponent  = local_0_UnityEngine_GameObject.GetComponent<uScript_ObjectFrobbed>();
+if ( null != objectFrobbedComponent) {
+objectFrobbedComponent.OnFrob -= Instance_OnFrob_1;
+}
+		}
+
+		if (null != local_3_UnityEngine_GameObject)
+		{
+var doorUnlockedComponent  = local_3_UnityEngine_GameObject.GetComponent<uScript_DoorUnlocked>();
+if ( null != doorUnlockedComponent) {
+doorUnlockedComponent.OnUnlocked -= Instance_OnUnlocked_5;
+}
+		}
+
+		if (null != local_8_UnityEngine_GameObject)
+		{
+var objectFrobbedComponent  = local_8_UnityEngine_GameObject.GetComponent<uScript_ObjectFrobbed>();
+if ( null != objectFrobbedComponent) {
+objectFrobbedComponent.OnFrob -= Instance_OnFrob_9;
+}
+		}
+
+		if (null != local_15_UnityEngine_GameObject)
+		{
+var objectFrobbedComponent  = local_15_UnityEngine_GameObject.GetComponent<uScript_ObjectFrobbed>();
+if ( null != objectFrobbedComponent) {
+objectFrobbedComponent.OnFrob -= Instance_OnFrob_14;
+}
+		}
+
+		if (null != local_21_UnityEngine_GameObject)
+		{
+var dataFinishedLoadingComponent  = local_21_UnityEngine_GameObject.GetComponent<uScript_DataFinishedLoading>();
+if ( null != dataFinishedLoadingComponent) {
+dataFinishedLoadingComponent.DataLoadedEvent -= Instance_DataLoadedEvent_20;
+}
+		}
+
+		if (null != local_33_UnityEngine_GameObject)
+		{
+var objectFrobbedComponent  = local_33_UnityEngine_GameObject.GetComponent<uScript_ObjectFrobbed>();
+if ( null != objectFrobbedComponent) {
+objectFrobbedComponent.OnFrob -= Instance_OnFrob_30;
+}
+		}
+
+		if (null != local_39_UnityEngine_GameObject)
+		{
+var dataFinishedLoadingComponent  = local_39_UnityEngine_GameObject.GetComponent<uScript_DataFinishedLoading>();
+if ( null != dataFinishedLoadingComponent) {
+dataFinishedLoadingComponent.DataLoadedEvent -= Instance_DataLoadedEvent_41;
+}
+		}
+
+		if (null != local_43_UnityEngine_GameObject)
+		{
+var doorUnlockedComponent  = local_43_UnityEngine_GameObject.GetComponent<uScript_DoorUnlocked>();
+if ( null != doorUnlockedComponent) {
+doorUnlockedComponent.OnUnlocked -= Instance_OnUnlocked_45;
+}
+		}
+
+		if (null != local_48_UnityEngine_GameObject)
+		{
+var objectFrobbedComponent  = local_48_UnityEngine_GameObject.GetComponent<uScript_ObjectFrobbed>();
+if ( null != objectFrobbedComponent) {
+objectFrobbedComponent.OnFrob -= Instance_OnFrob_47;
+}
+		}
+
+		if (null != local_49_UnityEngine_GameObject)
+		{
+var doorUnlockedComponent  = local_49_UnityEngine_GameObject.GetComponent<uScript_DoorUnlocked>();
+if ( null != doorUnlockedComponent) {
+doorUnlockedComponent.OnUnlocked -= Instance_OnUnlocked_50;
+}
+		}
+
+		if (null != local_51_UnityEngine_GameObject)
+		{
+var dataFinishedLoadingComponent  = local_51_UnityEngine_GameObject.GetComponent<uScript_DataFinishedLoading>();
+if ( null != dataFinishedLoadingComponent) {
+dataFinishedLoadingComponent.DataLoadedEvent -= Instance_DataLoadedEvent_53;
+}
+		}
+
+		if (null != local_59_UnityEngine_GameObject)
+		{
+var doorUnlockedComponent  = local_59_UnityEngine_GameObject.GetComponent<uScript_DoorUnlocked>();
+if ( null != doorUnlockedComponent) {
+doorUnlockedComponent.OnUnlocked -= Instance_OnUnlocked_57;
+}
+		}
+
+		if (null != local_76_UnityEngine_GameObject)
+		{
+var dataFinishedLoadingComponent  = local_76_UnityEngine_GameObject.GetComponent<uScript_DataFinishedLoading>();
+if ( null != dataFinishedLoadingComponent) {
+dataFinishedLoadingComponent.DataLoadedEvent -= Instance_DataLoadedEvent_74;
+}
+		}
+
+		if (null != local_77_UnityEngine_GameObject)
+		{
+var objectFrobbedComponent  = local_77_UnityEngine_GameObject.GetComponent<uScript_ObjectFrobbed>();
+if ( null != objectFrobbedComponent) {
+objectFrobbedComponent.OnFrob -= Instance_OnFrob_70;
+}
+		}
+
+		if (null != local_79_UnityEngine_GameObject)
+		{
+var objectFrobbedComponent  = local_79_UnityEngine_GameObject.GetComponent<uScript_ObjectFrobbed>();
+if ( null != objectFrobbedComponent) {
+objectFrobbedComponent.OnFrob -= Instance_OnFrob_78;
+}
+		}
+
+		if (null != local_87_UnityEngine_GameObject)
+		{
+var doorUnlockedComponent  = local_87_UnityEngine_GameObject.GetComponent<uScript_DoorUnlocked>();
+if ( null != doorUnlockedComponent) {
+doorUnlockedComponent.OnUnlocked -= Instance_OnUnlocked_86;
+}
+		}
+
+		if (null != local_91_UnityEngine_GameObject)
+		{
+var newGameStartedComponent  = local_91_UnityEngine_GameObject.GetComponent<uScript_NewGameStarted>();
+if ( null != newGameStartedComponent) {
+newGameStartedComponent.NewGameEvent -= Instance_NewGameEvent_90;
+}
+		}
+
+		if (null != local_113_UnityEngine_GameObject)
+		{
+var journalExitedComponent  = local_113_UnityEngine_GameObject.GetComponent<uScript_JournalExited>();
+if ( null != journalExitedComponent) {
+journalExitedComponent.OnJournalExited -= Instance_OnJournalExited_112;
+}
+		}
+
+		if (null != local_141_UnityEngine_GameObject)
+		{
+var dataFinishedLoadingComponent  = local_141_UnityEngine_GameObject.GetComponent<uScript_DataFinishedLoading>();
+if ( null != dataFinishedLoadingComponent) {
+dataFinishedLoadingComponent.DataLoadedEvent -= Instance_DataLoadedEvent_140;
+}
+		}
+
+		if (null != event_UnityEngine_GameObject_Instance_108)
+		{
+var global108  = event_UnityEngine_GameObject_Instance_108.GetComponent<uScript_Global>();
+if ( null != global108) {
+global108.uScriptStart -= Instance_uScriptStart_108;
+global108.uScriptLateStart -= Instance_uScriptLateStart_108;
+}
+		}
+	}
+
+/// <summary>
+/// Hands the owning object to the graph and to each of its nodes.
+/// </summary>
+public override void SetParent(UnityEngine.GameObject g)
+	{
+		parentGameObject = g;
+		logic_uScriptCon_Gate_uScriptCon_Gate_2.SetParent(g);
+		logic_uScriptCon_Gate_uScriptCon_Gate_4.SetParent(g);
+		logic_uScriptAct_NGUISetRoomStatus_uScriptAct_NGUISetRoomStatus_6.SetParent(g);
+		logic_uScriptAct_NGUISetRoomStatus_uScriptAct_NGUISetRoomStatus_7.SetParent(g);
+		logic_uScriptAct_NGUISetRoomStatus_uScriptAct_NGUISetRoomStatus_10.SetParent(g);
+		logic_uScriptAct_Delay_uScriptAct_Delay_11.SetParent(g);
+		logic_uScriptAct_SetString_uScriptAct_SetString_12.SetParent(g);
+		logic_uScriptAct_NGUISetRoomStatus_uScriptAct_NGUISetRoomStatus_16.SetParent(g);
+		logic_uScriptAct_ReadBoolValue_uScriptAct_ReadBoolValue_17.SetParent(g);
+		logic_uScriptCon_CompareBool_uScriptCon_CompareBool_19.SetParent(g);
+		logic_uScriptAct_ReadBoolValue_uScriptAct_ReadBoolValue_22.SetParent(g);
+		logic_uScriptCon_CompareBool_uScriptCon_CompareBool_23.SetParent(g);
+		logic_uScriptAct_NGUISetRoomStatus_uScriptAct_NGUISetRoomStatus_25.SetParent(g);
+		logic_uScriptAct_NGUISetRoomStatus_uScriptAct_NGUISetRoomStatus_26.SetParent(g);
+		logic_uScriptAct_NGUISetRoomStatus_uScriptAct_NGUISetRoomStatus_27.SetParent(g);
+		logic_uScriptAct_NGUISetRoomStatus_uScriptAct_NGUISetRoomStatus_28.SetParent(g);
+		logic_uScriptCon_Gate_uScriptCon_Gate_31.SetParent(g);
+		logic_uScriptAct_NGUISetRoomStatus_uScriptAct_NGUISetRoomStatus_32.SetParent(g);
+		logic_uScriptAct_ReadBoolValue_uScriptAct_ReadBoolValue_34.SetParent(g);
+		logic_uScriptCon_CompareBool_uScriptCon_CompareBool_36.SetParent(g);
+		logic_uScriptAct_ReadBoolValue_uScriptAct_ReadBoolValue_37.SetParent(g);
+		logic_uScriptCon_CompareBool_uScriptCon_CompareBool_40.SetParent(g);
+		logic_uScriptAct_StoreBoolValue_uScriptAct_StoreBoolValue_42.SetParent(g);
+		logic_uScriptAct_NGUISetRoomStatus_uScriptAct_NGUISetRoomStatus_44.SetParent(g);
+		logic_uScriptAct_StoreBoolValue_uScriptAct_StoreBoolValue_46.SetParent(g);
+		logic_uScriptCon_CompareBool_uScriptCon_CompareBool_52.SetParent(g);
+		logic_uScriptAct_ReadBoolValue_uScriptAct_ReadBoolValue_55.SetParent(g);
+		logic_uScriptAct_NGUISetRoomStatus_uScriptAct_NGUISetRoomStatus_56.SetParent(g);
+		logic_uScriptCon_Gate_uScriptCon_Gate_58.SetParent(g);
+		logic_uScriptAct_StoreBoolValue_uScriptAct_StoreBoolValue_60.SetParent(g);
+		logic_uScriptCon_CompareBool_uScriptCon_CompareBool_62.SetParent(g);
+		logic_uScriptAct_ReadBoolValue_uScriptAct_ReadBoolValue_63.SetParent(g);
+		logic_uScriptAct_Delay_uScriptAct_Delay_65.SetParent(g);
+		logic_uScriptCon_CompareBool_uScriptCon_CompareBool_66.SetParent(g);
+		logic_uScriptAct_StoreBoolValue_uScriptAct_StoreBoolValue_68.SetParent(g);
+		logic_uScriptAct_NGUISetRoomStatus_uScriptAct_NGUISetRoomStatus_69.SetParent(g);
+		logic_uScriptAct_ReadBoolValue_uScriptAct_ReadBoolValue_71.SetParent(g);
+		logic_uScriptAct_ReadBoolValue_uScriptAct_ReadBoolValue_72.SetParent(g);
+		logic_uScriptCon_CompareBool_uScriptCon_CompareBool_75.SetParent(g);
+		logic_uScriptAct_StoreBoolValue_uScriptAct_StoreBoolValue_80.SetParent(g);
+		logic_uScriptAct_Delay_uScriptAct_Delay_81.SetParent(g);
+		logic_uScriptAct_Delay_uScriptAct_Delay_88.SetParent(g);
+		logic_uScriptAct_NGUISetRoomStatus_uScriptAct_NGUISetRoomStatus_89.SetParent(g);
+		logic_uScriptAct_StoreBoolValue_uScriptAct_StoreBoolValue_92.SetParent(g);
+		logic_uScriptAct_StoreBoolValue_uScriptAct_StoreBoolValue_93.SetParent(g);
+		logic_uScriptAct_StoreBoolValue_uScriptAct_StoreBoolValue_94.SetParent(g);
+		logic_uScriptAct_StoreBoolValue_uScriptAct_StoreBoolValue_95.SetParent(g);
+		logic_uScriptAct_StoreBoolValue_uScriptAct_StoreBoolValue_96.SetParent(g);
+		logic_uScriptAct_StoreBoolValue_uScriptAct_StoreBoolValue_97.SetParent(g);
+		logic_uScriptAct_Delay_uScriptAct_Delay_99.SetParent(g);
+		logic_uScriptAct_SetFrobText_uScriptAct_SetFrobText_101.SetParent(g);
+		logic_uScriptAct_SetFrobText_uScriptAct_SetFrobText_103.SetParent(g);
+		logic_uScriptAct_SetFrobText_uScriptAct_SetFrobText_104.SetParent(g);
+		logic_uScriptCon_IsPlatform_uScriptCon_IsPlatform_107.SetParent(g);
+		logic_uScriptCon_CompareString_uScriptCon_CompareString_115.SetParent(g);
+		logic_uScriptAct_ReadBoolValue_uScriptAct_ReadBoolValue_117.SetParent(g);
+		logic_uScriptCon_CompareBool_uScriptCon_CompareBool_119.SetParent(g);
+		logic_uScriptAct_NGUISetRoomStatus_uScriptAct_NGUISetRoomStatus_120.SetParent(g);
+		logic_uScriptAct_SetString_uScriptAct_SetString_127.SetParent(g);
+		logic_uScriptAct_NGUISetRoomStatus_uScriptAct_NGUISetRoomStatus_128.SetParent(g);
+		logic_uScriptAct_DisplayTrainingMessage_uScriptAct_DisplayTrainingMessage_129.SetParent(g);
+		logic_uScriptAct_Delay_uScriptAct_Delay_130.SetParent(g);
+		logic_uScriptAct_StoreBoolValue_uScriptAct_StoreBoolValue_132.SetParent(g);
+		logic_uScriptAct_SetString_uScriptAct_SetString_134.SetParent(g);
+		logic_uScriptCon_CompareBool_uScriptCon_CompareBool_143.SetParent(g);
+		logic_uScriptAct_ReadBoolValue_uScriptAct_ReadBoolValue_144.SetParent(g);
+		logic_uScriptAct_Delay_uScriptAct_Delay_145.SetParent(g);
+		logic_uScriptAct_GetModifierValue_uScriptAct_GetModifierValue_146.SetParent(g);
+		logic_uScriptAct_StoreBoolValue_uScriptAct_StoreBoolValue_288.SetParent(g);
+	}
+
+/// <summary>
+/// The gates' Out events are hooked once, here, and let go in OnDestroy.
+/// </summary>
+public void Awake()
+	{
+		logic_uScriptCon_Gate_uScriptCon_Gate_2.Out += uScriptCon_Gate_Out_2;
+		logic_uScriptCon_Gate_uScriptCon_Gate_4.Out += uScriptCon_Gate_Out_4;
+		logic_uScriptCon_Gate_uScriptCon_Gate_31.Out += uScriptCon_Gate_Out_31;
+		logic_uScriptCon_Gate_uScriptCon_Gate_58.Out += uScriptCon_Gate_Out_58;
+	}
+
+public void Start()
+	{
+		SyncUnityHooks();
+		m_RegisteredForEvents = true;
+	}
+
+public void OnEnable()
+	{
+		RegisterForUnityHooks();
+		m_RegisteredForEvents = true;
+	}
+
+public void OnDisable()
+	{
+		UnregisterEventListeners();
+		m_RegisteredForEvents = false;
+	}
+
+/// <summary>
+/// Each frame: a new recursion budget, a relay held at a debug break resumed, the master's events
+/// hooked, and the running delays driven.
+/// </summary>
+public void Update()
+	{
+		if (relayCallCount < MaxRelayCallCount)
+		{
+			relayCallCount = 0;
+		}
+		if (null != m_ContinueExecution)
+		{
+			ContinueExecution method = m_ContinueExecution;
+			m_ContinueExecution = null;
+			m_Breakpoint = false;
+			method();
+			return;
+		}
+
+		SyncEventListeners();
+
+		if (logic_uScriptAct_Delay_DrivenDelay_11 == true)
+		{
+			Relay_DrivenDelay_11();
+		}
+		if (logic_uScriptAct_Delay_DrivenDelay_65 == true)
+		{
+			Relay_DrivenDelay_65();
+		}
+		if (logic_uScriptAct_Delay_DrivenDelay_81 == true)
+		{
+			Relay_DrivenDelay_81();
+		}
+		if (logic_uScriptAct_Delay_DrivenDelay_88 == true)
+		{
+			Relay_DrivenDelay_88();
+		}
+		if (logic_uScriptAct_Delay_DrivenDelay_99 == true)
+		{
+			Relay_DrivenDelay_99();
+		}
+		if (logic_uScriptAct_Delay_DrivenDelay_130 == true)
+		{
+			Relay_DrivenDelay_130();
+		}
+		if (logic_uScriptAct_Delay_DrivenDelay_145 == true)
+		{
+			Relay_DrivenDelay_145();
+		}
+	}
+
+public void OnDestroy()
+	{
+		logic_uScriptCon_Gate_uScriptCon_Gate_2.Out -= uScriptCon_Gate_Out_2;
+		logic_uScriptCon_Gate_uScriptCon_Gate_4.Out -= uScriptCon_Gate_Out_4;
+		logic_uScriptCon_Gate_uScriptCon_Gate_31.Out -= uScriptCon_Gate_Out_31;
+		logic_uScriptCon_Gate_uScriptCon_Gate_58.Out -= uScriptCon_Gate_Out_58;
+	}
+
+/// <summary>
+/// With a breakpoint set, keeps the first relay that reaches one (Update resumes it) and stops the
+/// chain there.
+/// </summary>
+bool CheckDebugBreak(string guid, string name, ContinueExecution method)
+	{
+		if (true == m_Breakpoint)
+		{
+			if (null == m_ContinueExecution)
+			{
+				m_ContinueExecution = method;
+			}
+			return true;
+		}
+		return false;
+	}
+
+void Instance_OnFrob_1(object o, System.EventArgs e)
+	{
+		if (relayCallCount < MaxRelayCallCount)
+		{
+			relayCallCount = 0;
+		}
+		Relay_OnFrob_1();
+	}
+
+void Instance_OnUnlocked_5(object o, System.EventArgs e)
+	{
+		if (relayCallCount < MaxRelayCallCount)
+		{
+			relayCallCount = 0;
+		}
+		Relay_OnUnlocked_5();
+	}
+
+void Instance_OnFrob_9(object o, System.EventArgs e)
+	{
+		if (relayCallCount < MaxRelayCallCount)
+		{
+			relayCallCount = 0;
+		}
+		Relay_OnFrob_9();
+	}
+
+void Instance_OnFrob_14(object o, System.EventArgs e)
+	{
+		if (relayCallCount < MaxRelayCallCount)
+		{
+			relayCallCount = 0;
+		}
+		Relay_OnFrob_14();
+	}
+
+void Instance_DataLoadedEvent_20(object o, System.EventArgs e)
+	{
+		if (relayCallCount < MaxRelayCallCount)
+		{
+			relayCallCount = 0;
+		}
+		Relay_DataLoadedEvent_20();
+	}
+
+void Instance_OnFrob_30(object o, System.EventArgs e)
+	{
+		if (relayCallCount < MaxRelayCallCount)
+		{
+			relayCallCount = 0;
+		}
+		Relay_OnFrob_30();
+	}
+
+void Instance_DataLoadedEvent_41(object o, System.EventArgs e)
+	{
+		if (relayCallCount < MaxRelayCallCount)
+		{
+			relayCallCount = 0;
+		}
+		Relay_DataLoadedEvent_41();
+	}
+
+void Instance_OnUnlocked_45(object o, System.EventArgs e)
+	{
+		if (relayCallCount < MaxRelayCallCount)
+		{
+			relayCallCount = 0;
+		}
+		Relay_OnUnlocked_45();
+	}
+
+void Instance_OnFrob_47(object o, System.EventArgs e)
+	{
+		if (relayCallCount < MaxRelayCallCount)
+		{
+			relayCallCount = 0;
+		}
+		Relay_OnFrob_47();
+	}
+
+void Instance_OnUnlocked_50(object o, System.EventArgs e)
+	{
+		if (relayCallCount < MaxRelayCallCount)
+		{
+			relayCallCount = 0;
+		}
+		Relay_OnUnlocked_50();
+	}
+
+void Instance_DataLoadedEvent_53(object o, System.EventArgs e)
+	{
+		if (relayCallCount < MaxRelayCallCount)
+		{
+			relayCallCount = 0;
+		}
+		Relay_DataLoadedEvent_53();
+	}
+
+void Instance_OnUnlocked_57(object o, System.EventArgs e)
+	{
+		if (relayCallCount < MaxRelayCallCount)
+		{
+			relayCallCount = 0;
+		}
+		Relay_OnUnlocked_57();
+	}
+
+void Instance_OnFrob_70(object o, System.EventArgs e)
+	{
+		if (relayCallCount < MaxRelayCallCount)
+		{
+			relayCallCount = 0;
+		}
+		Relay_OnFrob_70();
+	}
+
+void Instance_DataLoadedEvent_74(object o, System.EventArgs e)
+	{
+		if (relayCallCount < MaxRelayCallCount)
+		{
+			relayCallCount = 0;
+		}
+		Relay_DataLoadedEvent_74();
+	}
+
+void Instance_OnFrob_78(object o, System.EventArgs e)
+	{
+		if (relayCallCount < MaxRelayCallCount)
+		{
+			relayCallCount = 0;
+		}
+		Relay_OnFrob_78();
+	}
+
+void Instance_OnUnlocked_86(object o, System.EventArgs e)
+	{
+		if (relayCallCount < MaxRelayCallCount)
+		{
+			relayCallCount = 0;
+		}
+		Relay_OnUnlocked_86();
+	}
+
+void Instance_NewGameEvent_90(object o, System.EventArgs e)
+	{
+		if (relayCallCount < MaxRelayCallCount)
+		{
+			relayCallCount = 0;
+		}
+		Relay_NewGameEvent_90();
+	}
+
+void Instance_uScriptStart_108(object o, System.EventArgs e)
+	{
+		if (relayCallCount < MaxRelayCallCount)
+		{
+			relayCallCount = 0;
+		}
+		Relay_uScriptStart_108();
+	}
+
+void Instance_uScriptLateStart_108(object o, System.EventArgs e)
+	{
+		if (relayCallCount < MaxRelayCallCount)
+		{
+			relayCallCount = 0;
+		}
+		Relay_uScriptLateStart_108();
+	}
+
+void Instance_OnJournalExited_112(object o, uScript_JournalExited.JournalExitedArgs e)
+	{
+		if (relayCallCount < MaxRelayCallCount)
+		{
+			relayCallCount = 0;
+		}
+		event_UnityEngine_GameObject_JournalName_112 = e.JournalName;
+		Relay_OnJournalExited_112();
+	}
+
+void Instance_DataLoadedEvent_140(object o, System.EventArgs e)
+	{
+		if (relayCallCount < MaxRelayCallCount)
+		{
+			relayCallCount = 0;
+		}
+		Relay_DataLoadedEvent_140();
+	}
+
+void uScriptCon_Gate_Out_2(object o, System.EventArgs e)
+	{
+		Relay_Out_2();
+	}
+
+void uScriptCon_Gate_Out_4(object o, System.EventArgs e)
+	{
+		Relay_Out_4();
+	}
+
+void uScriptCon_Gate_Out_31(object o, System.EventArgs e)
+	{
+		Relay_Out_31();
+	}
+
+void uScriptCon_Gate_Out_58(object o, System.EventArgs e)
+	{
+		Relay_Out_58();
+	}
 }

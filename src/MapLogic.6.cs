@@ -1,9 +1,483 @@
-using System;using System.Collections;using System.Collections.Generic;using System.Text;using UnityEngine;using Detox.Data;using Detox.Scripting;using Object=UnityEngine.Object;
-[FriendlyName("Untitled", "")]
-[NodePath("Graphs")]
-[System.Serializable]
+using System;using System.Collections;using System.Collections.Generic;using System.Text;using UnityEngine;using Object=UnityEngine.Object;
 public partial class MapLogic : uScriptLogic
 {
+	private void Relay_OnFrob_1()
+	{
+		if (CheckDebugBreak("85750621-02fb-4d4f-b57f-bc5af71a1bfc", "Object Frobbed" , new ContinueExecution(Relay_OnFrob_1))) return;
+		Relay_In_2();
+	}
+	
+	private void Relay_Out_2()
+	{
+		if (relayCallCount++ < MaxRelayCallCount)
+		{
+			if (CheckDebugBreak("e9bb466a-2873-4582-8942-dc06bc69f265", "Gate" , new ContinueExecution(Relay_Out_2))) return;
+			Relay_SetStatus_6();
+		} else { uScriptDebug.Log("Possible infinite loop detected in uScript MapLogic.uscript at Gate.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning); }
+	}
+	
+	private void Relay_In_2()
+	{
+		if (relayCallCount++ < MaxRelayCallCount)
+		{
+			if (CheckDebugBreak("e9bb466a-2873-4582-8942-dc06bc69f265", "Gate" , new ContinueExecution(Relay_In_2))) return;
+			logic_uScriptCon_Gate_uScriptCon_Gate_2.In( logic_uScriptCon_Gate_StartOpen_2, logic_uScriptCon_Gate_AutoCloseCount_2, out logic_uScriptCon_Gate_IsOpen_2 );
+		} else { uScriptDebug.Log("Possible infinite loop detected in uScript MapLogic.uscript at Gate.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning); }
+	}
+	
+	private void Relay_Open_2()
+	{
+		if (relayCallCount++ < MaxRelayCallCount)
+		{
+			if (CheckDebugBreak("e9bb466a-2873-4582-8942-dc06bc69f265", "Gate" , new ContinueExecution(Relay_Open_2))) return;
+			logic_uScriptCon_Gate_uScriptCon_Gate_2.Open( logic_uScriptCon_Gate_StartOpen_2, logic_uScriptCon_Gate_AutoCloseCount_2, out logic_uScriptCon_Gate_IsOpen_2 );
+		} else { uScriptDebug.Log("Possible infinite loop detected in uScript MapLogic.uscript at Gate.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning); }
+	}
+	
+	private void Relay_Close_2()
+	{
+		if (relayCallCount++ < MaxRelayCallCount)
+		{
+			if (CheckDebugBreak("e9bb466a-2873-4582-8942-dc06bc69f265", "Gate" , new ContinueExecution(Relay_Close_2))) return;
+			logic_uScriptCon_Gate_uScriptCon_Gate_2.Close( logic_uScriptCon_Gate_StartOpen_2, logic_uScriptCon_Gate_AutoCloseCount_2, out logic_uScriptCon_Gate_IsOpen_2 );
+		} else { uScriptDebug.Log("Possible infinite loop detected in uScript MapLogic.uscript at Gate.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning); }
+	}
+	
+	private void Relay_Toggle_2()
+	{
+		if (relayCallCount++ < MaxRelayCallCount)
+		{
+			if (CheckDebugBreak("e9bb466a-2873-4582-8942-dc06bc69f265", "Gate" , new ContinueExecution(Relay_Toggle_2))) return;
+			logic_uScriptCon_Gate_uScriptCon_Gate_2.Toggle( logic_uScriptCon_Gate_StartOpen_2, logic_uScriptCon_Gate_AutoCloseCount_2, out logic_uScriptCon_Gate_IsOpen_2 );
+		} else { uScriptDebug.Log("Possible infinite loop detected in uScript MapLogic.uscript at Gate.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning); }
+	}
+	
+	private void Relay_Out_4()
+	{
+		if (relayCallCount++ < MaxRelayCallCount)
+		{
+			if (CheckDebugBreak("0e111600-0452-4a7c-bd2b-d371fc80be13", "Gate" , new ContinueExecution(Relay_Out_4))) return;
+			Relay_Store_42();
+			Relay_In_99();
+		} else { uScriptDebug.Log("Possible infinite loop detected in uScript MapLogic.uscript at Gate.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning); }
+	}
+	
+	private void Relay_In_4()
+	{
+		if (relayCallCount++ < MaxRelayCallCount)
+		{
+			if (CheckDebugBreak("0e111600-0452-4a7c-bd2b-d371fc80be13", "Gate" , new ContinueExecution(Relay_In_4))) return;
+			logic_uScriptCon_Gate_uScriptCon_Gate_4.In( logic_uScriptCon_Gate_StartOpen_4, logic_uScriptCon_Gate_AutoCloseCount_4, out logic_uScriptCon_Gate_IsOpen_4 );
+		} else { uScriptDebug.Log("Possible infinite loop detected in uScript MapLogic.uscript at Gate.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning); }
+	}
+	
+	private void Relay_Open_4()
+	{
+		if (relayCallCount++ < MaxRelayCallCount)
+		{
+			if (CheckDebugBreak("0e111600-0452-4a7c-bd2b-d371fc80be13", "Gate" , new ContinueExecution(Relay_Open_4))) return;
+			logic_uScriptCon_Gate_uScriptCon_Gate_4.Open( logic_uScriptCon_Gate_StartOpen_4, logic_uScriptCon_Gate_AutoCloseCount_4, out logic_uScriptCon_Gate_IsOpen_4 );
+		} else { uScriptDebug.Log("Possible infinite loop detected in uScript MapLogic.uscript at Gate.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning); }
+	}
+	
+	private void Relay_Close_4()
+	{
+		if (relayCallCount++ < MaxRelayCallCount)
+		{
+			if (CheckDebugBreak("0e111600-0452-4a7c-bd2b-d371fc80be13", "Gate" , new ContinueExecution(Relay_Close_4))) return;
+			logic_uScriptCon_Gate_uScriptCon_Gate_4.Close( logic_uScriptCon_Gate_StartOpen_4, logic_uScriptCon_Gate_AutoCloseCount_4, out logic_uScriptCon_Gate_IsOpen_4 );
+		} else { uScriptDebug.Log("Possible infinite loop detected in uScript MapLogic.uscript at Gate.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning); }
+	}
+	
+	private void Relay_Toggle_4()
+	{
+		if (relayCallCount++ < MaxRelayCallCount)
+		{
+			if (CheckDebugBreak("0e111600-0452-4a7c-bd2b-d371fc80be13", "Gate" , new ContinueExecution(Relay_Toggle_4))) return;
+			logic_uScriptCon_Gate_uScriptCon_Gate_4.Toggle( logic_uScriptCon_Gate_StartOpen_4, logic_uScriptCon_Gate_AutoCloseCount_4, out logic_uScriptCon_Gate_IsOpen_4 );
+		} else { uScriptDebug.Log("Possible infinite loop detected in uScript MapLogic.uscript at Gate.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning); }
+	}
+	
+	private void Relay_OnUnlocked_5()
+	{
+		if (CheckDebugBreak("25b2116a-ae6c-4f55-8e0c-3f08e12656f1", "Door Unlocked" , new ContinueExecution(Relay_OnUnlocked_5))) return;
+		Relay_In_4();
+	}
+	
+	private void Relay_SetStatus_6()
+	{
+		if (relayCallCount++ < MaxRelayCallCount)
+		{
+			if (CheckDebugBreak("5e06e22d-fff3-44ec-b1dc-ec40db7aca58", "Set a room's status" , new ContinueExecution(Relay_SetStatus_6))) return;
+			logic_uScriptAct_NGUISetRoomStatus_uScriptAct_NGUISetRoomStatus_6.SetStatus( logic_uScriptAct_NGUISetRoomStatus_RoomName_6, logic_uScriptAct_NGUISetRoomStatus_status_6);
+		} else { uScriptDebug.Log("Possible infinite loop detected in uScript MapLogic.uscript at Set a room's status.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning); }
+	}
+	
+	private void Relay_SetStatus_7()
+	{
+		if (relayCallCount++ < MaxRelayCallCount)
+		{
+			if (CheckDebugBreak("77616364-568c-4396-9dfc-388c3d5df972", "Set a room's status" , new ContinueExecution(Relay_SetStatus_7))) return;
+			logic_uScriptAct_NGUISetRoomStatus_uScriptAct_NGUISetRoomStatus_7.SetStatus( logic_uScriptAct_NGUISetRoomStatus_RoomName_7, logic_uScriptAct_NGUISetRoomStatus_status_7);
+		} else { uScriptDebug.Log("Possible infinite loop detected in uScript MapLogic.uscript at Set a room's status.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning); }
+	}
+	
+	private void Relay_OnFrob_9()
+	{
+		if (CheckDebugBreak("646c2d64-47d4-4398-9b11-bb37b54c3950", "Object Frobbed" , new ContinueExecution(Relay_OnFrob_9))) return;
+		Relay_Read_17();
+	}
+	
+	private void Relay_SetStatus_10()
+	{
+		if (relayCallCount++ < MaxRelayCallCount)
+		{
+			if (CheckDebugBreak("ef5e7d7a-3a86-4aac-9826-a9974368903d", "Set a room's status" , new ContinueExecution(Relay_SetStatus_10))) return;
+			logic_uScriptAct_NGUISetRoomStatus_uScriptAct_NGUISetRoomStatus_10.SetStatus( logic_uScriptAct_NGUISetRoomStatus_RoomName_10, logic_uScriptAct_NGUISetRoomStatus_status_10);
+			bool test = logic_uScriptAct_NGUISetRoomStatus_uScriptAct_NGUISetRoomStatus_10.Out;
+			if (test == true) { Relay_SetStatus_25(); }
+		} else { uScriptDebug.Log("Possible infinite loop detected in uScript MapLogic.uscript at Set a room's status.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning); }
+	}
+	
+	private void Relay_In_11()
+	{
+		if (relayCallCount++ < MaxRelayCallCount)
+		{
+			if (CheckDebugBreak("5aec4989-dfe1-4e78-b4d4-74c0db9b3642", "Delay" , new ContinueExecution(Relay_In_11))) return;
+			logic_uScriptAct_Delay_uScriptAct_Delay_11.In( logic_uScriptAct_Delay_Duration_11 );
+			logic_uScriptAct_Delay_DrivenDelay_11 = true;
+			bool test = logic_uScriptAct_Delay_uScriptAct_Delay_11.Immediate;
+			bool test2 = logic_uScriptAct_Delay_uScriptAct_Delay_11.AfterDelay;
+			if (test == true) { Relay_Store_288(); }
+			if (test2 == true) { Relay_SetStatus_28(); }
+		} else { uScriptDebug.Log("Possible infinite loop detected in uScript MapLogic.uscript at Delay.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning); }
+	}
+	
+	private void Relay_DrivenDelay_11()
+	{
+		if (relayCallCount++ < MaxRelayCallCount)
+		{
+			logic_uScriptAct_Delay_DrivenDelay_11 = logic_uScriptAct_Delay_uScriptAct_Delay_11.DrivenDelay();
+			if (logic_uScriptAct_Delay_DrivenDelay_11 == true)
+			{
+				if (logic_uScriptAct_Delay_uScriptAct_Delay_11.Immediate == true) {  Relay_Store_288(); }
+				if (logic_uScriptAct_Delay_uScriptAct_Delay_11.AfterDelay == true) {  Relay_SetStatus_28(); }
+			}
+		} else { uScriptDebug.Log("Possible infinite loop detected in uScript MapLogic.uscript at Delay.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning); }
+	}
+	
+	private void Relay_In_12()
+	{
+		if (relayCallCount++ < MaxRelayCallCount)
+		{
+			if (CheckDebugBreak("4e3e52d6-3930-4a90-9039-1192cc308fc0", "Set String" , new ContinueExecution(Relay_In_12))) return;
+			logic_uScriptAct_SetString_Value_12 = local_13_System_String; 
+			logic_uScriptAct_SetString_uScriptAct_SetString_12.In( logic_uScriptAct_SetString_Value_12, logic_uScriptAct_SetString_ToUpperCase_12, logic_uScriptAct_SetString_ToLowerCase_12, logic_uScriptAct_SetString_TrimWhitespace_12, out logic_uScriptAct_SetString_Target_12);
+			property_MapRoomName_Detox_ScriptEditor_Parameter_MapRoomName_85 = logic_uScriptAct_SetString_Target_12;
+			property_MapRoomName_Detox_ScriptEditor_Parameter_MapRoomName_84 = logic_uScriptAct_SetString_Target_12;
+			property_MapRoomName_Detox_ScriptEditor_Parameter_MapRoomName_82 = logic_uScriptAct_SetString_Target_12;
+			property_MapRoomName_Detox_ScriptEditor_Parameter_MapRoomName_83 = logic_uScriptAct_SetString_Target_12;
+			property_MapRoomName_Detox_ScriptEditor_Parameter_MapRoomName_85_Set_Refresh();
+			property_MapRoomName_Detox_ScriptEditor_Parameter_MapRoomName_84_Set_Refresh();
+			property_MapRoomName_Detox_ScriptEditor_Parameter_MapRoomName_82_Set_Refresh();
+			property_MapRoomName_Detox_ScriptEditor_Parameter_MapRoomName_83_Set_Refresh();
+			bool test = logic_uScriptAct_SetString_uScriptAct_SetString_12.Out;
+			if (test == true) { Relay_SetStatus_10(); }
+		} else { uScriptDebug.Log("Possible infinite loop detected in uScript MapLogic.uscript at Set String.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning); }
+	}
+	
+	private void Relay_OnFrob_14()
+	{
+		if (CheckDebugBreak("6ba3be76-82e9-4419-ba03-fc6fecc23398", "Object Frobbed" , new ContinueExecution(Relay_OnFrob_14))) return;
+		Relay_Read_34();
+	}
+	
+	private void Relay_SetStatus_16()
+	{
+		if (relayCallCount++ < MaxRelayCallCount)
+		{
+			if (CheckDebugBreak("d7369de5-749e-4f77-93c0-12aa3b3c1aa1", "Set a room's status" , new ContinueExecution(Relay_SetStatus_16))) return;
+			logic_uScriptAct_NGUISetRoomStatus_uScriptAct_NGUISetRoomStatus_16.SetStatus( logic_uScriptAct_NGUISetRoomStatus_RoomName_16, logic_uScriptAct_NGUISetRoomStatus_status_16);
+		} else { uScriptDebug.Log("Possible infinite loop detected in uScript MapLogic.uscript at Set a room's status.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning); }
+	}
+	
+	private void Relay_Read_17()
+	{
+		if (relayCallCount++ < MaxRelayCallCount)
+		{
+			if (CheckDebugBreak("760b1946-1436-4d1a-bd57-d3926b7cf30c", "Read Bool Value" , new ContinueExecution(Relay_Read_17))) return;
+			logic_uScriptAct_ReadBoolValue_uScriptAct_ReadBoolValue_17.Read( logic_uScriptAct_ReadBoolValue_name_17, out logic_uScriptAct_ReadBoolValue_value_17);
+			local_18_System_Boolean = logic_uScriptAct_ReadBoolValue_value_17;
+			bool test = logic_uScriptAct_ReadBoolValue_uScriptAct_ReadBoolValue_17.Out;
+			if (test == true) { Relay_In_19(); }
+		} else { uScriptDebug.Log("Possible infinite loop detected in uScript MapLogic.uscript at Read Bool Value.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning); }
+	}
+	
+	private void Relay_In_19()
+	{
+		if (relayCallCount++ < MaxRelayCallCount)
+		{
+			if (CheckDebugBreak("70762013-5c26-4157-8c8d-d3f2908fa0bb", "Compare Bool" , new ContinueExecution(Relay_In_19))) return;
+			logic_uScriptCon_CompareBool_Bool_19 = local_18_System_Boolean; 
+			logic_uScriptCon_CompareBool_uScriptCon_CompareBool_19.In( logic_uScriptCon_CompareBool_Bool_19 );
+			bool test = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_19.False;
+			if (test == true) { Relay_In_11(); }
+		} else { uScriptDebug.Log("Possible infinite loop detected in uScript MapLogic.uscript at Compare Bool.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning); }
+	}
+	
+	private void Relay_DataLoadedEvent_20()
+	{
+		if (CheckDebugBreak("b1abac56-ee22-49b5-90ae-014491d255c0", "Data Loaded" , new ContinueExecution(Relay_DataLoadedEvent_20))) return;
+		Relay_Read_22();
+	}
+	
+	private void Relay_Read_22()
+	{
+		if (relayCallCount++ < MaxRelayCallCount)
+		{
+			if (CheckDebugBreak("c6e22ec6-67b4-4948-b359-c053a5442840", "Read Bool Value" , new ContinueExecution(Relay_Read_22))) return;
+			logic_uScriptAct_ReadBoolValue_uScriptAct_ReadBoolValue_22.Read( logic_uScriptAct_ReadBoolValue_name_22, out logic_uScriptAct_ReadBoolValue_value_22);
+			local_24_System_Boolean = logic_uScriptAct_ReadBoolValue_value_22;
+			bool test = logic_uScriptAct_ReadBoolValue_uScriptAct_ReadBoolValue_22.Out;
+			if (test == true) { Relay_In_23(); }
+		} else { uScriptDebug.Log("Possible infinite loop detected in uScript MapLogic.uscript at Read Bool Value.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning); }
+	}
+	
+	private void Relay_In_23()
+	{
+		if (relayCallCount++ < MaxRelayCallCount)
+		{
+			if (CheckDebugBreak("10dad339-fec3-46f6-8f43-9961dd132f51", "Compare Bool" , new ContinueExecution(Relay_In_23))) return;
+			logic_uScriptCon_CompareBool_Bool_23 = local_24_System_Boolean; 
+			logic_uScriptCon_CompareBool_uScriptCon_CompareBool_23.In( logic_uScriptCon_CompareBool_Bool_23 );
+			bool test = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_23.True;
+			if (test == true) { Relay_In_12(); }
+		} else { uScriptDebug.Log("Possible infinite loop detected in uScript MapLogic.uscript at Compare Bool.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning); }
+	}
+	
+	private void Relay_SetStatus_25()
+	{
+		if (relayCallCount++ < MaxRelayCallCount)
+		{
+			if (CheckDebugBreak("d6bc8874-f1ed-455f-b58e-d9f87d81739b", "Set a room's status" , new ContinueExecution(Relay_SetStatus_25))) return;
+			logic_uScriptAct_NGUISetRoomStatus_uScriptAct_NGUISetRoomStatus_25.SetStatus( logic_uScriptAct_NGUISetRoomStatus_RoomName_25, logic_uScriptAct_NGUISetRoomStatus_status_25);
+			bool test = logic_uScriptAct_NGUISetRoomStatus_uScriptAct_NGUISetRoomStatus_25.Out;
+			if (test == true) { Relay_SetStatus_26(); }
+		} else { uScriptDebug.Log("Possible infinite loop detected in uScript MapLogic.uscript at Set a room's status.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning); }
+	}
+	
+	private void Relay_SetStatus_26()
+	{
+		if (relayCallCount++ < MaxRelayCallCount)
+		{
+			if (CheckDebugBreak("88b020b7-23eb-436e-b21a-16f504cccda3", "Set a room's status" , new ContinueExecution(Relay_SetStatus_26))) return;
+			logic_uScriptAct_NGUISetRoomStatus_uScriptAct_NGUISetRoomStatus_26.SetStatus( logic_uScriptAct_NGUISetRoomStatus_RoomName_26, logic_uScriptAct_NGUISetRoomStatus_status_26);
+			bool test = logic_uScriptAct_NGUISetRoomStatus_uScriptAct_NGUISetRoomStatus_26.Out;
+			if (test == true) { Relay_SetStatus_27(); }
+		} else { uScriptDebug.Log("Possible infinite loop detected in uScript MapLogic.uscript at Set a room's status.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning); }
+	}
+	
+	private void Relay_SetStatus_27()
+	{
+		if (relayCallCount++ < MaxRelayCallCount)
+		{
+			if (CheckDebugBreak("c8f40e9d-f025-4392-9d32-46282c14f064", "Set a room's status" , new ContinueExecution(Relay_SetStatus_27))) return;
+			logic_uScriptAct_NGUISetRoomStatus_uScriptAct_NGUISetRoomStatus_27.SetStatus( logic_uScriptAct_NGUISetRoomStatus_RoomName_27, logic_uScriptAct_NGUISetRoomStatus_status_27);
+			bool test = logic_uScriptAct_NGUISetRoomStatus_uScriptAct_NGUISetRoomStatus_27.Out;
+			if (test == true) { Relay_In_101(); }
+		} else { uScriptDebug.Log("Possible infinite loop detected in uScript MapLogic.uscript at Set a room's status.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning); }
+	}
+	
+	private void Relay_SetStatus_28()
+	{
+		if (relayCallCount++ < MaxRelayCallCount)
+		{
+			if (CheckDebugBreak("04731888-b815-47c5-9816-9727b0c39f25", "Set a room's status" , new ContinueExecution(Relay_SetStatus_28))) return;
+			logic_uScriptAct_NGUISetRoomStatus_uScriptAct_NGUISetRoomStatus_28.SetStatus( logic_uScriptAct_NGUISetRoomStatus_RoomName_28, logic_uScriptAct_NGUISetRoomStatus_status_28);
+			bool test = logic_uScriptAct_NGUISetRoomStatus_uScriptAct_NGUISetRoomStatus_28.Out;
+			if (test == true) { Relay_In_12(); }
+		} else { uScriptDebug.Log("Possible infinite loop detected in uScript MapLogic.uscript at Set a room's status.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning); }
+	}
+	
+	private void Relay_OnFrob_30()
+	{
+		if (CheckDebugBreak("26d522e8-7eb7-4787-87ad-23ff495fbdb1", "Object Frobbed" , new ContinueExecution(Relay_OnFrob_30))) return;
+		Relay_In_31();
+	}
+	
+	private void Relay_Out_31()
+	{
+		if (relayCallCount++ < MaxRelayCallCount)
+		{
+			if (CheckDebugBreak("e44f2a31-1991-4326-9b05-ece1e316ac95", "Gate" , new ContinueExecution(Relay_Out_31))) return;
+			Relay_SetStatus_32();
+		} else { uScriptDebug.Log("Possible infinite loop detected in uScript MapLogic.uscript at Gate.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning); }
+	}
+	
+	private void Relay_In_31()
+	{
+		if (relayCallCount++ < MaxRelayCallCount)
+		{
+			if (CheckDebugBreak("e44f2a31-1991-4326-9b05-ece1e316ac95", "Gate" , new ContinueExecution(Relay_In_31))) return;
+			logic_uScriptCon_Gate_uScriptCon_Gate_31.In( logic_uScriptCon_Gate_StartOpen_31, logic_uScriptCon_Gate_AutoCloseCount_31, out logic_uScriptCon_Gate_IsOpen_31 );
+		} else { uScriptDebug.Log("Possible infinite loop detected in uScript MapLogic.uscript at Gate.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning); }
+	}
+	
+	private void Relay_Open_31()
+	{
+		if (relayCallCount++ < MaxRelayCallCount)
+		{
+			if (CheckDebugBreak("e44f2a31-1991-4326-9b05-ece1e316ac95", "Gate" , new ContinueExecution(Relay_Open_31))) return;
+			logic_uScriptCon_Gate_uScriptCon_Gate_31.Open( logic_uScriptCon_Gate_StartOpen_31, logic_uScriptCon_Gate_AutoCloseCount_31, out logic_uScriptCon_Gate_IsOpen_31 );
+		} else { uScriptDebug.Log("Possible infinite loop detected in uScript MapLogic.uscript at Gate.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning); }
+	}
+	
+	private void Relay_Close_31()
+	{
+		if (relayCallCount++ < MaxRelayCallCount)
+		{
+			if (CheckDebugBreak("e44f2a31-1991-4326-9b05-ece1e316ac95", "Gate" , new ContinueExecution(Relay_Close_31))) return;
+			logic_uScriptCon_Gate_uScriptCon_Gate_31.Close( logic_uScriptCon_Gate_StartOpen_31, logic_uScriptCon_Gate_AutoCloseCount_31, out logic_uScriptCon_Gate_IsOpen_31 );
+		} else { uScriptDebug.Log("Possible infinite loop detected in uScript MapLogic.uscript at Gate.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning); }
+	}
+	
+	private void Relay_Toggle_31()
+	{
+		if (relayCallCount++ < MaxRelayCallCount)
+		{
+			if (CheckDebugBreak("e44f2a31-1991-4326-9b05-ece1e316ac95", "Gate" , new ContinueExecution(Relay_Toggle_31))) return;
+			logic_uScriptCon_Gate_uScriptCon_Gate_31.Toggle( logic_uScriptCon_Gate_StartOpen_31, logic_uScriptCon_Gate_AutoCloseCount_31, out logic_uScriptCon_Gate_IsOpen_31 );
+		} else { uScriptDebug.Log("Possible infinite loop detected in uScript MapLogic.uscript at Gate.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning); }
+	}
+	
+	private void Relay_SetStatus_32()
+	{
+		if (relayCallCount++ < MaxRelayCallCount)
+		{
+			if (CheckDebugBreak("12d6afd6-0c23-4752-a537-307d1dc0b5d4", "Set a room's status" , new ContinueExecution(Relay_SetStatus_32))) return;
+			logic_uScriptAct_NGUISetRoomStatus_uScriptAct_NGUISetRoomStatus_32.SetStatus( logic_uScriptAct_NGUISetRoomStatus_RoomName_32, logic_uScriptAct_NGUISetRoomStatus_status_32);
+		} else { uScriptDebug.Log("Possible infinite loop detected in uScript MapLogic.uscript at Set a room's status.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning); }
+	}
+	
+	private void Relay_Read_34()
+	{
+		if (relayCallCount++ < MaxRelayCallCount)
+		{
+			if (CheckDebugBreak("ebe7b475-d729-475d-b9bd-fa0e77fa34b4", "Read Bool Value" , new ContinueExecution(Relay_Read_34))) return;
+			logic_uScriptAct_ReadBoolValue_uScriptAct_ReadBoolValue_34.Read( logic_uScriptAct_ReadBoolValue_name_34, out logic_uScriptAct_ReadBoolValue_value_34);
+			local_35_System_Boolean = logic_uScriptAct_ReadBoolValue_value_34;
+			bool test = logic_uScriptAct_ReadBoolValue_uScriptAct_ReadBoolValue_34.Out;
+			if (test == true) { Relay_In_36(); }
+		} else { uScriptDebug.Log("Possible infinite loop detected in uScript MapLogic.uscript at Read Bool Value.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning); }
+	}
+	
+	private void Relay_In_36()
+	{
+		if (relayCallCount++ < MaxRelayCallCount)
+		{
+			if (CheckDebugBreak("ec31bec7-66c6-49b2-8bba-f5498e13db3a", "Compare Bool" , new ContinueExecution(Relay_In_36))) return;
+			logic_uScriptCon_CompareBool_Bool_36 = local_35_System_Boolean; 
+			logic_uScriptCon_CompareBool_uScriptCon_CompareBool_36.In( logic_uScriptCon_CompareBool_Bool_36 );
+			bool test = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_36.False;
+			if (test == true) { Relay_Read_63(); }
+		} else { uScriptDebug.Log("Possible infinite loop detected in uScript MapLogic.uscript at Compare Bool.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning); }
+	}
+	
+	private void Relay_Read_37()
+	{
+		if (relayCallCount++ < MaxRelayCallCount)
+		{
+			if (CheckDebugBreak("8b2f76e8-2de0-4d6a-bb7c-80968086c746", "Read Bool Value" , new ContinueExecution(Relay_Read_37))) return;
+			logic_uScriptAct_ReadBoolValue_uScriptAct_ReadBoolValue_37.Read( logic_uScriptAct_ReadBoolValue_name_37, out logic_uScriptAct_ReadBoolValue_value_37);
+			local_38_System_Boolean = logic_uScriptAct_ReadBoolValue_value_37;
+			bool test = logic_uScriptAct_ReadBoolValue_uScriptAct_ReadBoolValue_37.Out;
+			if (test == true) { Relay_In_40(); }
+		} else { uScriptDebug.Log("Possible infinite loop detected in uScript MapLogic.uscript at Read Bool Value.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning); }
+	}
+	
+	private void Relay_In_40()
+	{
+		if (relayCallCount++ < MaxRelayCallCount)
+		{
+			if (CheckDebugBreak("140c1f55-5a92-4aad-8004-aba8f2b8d77e", "Compare Bool" , new ContinueExecution(Relay_In_40))) return;
+			logic_uScriptCon_CompareBool_Bool_40 = local_38_System_Boolean; 
+			logic_uScriptCon_CompareBool_uScriptCon_CompareBool_40.In( logic_uScriptCon_CompareBool_Bool_40 );
+			bool test = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_40.True;
+			if (test == true) { Relay_Store_42(); }
+		} else { uScriptDebug.Log("Possible infinite loop detected in uScript MapLogic.uscript at Compare Bool.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning); }
+	}
+	
+	private void Relay_DataLoadedEvent_41()
+	{
+		if (CheckDebugBreak("2a1fa7bd-4fac-46e9-8f63-c0fd3c39fecb", "Data Loaded" , new ContinueExecution(Relay_DataLoadedEvent_41))) return;
+		Relay_Read_37();
+	}
+	
+	private void Relay_Store_42()
+	{
+		if (relayCallCount++ < MaxRelayCallCount)
+		{
+			if (CheckDebugBreak("630b55b7-5179-4ba1-a04b-b173d32eca48", "Store Bool Value" , new ContinueExecution(Relay_Store_42))) return;
+			logic_uScriptAct_StoreBoolValue_uScriptAct_StoreBoolValue_42.Store( logic_uScriptAct_StoreBoolValue_name_42, logic_uScriptAct_StoreBoolValue_value_42);
+		} else { uScriptDebug.Log("Possible infinite loop detected in uScript MapLogic.uscript at Store Bool Value.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning); }
+	}
+	
+	private void Relay_SetStatus_44()
+	{
+		if (relayCallCount++ < MaxRelayCallCount)
+		{
+			if (CheckDebugBreak("dec3f215-560f-4979-b9fe-f3c0e7a16644", "Set a room's status" , new ContinueExecution(Relay_SetStatus_44))) return;
+			logic_uScriptAct_NGUISetRoomStatus_uScriptAct_NGUISetRoomStatus_44.SetStatus( logic_uScriptAct_NGUISetRoomStatus_RoomName_44, logic_uScriptAct_NGUISetRoomStatus_status_44);
+		} else { uScriptDebug.Log("Possible infinite loop detected in uScript MapLogic.uscript at Set a room's status.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning); }
+	}
+	
+	private void Relay_OnUnlocked_45()
+	{
+		if (CheckDebugBreak("c1da0237-12fe-4568-8825-f34271095291", "Door Unlocked" , new ContinueExecution(Relay_OnUnlocked_45))) return;
+		Relay_Store_46();
+	}
+	
+	private void Relay_Store_46()
+	{
+		if (relayCallCount++ < MaxRelayCallCount)
+		{
+			if (CheckDebugBreak("45bf1e0c-cbd0-451b-9672-b96fe85008d5", "Store Bool Value" , new ContinueExecution(Relay_Store_46))) return;
+			logic_uScriptAct_StoreBoolValue_uScriptAct_StoreBoolValue_46.Store( logic_uScriptAct_StoreBoolValue_name_46, logic_uScriptAct_StoreBoolValue_value_46);
+			bool test = logic_uScriptAct_StoreBoolValue_uScriptAct_StoreBoolValue_46.Out;
+			if (test == true) { Relay_In_81(); }
+		} else { uScriptDebug.Log("Possible infinite loop detected in uScript MapLogic.uscript at Store Bool Value.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning); }
+	}
+	
+	private void Relay_OnFrob_47()
+	{
+		if (CheckDebugBreak("ad27fddb-1d8a-4442-a463-eba47975589f", "Object Frobbed" , new ContinueExecution(Relay_OnFrob_47))) return;
+		Relay_In_2();
+	}
+	
+	private void Relay_OnUnlocked_50()
+	{
+		if (CheckDebugBreak("03f12d35-604b-415a-a3c9-15037e135e2f", "Door Unlocked" , new ContinueExecution(Relay_OnUnlocked_50))) return;
+		Relay_In_4();
+	}
+	
+	private void Relay_In_52()
+	{
+		if (relayCallCount++ < MaxRelayCallCount)
+		{
+			if (CheckDebugBreak("f7be690c-ed90-4db8-8291-0ef4d70a6aec", "Compare Bool" , new ContinueExecution(Relay_In_52))) return;
+			logic_uScriptCon_CompareBool_Bool_52 = local_54_System_Boolean; 
+			logic_uScriptCon_CompareBool_uScriptCon_CompareBool_52.In( logic_uScriptCon_CompareBool_Bool_52 );
+			bool test = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_52.True;
+			if (test == true) { Relay_Store_60(); }
+		} else { uScriptDebug.Log("Possible infinite loop detected in uScript MapLogic.uscript at Compare Bool.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning); }
+	}
+	
+	private void Relay_DataLoadedEvent_53()
+	{
+		if (CheckDebugBreak("107019ca-4986-4c58-97a3-b742bdb92263", "Data Loaded" , new ContinueExecution(Relay_DataLoadedEvent_53))) return;
+		Relay_Read_55();
+	}
+	
 	private void Relay_Read_55()
 	{
 		// Every relay bumps the shared relayCallCount, so a chain of nodes fired by one event

@@ -33,9 +33,10 @@ public partial class MapLogic : uScriptLogic
     private bool m_RegisteredForEvents = false;
 
     /// <summary>
-    /// Also unsaved. It returns to Continue on each load.
+    /// Also unsaved: the relay to resume after a debug break. It starts null, so there is nothing
+    /// to resume.
     /// </summary>
-    ContinueExecution m_ContinueExecution = ContinueExecution.Continue;
+    ContinueExecution m_ContinueExecution;
 
     /// <summary>
     /// Serialized, so a breakpoint set in the Inspector stays with the scene or prefab. It does not
@@ -257,10 +258,10 @@ public partial class MapLogic : uScriptLogic
 
     private System.Boolean logic_uScriptCon_CompareBool_Bool_23 = (bool)true;
     /// <summary>
-    /// This room-status node is fixed at Known. The node at 305 uses Seared, so each status value
-    /// has its own node field and is not chosen at run time.
+    /// The Library is hidden when its floor is renamed LibrarySecret (nodes 12 and 10), as the
+    /// FrontHall is at node 120 for FrontHallSecret.
     /// </summary>
-    private MapRoomStatus logic_uScriptAct_NGUISetRoomStatus_status_28 = MapRoomStatus.Known;
+    private MapRoomStatus logic_uScriptAct_NGUISetRoomStatus_status_28 = MapRoomStatus.Hidden;
 
 
     private System.Boolean logic_uScriptCon_Gate_IsOpen_31 = (bool)true;
@@ -315,13 +316,14 @@ public partial class MapLogic : uScriptLogic
 
 
     /// <summary>
-    /// The StoreBoolValue inputs mix true and false on purpose of the graph layout. Each one is the
-    /// constant that its node writes, so changing a default changes which flag the map sets.
+    /// The values a new game stores (nodes 92 to 97). Each one is the constant that its node
+    /// writes. LibrarySecretMap (93) starts false: node 288 sets it when MapPiece2 puts the library
+    /// secret on the map, and nodes 17 and 22 read it.
     /// </summary>
     private System.Boolean logic_uScriptAct_StoreBoolValue_value_92 = (bool)false;
 
 
-    private System.Boolean logic_uScriptAct_StoreBoolValue_value_93 = (bool)true;
+    private System.Boolean logic_uScriptAct_StoreBoolValue_value_93 = (bool)false;
 
 
     private System.Boolean logic_uScriptAct_StoreBoolValue_value_94 = (bool)false;
@@ -357,9 +359,9 @@ public partial class MapLogic : uScriptLogic
 
     private System.Boolean logic_uScriptCon_CompareBool_Bool_119 = (bool)true;
     /// <summary>
-    /// Seared counterpart of the Known status at 217.
+    /// The FrontHall is hidden ("fronthall hidden") before its floor is renamed FrontHallSecret.
     /// </summary>
-    private MapRoomStatus logic_uScriptAct_NGUISetRoomStatus_status_120 = MapRoomStatus.Seared;
+    private MapRoomStatus logic_uScriptAct_NGUISetRoomStatus_status_120 = MapRoomStatus.Hidden;
 
 
     private System.Boolean logic_uScriptAct_SetString_ToUpperCase_127 = (bool)false;

@@ -93,10 +93,17 @@ public class SaveGameListPopulator : MonoBehaviour
 		{
 			InitialPopulateTable();
 		}
+		PopulateSaves();
 	}
 
 	private void SetSaveTitle(int index, SaveGame Save)
 	{
+		SaveGameItem[] items = GridObject.GetComponentsInChildren<SaveGameItem>();
+		if (index < items.Length)
+		{
+			items[index].SaveName.text = Save.FriendlyName;
+			items[index].SaveIndex = index;
+		}
 	}
 
 	public void PopulateSaves()

@@ -2,10 +2,169 @@ using UnityEngine;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using UnityEngine.Serialization;
 
 public partial class SoundScripting : uScriptLogic
 {
+    /// <summary>
+    /// Frobbing SamsRoomPhone plays its source (node 2), as frobbing Phone_kitchen plays node 510;
+    /// the put-back handlers stop it.
+    /// </summary>
+    void Relay_OnFrob_1()
+    {
+        if ( this.CheckDebugBreak( "1850823c-d649-482e-9c42-6565cf2fcb0e", @"Object Frobbed", Relay_OnFrob_1 ) )
+        {
+            return ;
+        }
+        
+        Relay_Play_2();
+    }
+    void Relay_Play_2()
+    {
+        if ( relayCallCount++ < MaxRelayCallCount ) 
+        {
+            if ( this.CheckDebugBreak( "b8b57f4c-83ad-41f2-82f1-041dd005d9c7", @"Play AudioSource", Relay_Play_2 ) )
+            {
+                return ;
+            }
+            
+            System.Collections.Generic.List<UnityEngine.GameObject> TempList_2 = new System.Collections.Generic.List<UnityEngine.GameObject>(); 
+            if ( local_0_UnityEngine_GameObject_previous != local_0_UnityEngine_GameObject || !m_RegisteredForEvents )
+            {
+                if( null != local_0_UnityEngine_GameObject_previous )
+                {
+                    uScript_ObjectFrobbed component = local_0_UnityEngine_GameObject_previous.GetComponent<uScript_ObjectFrobbed>();
+                    if( null != component )
+                    {
+                        component.OnFrob -= new uScript_ObjectFrobbed.uScriptEventHandler(Instance_OnFrob_1);
+                    }
+                }
+                local_0_UnityEngine_GameObject_previous = local_0_UnityEngine_GameObject;
+                
+                if( null != local_0_UnityEngine_GameObject )
+                {
+                    uScript_ObjectFrobbed component = local_0_UnityEngine_GameObject.GetComponent<uScript_ObjectFrobbed>();
+                    if( null == component )
+                    {
+                        component = local_0_UnityEngine_GameObject.AddComponent<uScript_ObjectFrobbed>();
+                    }
+                    if( null != component )
+                    {
+                        component.OnFrob += new uScript_ObjectFrobbed.uScriptEventHandler(Instance_OnFrob_1);
+                    }
+                }
+            }
+            
+            TempList_2.Add(local_0_UnityEngine_GameObject);
+            logic_uScriptAct_PlayAudioSource_target_2 = TempList_2.ToArray();
+            logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_2.Play( logic_uScriptAct_PlayAudioSource_target_2, logic_uScriptAct_PlayAudioSource_audioClip_2 );
+        }
+        else
+        {
+            uScriptDebug.Log(@"Possible infinite loop detected in uScript SoundScripting.uscript at Play AudioSource.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+        }
+    }
+    void Relay_Stop_2()
+    {
+        if ( relayCallCount++ < MaxRelayCallCount ) 
+        {
+            if ( this.CheckDebugBreak( "b8b57f4c-83ad-41f2-82f1-041dd005d9c7", @"Play AudioSource", Relay_Stop_2 ) )
+            {
+                return ;
+            }
+            
+            System.Collections.Generic.List<UnityEngine.GameObject> TempList_2 = new System.Collections.Generic.List<UnityEngine.GameObject>(); 
+            if ( local_0_UnityEngine_GameObject_previous != local_0_UnityEngine_GameObject || !m_RegisteredForEvents )
+            {
+                if( null != local_0_UnityEngine_GameObject_previous )
+                {
+                    uScript_ObjectFrobbed component = local_0_UnityEngine_GameObject_previous.GetComponent<uScript_ObjectFrobbed>();
+                    if( null != component )
+                    {
+                        component.OnFrob -= new uScript_ObjectFrobbed.uScriptEventHandler(Instance_OnFrob_1);
+                    }
+                }
+                local_0_UnityEngine_GameObject_previous = local_0_UnityEngine_GameObject;
+                
+                if( null != local_0_UnityEngine_GameObject )
+                {
+                    uScript_ObjectFrobbed component = local_0_UnityEngine_GameObject.GetComponent<uScript_ObjectFrobbed>();
+                    if( null == component )
+                    {
+                        component = local_0_UnityEngine_GameObject.AddComponent<uScript_ObjectFrobbed>();
+                    }
+                    if( null != component )
+                    {
+                        component.OnFrob += new uScript_ObjectFrobbed.uScriptEventHandler(Instance_OnFrob_1);
+                    }
+                }
+            }
+            
+            TempList_2.Add(local_0_UnityEngine_GameObject);
+            logic_uScriptAct_PlayAudioSource_target_2 = TempList_2.ToArray();
+            logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_2.Stop( logic_uScriptAct_PlayAudioSource_target_2, logic_uScriptAct_PlayAudioSource_audioClip_2 );
+        }
+        else
+        {
+            uScriptDebug.Log(@"Possible infinite loop detected in uScript SoundScripting.uscript at Play AudioSource.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+        }
+    }
+    /// <summary>
+    /// Frobbing DadsOfficephone plays its source (node 5); the put-back handlers stop it.
+    /// </summary>
+    void Relay_OnFrob_4()
+    {
+        if ( this.CheckDebugBreak( "c809637f-a6f0-4949-b2e7-2573b60ab2c1", @"Object Frobbed", Relay_OnFrob_4 ) )
+        {
+            return ;
+        }
+        
+        Relay_Play_5();
+    }
+    void Relay_Play_5()
+    {
+        if ( relayCallCount++ < MaxRelayCallCount ) 
+        {
+            if ( this.CheckDebugBreak( "89cbddd3-4239-4215-9464-f6a2f18f4da9", @"Play AudioSource", Relay_Play_5 ) )
+            {
+                return ;
+            }
+            
+            System.Collections.Generic.List<UnityEngine.GameObject> local_12_System_Collections_Generic_List_UnityEngine_GameObject__previous = new System.Collections.Generic.List<UnityEngine.GameObject>(); 
+            if ( local_3_UnityEngine_GameObject_previous != local_3_UnityEngine_GameObject || !m_RegisteredForEvents )
+            {
+                if( null != local_3_UnityEngine_GameObject_previous )
+                {
+                    uScript_ObjectFrobbed component = local_3_UnityEngine_GameObject_previous.GetComponent<uScript_ObjectFrobbed>();
+                    if( null != component )
+                    {
+                        component.OnFrob -= new uScript_ObjectFrobbed.uScriptEventHandler(Instance_OnFrob_4);
+                    }
+                }
+                local_3_UnityEngine_GameObject_previous = local_3_UnityEngine_GameObject;
+                
+                if( null != local_3_UnityEngine_GameObject )
+                {
+                    uScript_ObjectFrobbed component = local_3_UnityEngine_GameObject.GetComponent<uScript_ObjectFrobbed>();
+                    if( null == component )
+                    {
+                        component = local_3_UnityEngine_GameObject.AddComponent<uScript_ObjectFrobbed>();
+                    }
+                    if( null != component )
+                    {
+                        component.OnFrob += new uScript_ObjectFrobbed.uScriptEventHandler(Instance_OnFrob_4);
+                    }
+                }
+            }
+            
+            local_12_System_Collections_Generic_List_UnityEngine_GameObject__previous.Add(local_3_UnityEngine_GameObject);
+            logic_uScriptAct_PlayAudioSource_target_5 = local_12_System_Collections_Generic_List_UnityEngine_GameObject__previous.ToArray();
+            logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_5.Play( logic_uScriptAct_PlayAudioSource_target_5, logic_uScriptAct_PlayAudioSource_audioClip_5 );
+        }
+        else
+        {
+            uScriptDebug.Log(@"Possible infinite loop detected in uScript SoundScripting.uscript at Play AudioSource.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+        }
+    }
     private void Relay_Stop_5()
     {
         // Every relay counts against MaxRelayCallCount. Once the limit is reached, the node only

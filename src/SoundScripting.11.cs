@@ -2,9 +2,6 @@ using System.Collections.Generic;
 using System;
 using Object = UnityEngine.Object;
 
-[System.Serializable]
-[NodePath("Graphs")]
-[FriendlyNameAttribute("Untitled", "")]
 public partial class SoundScripting : uScriptLogic
 {
     /// <summary>

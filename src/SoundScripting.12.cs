@@ -11,7 +11,7 @@ public partial class SoundScripting : uScriptLogic
         // exceeds MaxRelayCallCount. Once the limit is reached the node does nothing except log a
         // warning. This stops a graph that calls itself back from recursing without bound within
         // one pass.
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             // CheckDebugBreak returns true when execution is paused at this node. It is handed
             // this same method as the continuation, so resuming re-enters here and repeats the
@@ -83,7 +83,7 @@ public partial class SoundScripting : uScriptLogic
     /// </summary>
     private void Relay_Stop_89()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (!this.CheckDebugBreak("56dd9bc1-c1c6-49f3-917f-6c086c7edd6d", "Play AudioSource", new SoundScripting.ContinueExecution(this.Relay_Stop_89)))
             {
@@ -152,7 +152,7 @@ public partial class SoundScripting : uScriptLogic
     /// </summary>
     private void Relay_Finished_93()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (!this.CheckDebugBreak("207a96e8-883d-4ecd-a281-ecbcce9c1ef3", "Play AudioSource", new SoundScripting.ContinueExecution(this.Relay_Finished_93)))
             {
@@ -174,7 +174,7 @@ public partial class SoundScripting : uScriptLogic
     /// </summary>
     private void Relay_Play_93()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (!this.CheckDebugBreak("207a96e8-883d-4ecd-a281-ecbcce9c1ef3", "Play AudioSource", new SoundScripting.ContinueExecution(this.Relay_Play_93)))
             {
@@ -224,7 +224,7 @@ public partial class SoundScripting : uScriptLogic
     /// </summary>
     private void Relay_Stop_93()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (!this.CheckDebugBreak("207a96e8-883d-4ecd-a281-ecbcce9c1ef3", "Play AudioSource", new SoundScripting.ContinueExecution(this.Relay_Stop_93)))
             {
@@ -284,7 +284,7 @@ public partial class SoundScripting : uScriptLogic
     /// </summary>
     private void Relay_Finished_96()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (!this.CheckDebugBreak("87f200f9-ce3d-4869-8688-7008f9abb88c", "Play AudioSource", new SoundScripting.ContinueExecution(this.Relay_Finished_96)))
             {
@@ -305,7 +305,7 @@ public partial class SoundScripting : uScriptLogic
     /// </summary>
     private void Relay_Play_96()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (!this.CheckDebugBreak("87f200f9-ce3d-4869-8688-7008f9abb88c", "Play AudioSource", new SoundScripting.ContinueExecution(this.Relay_Play_96)))
             {
@@ -353,7 +353,7 @@ public partial class SoundScripting : uScriptLogic
     /// </summary>
     private void Relay_Stop_96()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (!this.CheckDebugBreak("87f200f9-ce3d-4869-8688-7008f9abb88c", "Play AudioSource", new SoundScripting.ContinueExecution(this.Relay_Stop_96)))
             {
@@ -413,7 +413,7 @@ public partial class SoundScripting : uScriptLogic
     /// </summary>
     private void Relay_In_99()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (!this.CheckDebugBreak("520920ee-cc94-4c0a-b4fe-40ee6c56bfa2", "Set Float", new SoundScripting.ContinueExecution(this.Relay_In_99)))
             {
@@ -451,7 +451,7 @@ public partial class SoundScripting : uScriptLogic
     /// </summary>
     private void Relay_In_100()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (!this.CheckDebugBreak("a495e1e6-c66a-4955-b90f-f978983bf3dc", "Set Float", new SoundScripting.ContinueExecution(this.Relay_In_100)))
             {
@@ -474,7 +474,7 @@ public partial class SoundScripting : uScriptLogic
     /// </summary>
     private void Relay_In_102()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (!this.CheckDebugBreak("240126aa-2a51-4b3d-b1b6-ebf094ce5d04", "Set Float", new SoundScripting.ContinueExecution(this.Relay_In_102)))
             {
@@ -497,7 +497,7 @@ public partial class SoundScripting : uScriptLogic
     /// </summary>
     private void Relay_In_103()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (!this.CheckDebugBreak("66fa8214-c2c9-428e-9140-1c7310dc1a13", "Set Float", new SoundScripting.ContinueExecution(this.Relay_In_103)))
             {
@@ -528,7 +528,7 @@ public partial class SoundScripting : uScriptLogic
     /// </summary>
     private void Relay_In_108()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (!this.CheckDebugBreak("e1ef0b6b-e518-4189-8f84-83720aa146cf", "Set Float", new SoundScripting.ContinueExecution(this.Relay_In_108)))
             {
@@ -550,7 +550,7 @@ public partial class SoundScripting : uScriptLogic
     /// </summary>
     private void Relay_In_109()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (!this.CheckDebugBreak("5d759549-ebab-4565-8bf1-49fa05a4ed08", "Set Float", new SoundScripting.ContinueExecution(this.Relay_In_109)))
             {
@@ -581,7 +581,7 @@ public partial class SoundScripting : uScriptLogic
     /// </summary>
     private void Relay_In_110()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (!this.CheckDebugBreak("f5e56c75-9eed-41be-984a-d6a964aecdc4", "Set Float", new SoundScripting.ContinueExecution(this.Relay_In_110)))
             {
@@ -614,7 +614,7 @@ public partial class SoundScripting : uScriptLogic
     /// </summary>
     private void Relay_In_112()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (!this.CheckDebugBreak("193f0a2a-f99a-4617-ad58-97c1b31d6b22", "Delay", new SoundScripting.ContinueExecution(this.Relay_In_112)))
             {
@@ -649,7 +649,7 @@ public partial class SoundScripting : uScriptLogic
     /// </summary>
     private void Relay_DrivenDelay_112()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             // DrivenDelay returns whether the delay still needs driving. Storing the result is
             // what stops further ticks once it returns false.
@@ -687,7 +687,7 @@ public partial class SoundScripting : uScriptLogic
     /// </summary>
     private void Relay_In_114()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (!this.CheckDebugBreak("0dc469c6-d21a-4d35-a5ec-0dab05f84b85", "Set Float", new SoundScripting.ContinueExecution(this.Relay_In_114)))
             {
@@ -719,7 +719,7 @@ public partial class SoundScripting : uScriptLogic
     /// </summary>
     private void Relay_In_116()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (!this.CheckDebugBreak("ea221c63-706c-4e73-a8eb-0d2e06f13cf8", "Delay", new SoundScripting.ContinueExecution(this.Relay_In_116)))
             {
@@ -751,7 +751,7 @@ public partial class SoundScripting : uScriptLogic
     /// </summary>
     private void Relay_DrivenDelay_116()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             this.logic_uScriptAct_Delay_DrivenDelay_116 = this.logic_uScriptAct_Delay_uScriptAct_Delay_116.DrivenDelay();
             bool local_176_System_Boolean = this.logic_uScriptAct_Delay_DrivenDelay_116;
@@ -785,7 +785,7 @@ public partial class SoundScripting : uScriptLogic
     /// </summary>
     private void Relay_In_117()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (!this.CheckDebugBreak("02e6ccc9-a45e-4f9b-af86-322ca7dc6a71", "Set Float", new SoundScripting.ContinueExecution(this.Relay_In_117)))
             {
@@ -816,7 +816,7 @@ public partial class SoundScripting : uScriptLogic
     /// </summary>
     private void Relay_In_119()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (!this.CheckDebugBreak("1e9878db-817e-4ced-bfb9-fa0d8d3785e2", "Set String", new SoundScripting.ContinueExecution(this.Relay_In_119)))
             {

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Detox.ScriptEditor;
 using UnityEngine;
 public partial class SoundScripting : uScriptLogic
 {

@@ -1,8 +1,5 @@
 using UnityEngine;
 
-[NodePath("Graphs")]
-[FriendlyName("Untitled", "")]
-[System.Serializable]
 public partial class SoundScripting : uScriptLogic
 {
 /// <summary>

@@ -1,6 +1,3 @@
-using Frobs;
-using UnityEngine.Audio;
-
 public partial class SoundScripting : uScriptLogic
 {
    /// <summary>

@@ -376,4 +376,1014 @@ public partial class SoundScripting : uScriptLogic
         // does not matter.
         logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_1588.SetParent(g);
     }
+
+    /// <summary>
+    /// The node events (audio Finished, Gate Out, animation speed Out) are wired once here and
+    /// released in OnDestroy, so they stay hooked while the component is disabled.
+    /// </summary>
+    public void Awake()
+    {
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_15.Finished += new System.EventHandler(uScriptAct_PlayAudioSource_Finished_15);
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_34.Finished += new System.EventHandler(uScriptAct_PlayAudioSource_Finished_34);
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_89.Finished += new System.EventHandler(uScriptAct_PlayAudioSource_Finished_89);
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_93.Finished += new System.EventHandler(uScriptAct_PlayAudioSource_Finished_93);
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_96.Finished += new System.EventHandler(uScriptAct_PlayAudioSource_Finished_96);
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_132.Finished += new System.EventHandler(uScriptAct_PlayAudioSource_Finished_132);
+        logic_uScriptCon_Gate_uScriptCon_Gate_135.Out += new uScriptCon_Gate.uScriptEventHandler(uScriptCon_Gate_Out_135);
+        logic_uScriptCon_Gate_uScriptCon_Gate_174.Out += new uScriptCon_Gate.uScriptEventHandler(uScriptCon_Gate_Out_174);
+        logic_uScriptCon_Gate_uScriptCon_Gate_179.Out += new uScriptCon_Gate.uScriptEventHandler(uScriptCon_Gate_Out_179);
+        logic_uScriptCon_Gate_uScriptCon_Gate_182.Out += new uScriptCon_Gate.uScriptEventHandler(uScriptCon_Gate_Out_182);
+        logic_uScriptCon_Gate_uScriptCon_Gate_186.Out += new uScriptCon_Gate.uScriptEventHandler(uScriptCon_Gate_Out_186);
+        logic_uScriptAct_SetAnimationSpeed_uScriptAct_SetAnimationSpeed_254.Out += new System.EventHandler(uScriptAct_SetAnimationSpeed_Out_254);
+        logic_uScriptAct_SetAnimationSpeed_uScriptAct_SetAnimationSpeed_255.Out += new System.EventHandler(uScriptAct_SetAnimationSpeed_Out_255);
+        logic_uScriptAct_SetAnimationSpeed_uScriptAct_SetAnimationSpeed_256.Out += new System.EventHandler(uScriptAct_SetAnimationSpeed_Out_256);
+        logic_uScriptAct_SetAnimationSpeed_uScriptAct_SetAnimationSpeed_257.Out += new System.EventHandler(uScriptAct_SetAnimationSpeed_Out_257);
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_263.Finished += new System.EventHandler(uScriptAct_PlayAudioSource_Finished_263);
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_275.Finished += new System.EventHandler(uScriptAct_PlayAudioSource_Finished_275);
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_282.Finished += new System.EventHandler(uScriptAct_PlayAudioSource_Finished_282);
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_292.Finished += new System.EventHandler(uScriptAct_PlayAudioSource_Finished_292);
+        logic_uScriptAct_SetAnimationSpeed_uScriptAct_SetAnimationSpeed_296.Out += new System.EventHandler(uScriptAct_SetAnimationSpeed_Out_296);
+        logic_uScriptAct_SetAnimationSpeed_uScriptAct_SetAnimationSpeed_297.Out += new System.EventHandler(uScriptAct_SetAnimationSpeed_Out_297);
+        logic_uScriptCon_Gate_uScriptCon_Gate_376.Out += new uScriptCon_Gate.uScriptEventHandler(uScriptCon_Gate_Out_376);
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_451.Finished += new System.EventHandler(uScriptAct_PlayAudioSource_Finished_451);
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_461.Finished += new System.EventHandler(uScriptAct_PlayAudioSource_Finished_461);
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_463.Finished += new System.EventHandler(uScriptAct_PlayAudioSource_Finished_463);
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_471.Finished += new System.EventHandler(uScriptAct_PlayAudioSource_Finished_471);
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_479.Finished += new System.EventHandler(uScriptAct_PlayAudioSource_Finished_479);
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_484.Finished += new System.EventHandler(uScriptAct_PlayAudioSource_Finished_484);
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_486.Finished += new System.EventHandler(uScriptAct_PlayAudioSource_Finished_486);
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_487.Finished += new System.EventHandler(uScriptAct_PlayAudioSource_Finished_487);
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_510.Finished += new System.EventHandler(uScriptAct_PlayAudioSource_Finished_510);
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_523.Finished += new System.EventHandler(uScriptAct_PlayAudioSource_Finished_523);
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_545.Finished += new System.EventHandler(uScriptAct_PlayAudioSource_Finished_545);
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_548.Finished += new System.EventHandler(uScriptAct_PlayAudioSource_Finished_548);
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_559.Finished += new System.EventHandler(uScriptAct_PlayAudioSource_Finished_559);
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_560.Finished += new System.EventHandler(uScriptAct_PlayAudioSource_Finished_560);
+        logic_uScriptAct_SetAnimationSpeed_uScriptAct_SetAnimationSpeed_561.Out += new System.EventHandler(uScriptAct_SetAnimationSpeed_Out_561);
+        logic_uScriptAct_SetAnimationSpeed_uScriptAct_SetAnimationSpeed_582.Out += new System.EventHandler(uScriptAct_SetAnimationSpeed_Out_582);
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_755.Finished += new System.EventHandler(uScriptAct_PlayAudioSource_Finished_755);
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_759.Finished += new System.EventHandler(uScriptAct_PlayAudioSource_Finished_759);
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_768.Finished += new System.EventHandler(uScriptAct_PlayAudioSource_Finished_768);
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_775.Finished += new System.EventHandler(uScriptAct_PlayAudioSource_Finished_775);
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_1588.Finished += new System.EventHandler(uScriptAct_PlayAudioSource_Finished_1588);
+    }
+
+    public void Start()
+    {
+        SyncUnityHooks();
+        m_RegisteredForEvents = true;
+    }
+
+    public void OnEnable()
+    {
+        RegisterForUnityHooks();
+        m_RegisteredForEvents = true;
+    }
+
+    public void OnDisable()
+    {
+        UnregisterEventListeners();
+        m_RegisteredForEvents = false;
+    }
+
+    public void Update()
+    {
+        // The relay counter is cleared once a frame, while it is still below the cap.
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        if (null != m_ContinueExecution)
+        {
+            ContinueExecution continueExecution = m_ContinueExecution;
+            m_ContinueExecution = null;
+            m_Breakpoint = false;
+            continueExecution();
+            return;
+        }
+        UpdateEditorValues();
+        SyncEventListeners();
+
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_2.Update();
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_5.Update();
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_15.Update();
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_34.Update();
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_89.Update();
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_93.Update();
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_96.Update();
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_132.Update();
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_263.Update();
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_275.Update();
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_282.Update();
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_292.Update();
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_451.Update();
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_461.Update();
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_463.Update();
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_471.Update();
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_479.Update();
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_484.Update();
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_486.Update();
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_487.Update();
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_510.Update();
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_523.Update();
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_545.Update();
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_548.Update();
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_559.Update();
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_560.Update();
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_755.Update();
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_759.Update();
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_768.Update();
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_775.Update();
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_1588.Update();
+        if (true == logic_uScriptAct_Delay_DrivenDelay_7)
+        {
+            Relay_DrivenDelay_7();
+        }
+        if (true == logic_uScriptAct_Delay_DrivenDelay_22)
+        {
+            Relay_DrivenDelay_22();
+        }
+        if (true == logic_uScriptAct_Delay_DrivenDelay_37)
+        {
+            Relay_DrivenDelay_37();
+        }
+        if (true == logic_uScriptAct_Delay_DrivenDelay_62)
+        {
+            Relay_DrivenDelay_62();
+        }
+        if (true == logic_uScriptAct_Delay_DrivenDelay_112)
+        {
+            Relay_DrivenDelay_112();
+        }
+        if (true == logic_uScriptAct_Delay_DrivenDelay_116)
+        {
+            Relay_DrivenDelay_116();
+        }
+        if (true == logic_uScriptAct_Delay_DrivenDelay_161)
+        {
+            Relay_DrivenDelay_161();
+        }
+        if (true == logic_uScriptAct_Delay_DrivenDelay_165)
+        {
+            Relay_DrivenDelay_165();
+        }
+        if (true == logic_uScriptAct_Delay_DrivenDelay_175)
+        {
+            Relay_DrivenDelay_175();
+        }
+        if (true == logic_uScriptAct_Delay_DrivenDelay_184)
+        {
+            Relay_DrivenDelay_184();
+        }
+        if (true == logic_uScriptAct_Delay_DrivenDelay_188)
+        {
+            Relay_DrivenDelay_188();
+        }
+        if (true == logic_uScriptAct_Delay_DrivenDelay_209)
+        {
+            Relay_DrivenDelay_209();
+        }
+        if (true == logic_uScriptAct_Delay_DrivenDelay_225)
+        {
+            Relay_DrivenDelay_225();
+        }
+        if (true == logic_uScriptAct_Delay_DrivenDelay_245)
+        {
+            Relay_DrivenDelay_245();
+        }
+        if (true == logic_uScriptAct_Delay_DrivenDelay_248)
+        {
+            Relay_DrivenDelay_248();
+        }
+        if (true == logic_uScriptAct_Delay_DrivenDelay_365)
+        {
+            Relay_DrivenDelay_365();
+        }
+        if (true == logic_uScriptAct_Delay_DrivenDelay_375)
+        {
+            Relay_DrivenDelay_375();
+        }
+        if (true == logic_uScriptAct_Delay_DrivenDelay_514)
+        {
+            Relay_DrivenDelay_514();
+        }
+        if (true == logic_uScriptAct_Delay_DrivenDelay_571)
+        {
+            Relay_DrivenDelay_571();
+        }
+        if (true == logic_uScriptAct_Delay_DrivenDelay_580)
+        {
+            Relay_DrivenDelay_580();
+        }
+    }
+
+    public void OnDestroy()
+    {
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_15.Finished -= new System.EventHandler(uScriptAct_PlayAudioSource_Finished_15);
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_34.Finished -= new System.EventHandler(uScriptAct_PlayAudioSource_Finished_34);
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_89.Finished -= new System.EventHandler(uScriptAct_PlayAudioSource_Finished_89);
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_93.Finished -= new System.EventHandler(uScriptAct_PlayAudioSource_Finished_93);
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_96.Finished -= new System.EventHandler(uScriptAct_PlayAudioSource_Finished_96);
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_132.Finished -= new System.EventHandler(uScriptAct_PlayAudioSource_Finished_132);
+        logic_uScriptCon_Gate_uScriptCon_Gate_135.Out -= new uScriptCon_Gate.uScriptEventHandler(uScriptCon_Gate_Out_135);
+        logic_uScriptCon_Gate_uScriptCon_Gate_174.Out -= new uScriptCon_Gate.uScriptEventHandler(uScriptCon_Gate_Out_174);
+        logic_uScriptCon_Gate_uScriptCon_Gate_179.Out -= new uScriptCon_Gate.uScriptEventHandler(uScriptCon_Gate_Out_179);
+        logic_uScriptCon_Gate_uScriptCon_Gate_182.Out -= new uScriptCon_Gate.uScriptEventHandler(uScriptCon_Gate_Out_182);
+        logic_uScriptCon_Gate_uScriptCon_Gate_186.Out -= new uScriptCon_Gate.uScriptEventHandler(uScriptCon_Gate_Out_186);
+        logic_uScriptAct_SetAnimationSpeed_uScriptAct_SetAnimationSpeed_254.Out -= new System.EventHandler(uScriptAct_SetAnimationSpeed_Out_254);
+        logic_uScriptAct_SetAnimationSpeed_uScriptAct_SetAnimationSpeed_255.Out -= new System.EventHandler(uScriptAct_SetAnimationSpeed_Out_255);
+        logic_uScriptAct_SetAnimationSpeed_uScriptAct_SetAnimationSpeed_256.Out -= new System.EventHandler(uScriptAct_SetAnimationSpeed_Out_256);
+        logic_uScriptAct_SetAnimationSpeed_uScriptAct_SetAnimationSpeed_257.Out -= new System.EventHandler(uScriptAct_SetAnimationSpeed_Out_257);
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_263.Finished -= new System.EventHandler(uScriptAct_PlayAudioSource_Finished_263);
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_275.Finished -= new System.EventHandler(uScriptAct_PlayAudioSource_Finished_275);
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_282.Finished -= new System.EventHandler(uScriptAct_PlayAudioSource_Finished_282);
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_292.Finished -= new System.EventHandler(uScriptAct_PlayAudioSource_Finished_292);
+        logic_uScriptAct_SetAnimationSpeed_uScriptAct_SetAnimationSpeed_296.Out -= new System.EventHandler(uScriptAct_SetAnimationSpeed_Out_296);
+        logic_uScriptAct_SetAnimationSpeed_uScriptAct_SetAnimationSpeed_297.Out -= new System.EventHandler(uScriptAct_SetAnimationSpeed_Out_297);
+        logic_uScriptCon_Gate_uScriptCon_Gate_376.Out -= new uScriptCon_Gate.uScriptEventHandler(uScriptCon_Gate_Out_376);
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_451.Finished -= new System.EventHandler(uScriptAct_PlayAudioSource_Finished_451);
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_461.Finished -= new System.EventHandler(uScriptAct_PlayAudioSource_Finished_461);
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_463.Finished -= new System.EventHandler(uScriptAct_PlayAudioSource_Finished_463);
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_471.Finished -= new System.EventHandler(uScriptAct_PlayAudioSource_Finished_471);
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_479.Finished -= new System.EventHandler(uScriptAct_PlayAudioSource_Finished_479);
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_484.Finished -= new System.EventHandler(uScriptAct_PlayAudioSource_Finished_484);
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_486.Finished -= new System.EventHandler(uScriptAct_PlayAudioSource_Finished_486);
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_487.Finished -= new System.EventHandler(uScriptAct_PlayAudioSource_Finished_487);
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_510.Finished -= new System.EventHandler(uScriptAct_PlayAudioSource_Finished_510);
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_523.Finished -= new System.EventHandler(uScriptAct_PlayAudioSource_Finished_523);
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_545.Finished -= new System.EventHandler(uScriptAct_PlayAudioSource_Finished_545);
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_548.Finished -= new System.EventHandler(uScriptAct_PlayAudioSource_Finished_548);
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_559.Finished -= new System.EventHandler(uScriptAct_PlayAudioSource_Finished_559);
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_560.Finished -= new System.EventHandler(uScriptAct_PlayAudioSource_Finished_560);
+        logic_uScriptAct_SetAnimationSpeed_uScriptAct_SetAnimationSpeed_561.Out -= new System.EventHandler(uScriptAct_SetAnimationSpeed_Out_561);
+        logic_uScriptAct_SetAnimationSpeed_uScriptAct_SetAnimationSpeed_582.Out -= new System.EventHandler(uScriptAct_SetAnimationSpeed_Out_582);
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_755.Finished -= new System.EventHandler(uScriptAct_PlayAudioSource_Finished_755);
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_759.Finished -= new System.EventHandler(uScriptAct_PlayAudioSource_Finished_759);
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_768.Finished -= new System.EventHandler(uScriptAct_PlayAudioSource_Finished_768);
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_775.Finished -= new System.EventHandler(uScriptAct_PlayAudioSource_Finished_775);
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_1588.Finished -= new System.EventHandler(uScriptAct_PlayAudioSource_Finished_1588);
+    }
+
+    /// <summary>
+    /// There is no editor to set breakpoints here, so a relay only holds while m_Breakpoint is set;
+    /// the held relay is kept for Update to resume.
+    /// </summary>
+    bool CheckDebugBreak(string guid, string name, ContinueExecution method)
+    {
+        if (true == m_Breakpoint)
+        {
+            if (null == m_ContinueExecution)
+            {
+                m_ContinueExecution = method;
+            }
+            return true;
+        }
+        return false;
+    }
+
+    void Instance_OnFrob_1(object o, System.EventArgs e)
+    {
+        Relay_OnFrob_1();
+    }
+
+    void Instance_OnFrob_4(object o, System.EventArgs e)
+    {
+        Relay_OnFrob_4();
+    }
+
+    void Instance_OnFrob_10(object o, System.EventArgs e)
+    {
+        Relay_OnFrob_10();
+    }
+
+    void Instance_OnFrob_14(object o, System.EventArgs e)
+    {
+        Relay_OnFrob_14();
+    }
+
+    void Instance_OnFrob_24(object o, System.EventArgs e)
+    {
+        Relay_OnFrob_24();
+    }
+
+    void Instance_OnEnterTrigger_64(object o, uScript_Triggers.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_GameObject_64 = e.GameObject;
+        Relay_OnEnterTrigger_64();
+    }
+
+    void Instance_OnExitTrigger_64(object o, uScript_Triggers.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_GameObject_64 = e.GameObject;
+        Relay_OnExitTrigger_64();
+    }
+
+    void Instance_WhileInsideTrigger_64(object o, uScript_Triggers.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_GameObject_64 = e.GameObject;
+        Relay_WhileInsideTrigger_64();
+    }
+
+    void Instance_OnFrob_91(object o, System.EventArgs e)
+    {
+        Relay_OnFrob_91();
+    }
+
+    void Instance_OnFrob_94(object o, System.EventArgs e)
+    {
+        Relay_OnFrob_94();
+    }
+
+    void Instance_OnFrob_97(object o, System.EventArgs e)
+    {
+        Relay_OnFrob_97();
+    }
+
+    void Instance_OnFrob_147(object o, System.EventArgs e)
+    {
+        Relay_OnFrob_147();
+    }
+
+    void Instance_OnFrob_164(object o, System.EventArgs e)
+    {
+        Relay_OnFrob_164();
+    }
+
+    void Instance_DataLoadedEvent_190(object o, System.EventArgs e)
+    {
+        Relay_DataLoadedEvent_190();
+    }
+
+    void Instance_DataLoadedEvent_195(object o, System.EventArgs e)
+    {
+        Relay_DataLoadedEvent_195();
+    }
+
+    void Instance_DataLoadedEvent_203(object o, System.EventArgs e)
+    {
+        Relay_DataLoadedEvent_203();
+    }
+
+    void Instance_DataLoadedEvent_208(object o, System.EventArgs e)
+    {
+        Relay_DataLoadedEvent_208();
+    }
+
+    void Instance_OnGrabbed_210(object o, uScript_PlayerGrabbedObject.GrabbedEventArgs e)
+    {
+        event_UnityEngine_GameObject_GrabbedObject_210 = e.GrabbedObject;
+        Relay_OnGrabbed_210();
+    }
+
+    void Instance_OnLetGo_210(object o, uScript_PlayerGrabbedObject.GrabbedEventArgs e)
+    {
+        event_UnityEngine_GameObject_GrabbedObject_210 = e.GrabbedObject;
+        Relay_OnLetGo_210();
+    }
+
+    void Instance_DataLoadedEvent_236(object o, System.EventArgs e)
+    {
+        Relay_DataLoadedEvent_236();
+    }
+
+    void Instance_OnFrob_241(object o, System.EventArgs e)
+    {
+        Relay_OnFrob_241();
+    }
+
+    void Instance_OnEnterTrigger_259(object o, uScript_Triggers.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_GameObject_259 = e.GameObject;
+        Relay_OnEnterTrigger_259();
+    }
+
+    void Instance_OnExitTrigger_259(object o, uScript_Triggers.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_GameObject_259 = e.GameObject;
+        Relay_OnExitTrigger_259();
+    }
+
+    void Instance_WhileInsideTrigger_259(object o, uScript_Triggers.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_GameObject_259 = e.GameObject;
+        Relay_WhileInsideTrigger_259();
+    }
+
+    void Instance_OnFrob_276(object o, System.EventArgs e)
+    {
+        Relay_OnFrob_276();
+    }
+
+    void Instance_OnFrob_277(object o, System.EventArgs e)
+    {
+        Relay_OnFrob_277();
+    }
+
+    void Instance_OnFrob_286(object o, System.EventArgs e)
+    {
+        Relay_OnFrob_286();
+    }
+
+    void Instance_OnFrob_294(object o, System.EventArgs e)
+    {
+        Relay_OnFrob_294();
+    }
+
+    void Instance_DataLoadedEvent_305(object o, System.EventArgs e)
+    {
+        Relay_DataLoadedEvent_305();
+    }
+
+    void Instance_NewGameEvent_307(object o, System.EventArgs e)
+    {
+        Relay_NewGameEvent_307();
+    }
+
+    void Instance_uScriptLateStart_308(object o, System.EventArgs e)
+    {
+        Relay_uScriptLateStart_308();
+    }
+
+    void Instance_uScriptStart_308(object o, System.EventArgs e)
+    {
+        Relay_uScriptStart_308();
+    }
+
+    void Instance_OnObjectPutBack_310(object o, uScript_ObjectPutBack.PutBackEventArgs e)
+    {
+        event_UnityEngine_GameObject_PlacedObject_310 = e.PlacedObject;
+        Relay_OnObjectPutBack_310();
+    }
+
+    void Instance_OnObjectPutBack_311(object o, uScript_ObjectPutBack.PutBackEventArgs e)
+    {
+        event_UnityEngine_GameObject_PlacedObject_311 = e.PlacedObject;
+        Relay_OnObjectPutBack_311();
+    }
+
+    void Instance_OnFrob_321(object o, System.EventArgs e)
+    {
+        Relay_OnFrob_321();
+    }
+
+    void Instance_OnFrob_325(object o, System.EventArgs e)
+    {
+        Relay_OnFrob_325();
+    }
+
+    void Instance_OnFrob_327(object o, System.EventArgs e)
+    {
+        Relay_OnFrob_327();
+    }
+
+    void Instance_OnFrob_371(object o, System.EventArgs e)
+    {
+        Relay_OnFrob_371();
+    }
+
+    void Instance_OnFrob_383(object o, System.EventArgs e)
+    {
+        Relay_OnFrob_383();
+    }
+
+    void Instance_OnClose_391(object o, System.EventArgs e)
+    {
+        Relay_OnClose_391();
+    }
+
+    void Instance_OnOpen_391(object o, System.EventArgs e)
+    {
+        Relay_OnOpen_391();
+    }
+
+    void Instance_OnClose_405(object o, System.EventArgs e)
+    {
+        Relay_OnClose_405();
+    }
+
+    void Instance_OnOpen_405(object o, System.EventArgs e)
+    {
+        Relay_OnOpen_405();
+    }
+
+    void Instance_OnFrob_411(object o, System.EventArgs e)
+    {
+        Relay_OnFrob_411();
+    }
+
+    void Instance_OnFrob_420(object o, System.EventArgs e)
+    {
+        Relay_OnFrob_420();
+    }
+
+    void Instance_DataLoadedEvent_436(object o, System.EventArgs e)
+    {
+        Relay_DataLoadedEvent_436();
+    }
+
+    void Instance_NewGameEvent_448(object o, System.EventArgs e)
+    {
+        Relay_NewGameEvent_448();
+    }
+
+    void Instance_uScriptLateStart_449(object o, System.EventArgs e)
+    {
+        Relay_uScriptLateStart_449();
+    }
+
+    void Instance_uScriptStart_449(object o, System.EventArgs e)
+    {
+        Relay_uScriptStart_449();
+    }
+
+    void Instance_NewGameEvent_453(object o, System.EventArgs e)
+    {
+        Relay_NewGameEvent_453();
+    }
+
+    void Instance_uScriptLateStart_455(object o, System.EventArgs e)
+    {
+        Relay_uScriptLateStart_455();
+    }
+
+    void Instance_uScriptStart_455(object o, System.EventArgs e)
+    {
+        Relay_uScriptStart_455();
+    }
+
+    void Instance_NewGameEvent_457(object o, System.EventArgs e)
+    {
+        Relay_NewGameEvent_457();
+    }
+
+    void Instance_uScriptLateStart_459(object o, System.EventArgs e)
+    {
+        Relay_uScriptLateStart_459();
+    }
+
+    void Instance_uScriptStart_459(object o, System.EventArgs e)
+    {
+        Relay_uScriptStart_459();
+    }
+
+    void Instance_NewGameEvent_464(object o, System.EventArgs e)
+    {
+        Relay_NewGameEvent_464();
+    }
+
+    void Instance_uScriptLateStart_466(object o, System.EventArgs e)
+    {
+        Relay_uScriptLateStart_466();
+    }
+
+    void Instance_uScriptStart_466(object o, System.EventArgs e)
+    {
+        Relay_uScriptStart_466();
+    }
+
+    void Instance_OnFrob_469(object o, System.EventArgs e)
+    {
+        Relay_OnFrob_469();
+    }
+
+    void Instance_OnStartMenuEntered_476(object o, System.EventArgs e)
+    {
+        Relay_OnStartMenuEntered_476();
+    }
+
+    void Instance_OnStartMenuExited_476(object o, System.EventArgs e)
+    {
+        Relay_OnStartMenuExited_476();
+    }
+
+    void Instance_NewGameEvent_481(object o, System.EventArgs e)
+    {
+        Relay_NewGameEvent_481();
+    }
+
+    void Instance_uScriptLateStart_505(object o, System.EventArgs e)
+    {
+        Relay_uScriptLateStart_505();
+    }
+
+    void Instance_uScriptStart_505(object o, System.EventArgs e)
+    {
+        Relay_uScriptStart_505();
+    }
+
+    void Instance_OnObjectPutBack_508(object o, uScript_ObjectPutBack.PutBackEventArgs e)
+    {
+        event_UnityEngine_GameObject_PlacedObject_508 = e.PlacedObject;
+        Relay_OnObjectPutBack_508();
+    }
+
+    void Instance_OnFrob_509(object o, System.EventArgs e)
+    {
+        Relay_OnFrob_509();
+    }
+
+    void Instance_DataLoadedEvent_512(object o, System.EventArgs e)
+    {
+        Relay_DataLoadedEvent_512();
+    }
+
+    void Instance_OnFrob_533(object o, System.EventArgs e)
+    {
+        Relay_OnFrob_533();
+    }
+
+    void Instance_NewGameEvent_537(object o, System.EventArgs e)
+    {
+        Relay_NewGameEvent_537();
+    }
+
+    void Instance_uScriptLateStart_544(object o, System.EventArgs e)
+    {
+        Relay_uScriptLateStart_544();
+    }
+
+    void Instance_uScriptStart_544(object o, System.EventArgs e)
+    {
+        Relay_uScriptStart_544();
+    }
+
+    void Instance_OnFrob_565(object o, System.EventArgs e)
+    {
+        Relay_OnFrob_565();
+    }
+
+    void Instance_uScriptLateStart_581(object o, System.EventArgs e)
+    {
+        Relay_uScriptLateStart_581();
+    }
+
+    void Instance_uScriptStart_581(object o, System.EventArgs e)
+    {
+        Relay_uScriptStart_581();
+    }
+
+    void Instance_uScriptLateStart_594(object o, System.EventArgs e)
+    {
+        Relay_uScriptLateStart_594();
+    }
+
+    void Instance_uScriptStart_594(object o, System.EventArgs e)
+    {
+        Relay_uScriptStart_594();
+    }
+
+    void Instance_NewGameEvent_595(object o, System.EventArgs e)
+    {
+        Relay_NewGameEvent_595();
+    }
+
+    void Instance_DataLoadedEvent_599(object o, System.EventArgs e)
+    {
+        Relay_DataLoadedEvent_599();
+    }
+
+    void Instance_OnFrob_621(object o, System.EventArgs e)
+    {
+        Relay_OnFrob_621();
+    }
+
+    void Instance_NewGameEvent_625(object o, System.EventArgs e)
+    {
+        Relay_NewGameEvent_625();
+    }
+
+    void Instance_uScriptLateStart_632(object o, System.EventArgs e)
+    {
+        Relay_uScriptLateStart_632();
+    }
+
+    void Instance_uScriptStart_632(object o, System.EventArgs e)
+    {
+        Relay_uScriptStart_632();
+    }
+
+    void Instance_OnFrob_637(object o, System.EventArgs e)
+    {
+        Relay_OnFrob_637();
+    }
+
+    void Instance_DataLoadedEvent_653(object o, System.EventArgs e)
+    {
+        Relay_DataLoadedEvent_653();
+    }
+
+    void Instance_uScriptLateStart_657(object o, System.EventArgs e)
+    {
+        Relay_uScriptLateStart_657();
+    }
+
+    void Instance_uScriptStart_657(object o, System.EventArgs e)
+    {
+        Relay_uScriptStart_657();
+    }
+
+    void Instance_NewGameEvent_658(object o, System.EventArgs e)
+    {
+        Relay_NewGameEvent_658();
+    }
+
+    void Instance_DataLoadedEvent_680(object o, System.EventArgs e)
+    {
+        Relay_DataLoadedEvent_680();
+    }
+
+    void Instance_OnFrob_681(object o, System.EventArgs e)
+    {
+        Relay_OnFrob_681();
+    }
+
+    void Instance_uScriptLateStart_706(object o, System.EventArgs e)
+    {
+        Relay_uScriptLateStart_706();
+    }
+
+    void Instance_uScriptStart_706(object o, System.EventArgs e)
+    {
+        Relay_uScriptStart_706();
+    }
+
+    void Instance_OnFrob_708(object o, System.EventArgs e)
+    {
+        Relay_OnFrob_708();
+    }
+
+    void Instance_DataLoadedEvent_709(object o, System.EventArgs e)
+    {
+        Relay_DataLoadedEvent_709();
+    }
+
+    void Instance_NewGameEvent_718(object o, System.EventArgs e)
+    {
+        Relay_NewGameEvent_718();
+    }
+
+    void Instance_OnFrob_729(object o, System.EventArgs e)
+    {
+        Relay_OnFrob_729();
+    }
+
+    void Instance_uScriptLateStart_737(object o, System.EventArgs e)
+    {
+        Relay_uScriptLateStart_737();
+    }
+
+    void Instance_uScriptStart_737(object o, System.EventArgs e)
+    {
+        Relay_uScriptStart_737();
+    }
+
+    void Instance_DataLoadedEvent_740(object o, System.EventArgs e)
+    {
+        Relay_DataLoadedEvent_740();
+    }
+
+    void Instance_NewGameEvent_750(object o, System.EventArgs e)
+    {
+        Relay_NewGameEvent_750();
+    }
+
+    void Instance_OnFrob_753(object o, System.EventArgs e)
+    {
+        Relay_OnFrob_753();
+    }
+
+    void Instance_OnFrob_764(object o, System.EventArgs e)
+    {
+        Relay_OnFrob_764();
+    }
+
+    void Instance_uScriptLateStart_767(object o, System.EventArgs e)
+    {
+        Relay_uScriptLateStart_767();
+    }
+
+    void Instance_uScriptStart_767(object o, System.EventArgs e)
+    {
+        Relay_uScriptStart_767();
+    }
+
+    void Instance_OnFrob_778(object o, System.EventArgs e)
+    {
+        Relay_OnFrob_778();
+    }
+
+    void uScriptAct_PlayAudioSource_Finished_15(object o, System.EventArgs e)
+    {
+        Relay_Finished_15();
+    }
+
+    void uScriptAct_PlayAudioSource_Finished_34(object o, System.EventArgs e)
+    {
+        Relay_Finished_34();
+    }
+
+    void uScriptAct_PlayAudioSource_Finished_89(object o, System.EventArgs e)
+    {
+        Relay_Finished_89();
+    }
+
+    void uScriptAct_PlayAudioSource_Finished_93(object o, System.EventArgs e)
+    {
+        Relay_Finished_93();
+    }
+
+    void uScriptAct_PlayAudioSource_Finished_96(object o, System.EventArgs e)
+    {
+        Relay_Finished_96();
+    }
+
+    void uScriptAct_PlayAudioSource_Finished_132(object o, System.EventArgs e)
+    {
+        Relay_Finished_132();
+    }
+
+    void uScriptCon_Gate_Out_135(object o, System.EventArgs e)
+    {
+        Relay_Out_135();
+    }
+
+    void uScriptCon_Gate_Out_174(object o, System.EventArgs e)
+    {
+        Relay_Out_174();
+    }
+
+    void uScriptCon_Gate_Out_179(object o, System.EventArgs e)
+    {
+        Relay_Out_179();
+    }
+
+    void uScriptCon_Gate_Out_182(object o, System.EventArgs e)
+    {
+        Relay_Out_182();
+    }
+
+    void uScriptCon_Gate_Out_186(object o, System.EventArgs e)
+    {
+        Relay_Out_186();
+    }
+
+    void uScriptAct_SetAnimationSpeed_Out_254(object o, System.EventArgs e)
+    {
+        Relay_Out_254();
+    }
+
+    void uScriptAct_SetAnimationSpeed_Out_255(object o, System.EventArgs e)
+    {
+        Relay_Out_255();
+    }
+
+    void uScriptAct_SetAnimationSpeed_Out_256(object o, System.EventArgs e)
+    {
+        Relay_Out_256();
+    }
+
+    void uScriptAct_SetAnimationSpeed_Out_257(object o, System.EventArgs e)
+    {
+        Relay_Out_257();
+    }
+
+    void uScriptAct_PlayAudioSource_Finished_263(object o, System.EventArgs e)
+    {
+        Relay_Finished_263();
+    }
+
+    void uScriptAct_PlayAudioSource_Finished_275(object o, System.EventArgs e)
+    {
+        Relay_Finished_275();
+    }
+
+    void uScriptAct_PlayAudioSource_Finished_282(object o, System.EventArgs e)
+    {
+        Relay_Finished_282();
+    }
+
+    void uScriptAct_PlayAudioSource_Finished_292(object o, System.EventArgs e)
+    {
+        Relay_Finished_292();
+    }
+
+    void uScriptAct_SetAnimationSpeed_Out_296(object o, System.EventArgs e)
+    {
+        Relay_Out_296();
+    }
+
+    void uScriptAct_SetAnimationSpeed_Out_297(object o, System.EventArgs e)
+    {
+        Relay_Out_297();
+    }
+
+    void uScriptCon_Gate_Out_376(object o, System.EventArgs e)
+    {
+        Relay_Out_376();
+    }
+
+    void uScriptAct_PlayAudioSource_Finished_451(object o, System.EventArgs e)
+    {
+        Relay_Finished_451();
+    }
+
+    void uScriptAct_PlayAudioSource_Finished_461(object o, System.EventArgs e)
+    {
+        Relay_Finished_461();
+    }
+
+    void uScriptAct_PlayAudioSource_Finished_463(object o, System.EventArgs e)
+    {
+        Relay_Finished_463();
+    }
+
+    void uScriptAct_PlayAudioSource_Finished_471(object o, System.EventArgs e)
+    {
+        Relay_Finished_471();
+    }
+
+    void uScriptAct_PlayAudioSource_Finished_479(object o, System.EventArgs e)
+    {
+        Relay_Finished_479();
+    }
+
+    void uScriptAct_PlayAudioSource_Finished_484(object o, System.EventArgs e)
+    {
+        Relay_Finished_484();
+    }
+
+    void uScriptAct_PlayAudioSource_Finished_486(object o, System.EventArgs e)
+    {
+        Relay_Finished_486();
+    }
+
+    void uScriptAct_PlayAudioSource_Finished_487(object o, System.EventArgs e)
+    {
+        Relay_Finished_487();
+    }
+
+    void uScriptAct_PlayAudioSource_Finished_510(object o, System.EventArgs e)
+    {
+        Relay_Finished_510();
+    }
+
+    void uScriptAct_PlayAudioSource_Finished_523(object o, System.EventArgs e)
+    {
+        Relay_Finished_523();
+    }
+
+    void uScriptAct_PlayAudioSource_Finished_545(object o, System.EventArgs e)
+    {
+        Relay_Finished_545();
+    }
+
+    void uScriptAct_PlayAudioSource_Finished_548(object o, System.EventArgs e)
+    {
+        Relay_Finished_548();
+    }
+
+    void uScriptAct_PlayAudioSource_Finished_559(object o, System.EventArgs e)
+    {
+        Relay_Finished_559();
+    }
+
+    void uScriptAct_PlayAudioSource_Finished_560(object o, System.EventArgs e)
+    {
+        Relay_Finished_560();
+    }
+
+    void uScriptAct_SetAnimationSpeed_Out_561(object o, System.EventArgs e)
+    {
+        Relay_Out_561();
+    }
+
+    void uScriptAct_SetAnimationSpeed_Out_582(object o, System.EventArgs e)
+    {
+        Relay_Out_582();
+    }
+
+    void uScriptAct_PlayAudioSource_Finished_755(object o, System.EventArgs e)
+    {
+        Relay_Finished_755();
+    }
+
+    void uScriptAct_PlayAudioSource_Finished_759(object o, System.EventArgs e)
+    {
+        Relay_Finished_759();
+    }
+
+    void uScriptAct_PlayAudioSource_Finished_768(object o, System.EventArgs e)
+    {
+        Relay_Finished_768();
+    }
+
+    void uScriptAct_PlayAudioSource_Finished_775(object o, System.EventArgs e)
+    {
+        Relay_Finished_775();
+    }
+
+    void uScriptAct_PlayAudioSource_Finished_1588(object o, System.EventArgs e)
+    {
+        Relay_Finished_1588();
+    }
 }

@@ -28,9 +28,9 @@ public partial class SoundScripting : uScriptLogic
     /// </summary>
     private bool m_RegisteredForEvents = false;
     /// <summary>
-    /// Starts in the Normal state. Any other state has to be set explicitly.
+    /// Starts null: no relay waits to be resumed until CheckDebugBreak stores one here.
     /// </summary>
-    private ContinueExecution m_ContinueExecution = ContinueExecution.Normal;
+    private ContinueExecution m_ContinueExecution;
     /// <summary>
     /// Off by default. Because it is a private field, a value changed in the editor does not
     /// persist across serialization.
@@ -730,11 +730,9 @@ public partial class SoundScripting : uScriptLogic
     /// Gates start closed.
     /// </summary>
     private bool logic_uScriptCon_Gate_IsOpen_135 = (bool)false;
-    private bool logic_uScriptAct_ReadBoolValue_value_137 = (bool)false;
     private bool logic_uScriptCon_CompareBool_Bool_139 = (bool)false;
     private bool logic_uScriptAct_SetBool_Target_141 = (bool)false;
     private int logic_uScriptAct_StoreIntValue_value_143 = (int)0;
-    private int logic_uScriptAct_ReadIntValue_value_144 = (int)0;
 
     private int logic_uScriptCon_CompareInt_A_146 = (int)0;
 
@@ -774,23 +772,19 @@ public partial class SoundScripting : uScriptLogic
     private bool logic_uScriptAct_Delay_DrivenDelay_188 = (bool)false;
     private UnityEngine.Material logic_uScriptAct_AssignMaterial_materialName_189 = default(Material);
     private int logic_uScriptAct_AssignMaterial_MatChannel_189 = (int)0;
-    private int logic_uScriptAct_ReadIntValue_value_192 = (int)0;
 
     private int logic_uScriptCon_CompareInt_A_193 = (int)0;
 
 
-    private int logic_uScriptAct_ReadIntValue_value_197 = (int)0;
 
     private int logic_uScriptCon_CompareInt_A_198 = (int)0;
 
 
-    private int logic_uScriptAct_ReadIntValue_value_199 = (int)0;
 
     private int logic_uScriptCon_CompareInt_A_200 = (int)0;
 
 
     private bool logic_uScriptCon_CompareBool_Bool_205 = (bool)false;
-    private bool logic_uScriptAct_ReadBoolValue_value_206 = (bool)false;
     private bool logic_uScriptAct_Delay_DrivenDelay_209 = (bool)false;
     /// <summary>
     /// Event trigger counts default to 0.
@@ -799,12 +793,9 @@ public partial class SoundScripting : uScriptLogic
     private UnityEngine.GameObject event_UnityEngine_GameObject_GameObject_64 = default(UnityEngine.GameObject);
     private UnityEngine.GameObject event_UnityEngine_GameObject_GrabbedObject_210 = default(UnityEngine.GameObject);
 
-    private bool logic_uScriptAct_ReadBoolValue_value_212 = (bool)false;
-    private bool logic_uScriptAct_ReadBoolValue_value_213 = (bool)false;
 
     private bool logic_uScriptCon_CompareBool_Bool_216 = (bool)false;
     private bool logic_uScriptCon_CompareBool_Bool_217 = (bool)false;
-    private bool logic_uScriptAct_StoreBoolValue_value_220 = (bool)false;
     private bool logic_uScriptAct_SetString_ToUpperCase_222 = (bool)false;
     private bool logic_uScriptAct_SetString_ToLowerCase_222 = (bool)false;
     private bool logic_uScriptAct_SetString_TrimWhitespace_222 = (bool)false;
@@ -816,17 +807,12 @@ public partial class SoundScripting : uScriptLogic
     private float logic_uScriptAct_SetFloat_Target_231 = (float)0;
     private float logic_uScriptAct_SetFloat_Value_233 = (float)0.0;
     private float logic_uScriptAct_SetFloat_Target_233 = (float)0;
-    private bool logic_uScriptAct_StoreBoolValue_value_235 = (bool)false;
-    private bool logic_uScriptAct_ReadBoolValue_value_238 = (bool)false;
 
     private bool logic_uScriptCon_CompareBool_Bool_240 = (bool)false;
-    private bool logic_uScriptAct_ReadBoolValue_value_243 = (bool)false;
 
     private bool logic_uScriptCon_CompareBool_Bool_244 = (bool)false;
     private bool logic_uScriptAct_Delay_DrivenDelay_245 = (bool)false;
-    private bool logic_uScriptAct_StoreBoolValue_value_247 = (bool)false;
     private bool logic_uScriptAct_Delay_DrivenDelay_248 = (bool)false;
-    private bool logic_uScriptAct_ReadBoolValue_value_249 = (bool)false;
 
     private bool logic_uScriptCon_CompareBool_Bool_251 = (bool)false;
     private UnityEngine.GameObject logic_uScriptAct_SetAnimationSpeed_target_254 = default(UnityEngine.GameObject);
@@ -839,7 +825,6 @@ public partial class SoundScripting : uScriptLogic
     private UnityEngine.GameObject logic_uScriptAct_SetAnimationSpeed_target_257 = default(UnityEngine.GameObject);
     private int event_UnityEngine_GameObject_TimesToTrigger_259 = (int)0;
     private UnityEngine.GameObject event_UnityEngine_GameObject_GameObject_259 = default(UnityEngine.GameObject);
-    private bool logic_uScriptAct_ReadBoolValue_value_260 = (bool)false;
 
     private bool logic_uScriptCon_CompareBool_Bool_262 = (bool)false;
     private UnityEngine.AudioClip logic_uScriptAct_PlayAudioSource_audioClip_263 = default(AudioClip);
@@ -852,7 +837,6 @@ public partial class SoundScripting : uScriptLogic
     /// </summary>
     private bool logic_uScriptCon_CompareGameObjects_CompareByTag_267 = (bool)false;
     private bool logic_uScriptCon_CompareGameObjects_CompareByName_267 = (bool)false;
-    private bool logic_uScriptAct_ReadBoolValue_value_271 = (bool)false;
 
     private bool logic_uScriptCon_CompareBool_Bool_273 = (bool)false;
     private UnityEngine.AudioClip logic_uScriptAct_PlayAudioSource_audioClip_275 = default(AudioClip);
@@ -863,26 +847,22 @@ public partial class SoundScripting : uScriptLogic
 
     private UnityEngine.AudioClip logic_uScriptAct_PlayAudioSource_audioClip_282 = default(AudioClip);
 
-    private bool logic_uScriptAct_ReadBoolValue_value_284 = (bool)false;
 
     private bool logic_uScriptCon_CompareBool_Bool_290 = (bool)false;
     private UnityEngine.AudioClip logic_uScriptAct_PlayAudioSource_audioClip_292 = default(AudioClip);
 
-    private bool logic_uScriptAct_ReadBoolValue_value_293 = (bool)false;
     private UnityEngine.GameObject logic_uScriptAct_SetAnimationSpeed_target_296 = default(UnityEngine.GameObject);
     private float logic_uScriptAct_SetAnimationSpeed_speed_296 = (float)0;
 
     private UnityEngine.GameObject logic_uScriptAct_SetAnimationSpeed_target_297 = default(UnityEngine.GameObject);
     private float logic_uScriptAct_SetAnimationSpeed_speed_297 = (float)0;
 
-    private bool logic_uScriptAct_ReadBoolValue_value_298 = (bool)false;
 
     private bool logic_uScriptCon_CompareBool_Bool_300 = (bool)false;
     private UnityEngine.GameObject event_UnityEngine_GameObject_Instance_308 = default(UnityEngine.GameObject);
     private UnityEngine.GameObject event_UnityEngine_GameObject_PlacedObject_310 = default(UnityEngine.GameObject);
     private UnityEngine.GameObject event_UnityEngine_GameObject_PlacedObject_311 = default(UnityEngine.GameObject);
 
-    private bool logic_uScriptAct_StoreBoolValue_value_301 = (bool)false;
 
 
     private bool logic_uScriptAct_Delay_DrivenDelay_365 = (bool)false;
@@ -896,23 +876,17 @@ public partial class SoundScripting : uScriptLogic
     private float logic_uScriptAct_SetFloat_Value_381 = (float)0.0;
     private float logic_uScriptAct_SetFloat_Target_381 = (float)0;
     private float logic_uScriptAct_SetFloat_Target_382 = (float)0;
-    private bool logic_uScriptAct_ReadBoolValue_value_385 = (bool)false;
 
     private bool logic_uScriptCon_CompareBool_Bool_387 = (bool)false;
     private Frobbable logic_uScriptAct_FrobObject_obj_388 = default(Frobbable);
 
 
-    private bool logic_uScriptAct_ReadBoolValue_value_393 = (bool)false;
-    private bool logic_uScriptAct_StoreBoolValue_value_394 = (bool)false;
 
     private bool logic_uScriptCon_CompareBool_Bool_395 = (bool)false;
     private Frobbable logic_uScriptAct_FrobObject_obj_398 = default(Frobbable);
 
-    private bool logic_uScriptAct_ReadBoolValue_value_400 = (bool)false;
     private Frobbable logic_uScriptAct_FrobObject_obj_401 = default(Frobbable);
 
-    private bool logic_uScriptAct_ReadBoolValue_value_402 = (bool)false;
-    private bool logic_uScriptAct_StoreBoolValue_value_403 = (bool)false;
 
     private bool logic_uScriptCon_CompareBool_Bool_407 = (bool)false;
 
@@ -925,12 +899,9 @@ public partial class SoundScripting : uScriptLogic
     private Frobbable logic_uScriptAct_FrobObject_obj_418 = default(Frobbable);
 
 
-    private bool logic_uScriptAct_ReadBoolValue_value_422 = (bool)false;
 
     private bool logic_uScriptCon_CompareBool_Bool_424 = (bool)false;
-    private bool logic_uScriptAct_StoreBoolValue_value_433 = (bool)false;
 
-    private bool logic_uScriptAct_ReadBoolValue_value_435 = (bool)false;
 
     private bool logic_uScriptCon_CompareBool_Bool_439 = (bool)false;
     private UnityEngine.GameObject event_UnityEngine_GameObject_Instance_449 = default(UnityEngine.GameObject);
@@ -947,7 +918,6 @@ public partial class SoundScripting : uScriptLogic
     private float logic_uScriptAct_SetFloat_Target_472 = (float)0;
 
     private UnityEngine.AudioClip logic_uScriptAct_PlayAudioSource_audioClip_479 = default(AudioClip);
-    private bool logic_uScriptAct_StoreBoolValue_value_483 = (bool)false;
     private UnityEngine.AudioClip logic_uScriptAct_PlayAudioSource_audioClip_484 = default(AudioClip);
 
     private UnityEngine.AudioClip logic_uScriptAct_PlayAudioSource_audioClip_486 = default(AudioClip);
@@ -955,31 +925,17 @@ public partial class SoundScripting : uScriptLogic
     private UnityEngine.AudioClip logic_uScriptAct_PlayAudioSource_audioClip_487 = default(AudioClip);
 
 
-    private bool logic_uScriptAct_StoreBoolValue_value_490 = (bool)false;
-    private bool logic_uScriptAct_StoreBoolValue_value_491 = (bool)false;
-    private bool logic_uScriptAct_StoreBoolValue_value_492 = (bool)false;
-    private bool logic_uScriptAct_StoreBoolValue_value_493 = (bool)false;
-    private bool logic_uScriptAct_StoreBoolValue_value_494 = (bool)false;
-    private bool logic_uScriptAct_StoreBoolValue_value_495 = (bool)false;
-    private bool logic_uScriptAct_StoreBoolValue_value_496 = (bool)false;
-    private bool logic_uScriptAct_StoreBoolValue_value_497 = (bool)false;
-    private bool logic_uScriptAct_StoreBoolValue_value_498 = (bool)false;
-    private bool logic_uScriptAct_StoreBoolValue_value_499 = (bool)false;
-    private int logic_uScriptAct_StoreIntValue_value_500 = (int)0;
 
-    private int logic_uScriptAct_StoreIntValue_value_501 = (int)0;
 
     private UnityEngine.GameObject event_UnityEngine_GameObject_Instance_505 = default(UnityEngine.GameObject);
     private UnityEngine.AudioClip logic_uScriptAct_PlayAudioSource_audioClip_510 = default(AudioClip);
 
-    private bool logic_uScriptAct_StoreBoolValue_value_511 = (bool)false;
 
     private bool logic_uScriptAct_Delay_DrivenDelay_514 = (bool)false;
 
     private UnityEngine.GameObject event_UnityEngine_GameObject_PlacedObject_508 = default(UnityEngine.GameObject);
     private bool logic_uScriptCon_CompareBool_Bool_520 = (bool)false;
     private UnityEngine.AudioClip logic_uScriptAct_PlayAudioSource_audioClip_523 = default(AudioClip);
-    private bool logic_uScriptAct_ReadBoolValue_value_525 = (bool)false;
 
     private bool logic_uScriptAct_SetBool_Target_527 = (bool)false;
 
@@ -987,7 +943,6 @@ public partial class SoundScripting : uScriptLogic
     private float logic_uScriptAct_SetFloat_Target_534 = (float)0;
     private bool logic_uScriptAct_SetBool_Target_535 = (bool)false;
 
-    private bool logic_uScriptAct_ReadBoolValue_value_538 = (bool)false;
 
     private bool logic_uScriptAct_SetBool_Target_543 = (bool)false;
     private UnityEngine.AudioClip logic_uScriptAct_PlayAudioSource_audioClip_545 = default(AudioClip);
@@ -995,7 +950,6 @@ public partial class SoundScripting : uScriptLogic
     private float logic_uScriptAct_SetFloat_Value_547 = (float)0.0;
     private float logic_uScriptAct_SetFloat_Target_547 = (float)0;
     private UnityEngine.AudioClip logic_uScriptAct_PlayAudioSource_audioClip_548 = default(AudioClip);
-    private bool logic_uScriptAct_StoreBoolValue_value_549 = (bool)false;
     private float logic_uScriptAct_SetFloat_Target_553 = (float)0;
     private UnityEngine.GameObject event_UnityEngine_GameObject_Instance_544 = default(UnityEngine.GameObject);
     private UnityEngine.AudioClip logic_uScriptAct_PlayAudioSource_audioClip_559 = default(AudioClip);
@@ -1005,11 +959,6 @@ public partial class SoundScripting : uScriptLogic
 
     private float logic_uScriptAct_SetFloat_Value_563 = (float)0.0;
     private float logic_uScriptAct_SetFloat_Target_563 = (float)0;
-    /// <summary>
-    /// This store value is initialised to 3, the largest integer default among the locals. Use it
-    /// when checking which integer a comparison expects.
-    /// </summary>
-    private int logic_uScriptAct_StoreIntValue_value_566 = (int)3;
 
     private bool logic_uScriptAct_AdjustAnimationSpeed_Reverse_568 = (bool)false;
     private float logic_uScriptAct_SetFloat_Value_569 = (float)0.0;
@@ -1026,18 +975,13 @@ public partial class SoundScripting : uScriptLogic
     private UnityEngine.GameObject logic_uScriptAct_SetAnimationSpeed_target_582 = default(UnityEngine.GameObject);
     private float logic_uScriptAct_SetAnimationSpeed_speed_582 = (float)0;
 
-    private bool logic_uScriptAct_ReadBoolValue_value_584 = (bool)false;
 
     private bool logic_uScriptCon_CompareBool_Bool_586 = (bool)false;
-    private bool logic_uScriptAct_StoreBoolValue_value_588 = (bool)false;
 
     private bool logic_uScriptCon_CompareBool_Bool_593 = (bool)false;
     private UnityEngine.GameObject event_UnityEngine_GameObject_Instance_594 = default(UnityEngine.GameObject);
 
-    private bool logic_uScriptAct_ReadBoolValue_value_602 = (bool)false;
 
-    private bool logic_uScriptAct_ReadBoolValue_value_604 = (bool)false;
-    private bool logic_uScriptAct_StoreBoolValue_value_605 = (bool)false;
 
     private bool logic_uScriptCon_CompareBool_Bool_612 = (bool)false;
 
@@ -1048,22 +992,15 @@ public partial class SoundScripting : uScriptLogic
     private bool logic_uScriptCon_CompareBool_Bool_629 = (bool)false;
     private UnityEngine.GameObject event_UnityEngine_GameObject_Instance_632 = default(UnityEngine.GameObject);
 
-    private bool logic_uScriptAct_ReadBoolValue_value_646 = (bool)false;
-    private bool logic_uScriptAct_StoreBoolValue_value_648 = (bool)false;
 
     private bool logic_uScriptCon_CompareBool_Bool_650 = (bool)false;
-    private bool logic_uScriptAct_ReadBoolValue_value_651 = (bool)false;
-    private bool logic_uScriptAct_ReadBoolValue_value_656 = (bool)false;
 
     private UnityEngine.GameObject event_UnityEngine_GameObject_Instance_657 = default(UnityEngine.GameObject);
-    private bool logic_uScriptAct_StoreBoolValue_value_659 = (bool)false;
-    private bool logic_uScriptAct_ReadBoolValue_value_661 = (bool)false;
 
     private bool logic_uScriptCon_CompareBool_Bool_666 = (bool)false;
     private bool logic_uScriptCon_CompareBool_Bool_677 = (bool)false;
 
 
-    private bool logic_uScriptAct_ReadBoolValue_value_689 = (bool)false;
 
 
 
@@ -1071,34 +1008,23 @@ public partial class SoundScripting : uScriptLogic
 
 
 
-    private bool logic_uScriptAct_ReadBoolValue_value_696 = (bool)false;
     private UnityEngine.GameObject event_UnityEngine_GameObject_Instance_706 = default(UnityEngine.GameObject);
-    private bool logic_uScriptAct_StoreBoolValue_value_703 = (bool)false;
     private bool logic_uScriptCon_CompareBool_Bool_713 = (bool)false;
 
     private bool logic_uScriptCon_CompareBool_Bool_717 = (bool)false;
 
     private bool logic_uScriptCon_CompareBool_Bool_723 = (bool)false;
 
-    private bool logic_uScriptAct_StoreBoolValue_value_725 = (bool)false;
 
     private UnityEngine.GameObject event_UnityEngine_GameObject_Instance_737 = default(UnityEngine.GameObject);
-    private bool logic_uScriptAct_ReadBoolValue_value_743 = (bool)false;
-    private bool logic_uScriptAct_ReadBoolValue_value_744 = (bool)false;
     private bool logic_uScriptCon_CompareBool_Bool_748 = (bool)false;
-    private bool logic_uScriptAct_ReadBoolValue_value_752 = (bool)false;
     private UnityEngine.AudioClip logic_uScriptAct_PlayAudioSource_audioClip_755 = default(AudioClip);
     private bool logic_uScriptCon_CompareBool_Bool_758 = (bool)false;
     private UnityEngine.AudioClip logic_uScriptAct_PlayAudioSource_audioClip_759 = default(AudioClip);
     private bool logic_uScriptCon_CompareBool_Bool_765 = (bool)false;
-    private bool logic_uScriptAct_ReadBoolValue_value_766 = (bool)false;
     private UnityEngine.AudioClip logic_uScriptAct_PlayAudioSource_audioClip_768 = default(AudioClip);
-    private int logic_uScriptAct_StoreIntValue_value_770 = (int)0;
-    private int logic_uScriptAct_StoreIntValue_value_771 = (int)0;
-    private bool logic_uScriptAct_ReadBoolValue_value_772 = (bool)false;
     private bool logic_uScriptCon_CompareBool_Bool_774 = (bool)false;
     private UnityEngine.AudioClip logic_uScriptAct_PlayAudioSource_audioClip_775 = default(AudioClip);
-    private bool logic_uScriptAct_StoreBoolValue_value_780 = (bool)false;
     private UnityEngine.AudioClip logic_uScriptAct_PlayAudioSource_audioClip_1588 = default(AudioClip);
     /// <summary>
     /// Mute flags default to false, so audio is audible unless set otherwise.

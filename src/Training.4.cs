@@ -4,9 +4,6 @@ using UnityEngine;
 using Object = UnityEngine.Object;
 using Random = System.Random;
 
-[FriendlyName("Untitled", "")]
-[Serializable]
-[NodePath("Graphs")]
 public partial class Training : uScriptLogic
 {
 	/// <summary>

@@ -2,10 +2,6 @@ using UnityEngine;
 
 
 
-[System.Serializable]
-[NodePath("Graphs")]
-
-[FriendlyName("Untitled", "")]
 public partial class Training : uScriptLogic
 {
    /// <summary>

@@ -1,13 +1,7 @@
 using System;
-using Detox.ScriptEditor;
-using Detox.StateMachines;
-using Detox.Triggers;
 using UnityEngine;
 
 
-[FriendlyName("Untitled", "")]
-[NodePath("Graphs")]
-[System.Serializable]
 public partial class Training : uScriptLogic
 {
 	/// <summary>

@@ -32,10 +32,10 @@ public class uScriptAct_GUIGetScreenRelativePosition : uScriptLogic
 		}
 		
 		// Position is clamped to at most 100 per field before scaling by the screen size.
-		float xOffset = Screen.width * Position.x;
-		float yOffset = Screen.height * Position.y;
-		float width = Screen.width * Position.width;
-		float height = Screen.height * Position.height;
+		float xOffset = Screen.width * Position.x / 100;
+		float yOffset = Screen.height * Position.y / 100;
+		float width = Screen.width * Position.width / 100;
+		float height = Screen.height * Position.height / 100;
 		
 		Rect rect = new Rect(xOffset, yOffset, width, height);
 		

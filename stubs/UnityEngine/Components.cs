@@ -117,6 +117,7 @@ namespace UnityEngine
         public Vector3[] vertices { get; set; } = new Vector3[0];
         public int[] triangles { get; set; } = new int[0];
         public Bounds bounds { get; set; } = new Bounds(Vector3.zero, Vector3.one);
+        public void RecalculateBounds() { }
     }
     public class MeshFilter : Component
     {
@@ -162,8 +163,9 @@ namespace UnityEngine
         public void AddRelativeForce(Vector3 force, ForceMode mode) { AddForce(transform.rotation * force, mode); }
         public void MovePosition(Vector3 p) { position = p; }
         public void MoveRotation(Quaternion r) { rotation = r; }
-        public void Sleep() { velocity = Vector3.zero; angularVelocity = Vector3.zero; }
-        public void WakeUp() { }
+        internal bool asleep;
+        public void Sleep() { velocity = Vector3.zero; angularVelocity = Vector3.zero; asleep = true; }
+        public void WakeUp() { asleep = false; }
         public bool IsSleeping() { return velocity == Vector3.zero && angularVelocity == Vector3.zero; }
     }
 
@@ -215,16 +217,29 @@ namespace UnityEngine
         public float breakForce { get; set; } = float.PositiveInfinity;
         public float breakTorque { get; set; } = float.PositiveInfinity;
     }
+    /// <summary>Turns about the local Y axis: while useMotor and its body is awake, the motor turns
+    /// it at targetVelocity degrees a second (within limits when useLimits); setting motor wakes it.</summary>
     public class HingeJoint : Joint
     {
-        public JointMotor motor { get; set; }
+        JointMotor m;
+        public JointMotor motor { get { return m; } set { m = value; var rb = GetComponent<Rigidbody>(); if (rb) rb.asleep = false; } }
         public JointLimits limits { get; set; }
         public JointSpring spring { get; set; }
         public bool useMotor { get; set; }
         public bool useLimits { get; set; }
         public bool useSpring { get; set; }
-        public float angle { get { return transform.localEulerAngles.y; } }
+        /// <summary>Signed degrees, -180 to 180, from the local Y rotation.</summary>
+        public float angle { get { float y = transform.localEulerAngles.y; return y > 180f ? y - 360f : y; } }
         public float velocity { get; set; }
+        internal void Step(float dt)
+        {
+            var rb = GetComponent<Rigidbody>();
+            if (!useMotor || m.targetVelocity == 0f || (rb && rb.asleep)) return;
+            float a = angle + m.targetVelocity * dt;
+            if (useLimits) a = Mathf.Clamp(a, limits.min, limits.max);
+            Vector3 e = transform.localEulerAngles;
+            transform.localEulerAngles = new Vector3(e.x, a, e.z);
+        }
     }
     public class FixedJoint : Joint { }
     public class SpringJoint : Joint { public float spring { get; set; } public float damper { get; set; } }

@@ -28,6 +28,7 @@ namespace UnityEngine
         {
             Time.Advance(dt);
             foreach (var b in Behaviours()) if (!started.Contains(b) && awoken.Contains(b)) { started.Add(b); Call(b, "Start"); }
+            foreach (var h in Object.FindObjectsOfType<HingeJoint>()) h.Step(dt);
             foreach (var b in Behaviours()) if (started.Contains(b) && Live(b)) Call(b, "Update");
             RunCoroutines();
             RunInvokes();
@@ -47,6 +48,8 @@ namespace UnityEngine
         /// <summary>The engine's trigger messages: OnTriggerEnter/Exit/Stay(Collider) to both objects.</summary>
         public static void Trigger(GameObject a, GameObject b, string phase)
         {
+            // A disabled collider takes part in no trigger events.
+            if ((a.collider != null && !a.collider.enabled) || (b.collider != null && !b.collider.enabled)) return;
             Deliver(a, "OnTrigger" + phase, b.collider);
             Deliver(b, "OnTrigger" + phase, a.collider);
         }
@@ -61,7 +64,9 @@ namespace UnityEngine
         /// <summary>Forgets the whole scene (tests start from an empty one).</summary>
         public static void Reset()
         {
-            gameObjects.Clear(); assets.Clear(); awoken.Clear(); started.Clear();
+            // The old scene's objects count as destroyed (== null), as after Unity loads a new scene.
+            foreach (var go in gameObjects) { go.destroyed = true; foreach (var c in go.components) c.destroyed = true; }
+            gameObjects.Clear(); assets.Clear(); awoken.Clear(); started.Clear(); Resources.Forget();
             coroutines.Clear(); invokes.Clear(); destroys.Clear();
             Time.Reset(); Input.EndFrame(); Input.Clear();
             Camera.main = null;
@@ -214,6 +219,7 @@ namespace UnityEngine
         static void Step(Coroutine co)
         {
             co.waitingOn = null;
+            co.steppedFrame = Time.frameCount;
             bool more;
             try { more = co.routine.MoveNext(); }
             catch (Exception e) { Debug.LogException(e); more = false; }
@@ -228,6 +234,8 @@ namespace UnityEngine
             foreach (var co in coroutines.ToList())
             {
                 if (co.done || !coroutines.Contains(co)) continue;
+                // As in Unity, a routine that ran this frame (e.g. started in an Update) resumes the next one.
+                if (co.steppedFrame == Time.frameCount) continue;
                 if (co.waitingOn is Coroutine inner && !inner.done) continue;
                 if (co.resumeAt > Time.time) continue;
                 Step(co);

@@ -296,6 +296,7 @@ namespace UnityEngine
         internal bool done;
         internal object waitingOn;
         internal float resumeAt;
+        internal int steppedFrame;
     }
 
     public class YieldInstruction { }

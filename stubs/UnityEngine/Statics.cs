@@ -188,9 +188,16 @@ namespace UnityEngine
     public static class Resources
     {
         public static string Root { get; set; } = "Resources";
+        static readonly Dictionary<string, Object> placed = new Dictionary<string, Object>();
+        /// <summary>Host: an asset the project keeps at path in a Resources folder (a ScriptableObject
+        /// the editor saved with its fields); Load returns it.</summary>
+        public static void Place(string path, Object asset) { asset.name = Path.GetFileName(path); placed[path] = asset; Engine.RegisterAsset(asset); }
+        internal static void Forget() { placed.Clear(); }
         public static Object Load(string path) { return Load(path, typeof(Object)); }
         public static Object Load(string path, Type type)
         {
+            Object known;
+            if (placed.TryGetValue(path, out known) && type.IsInstanceOfType(known)) return known;
             string dir = Path.GetDirectoryName(Path.Combine(Root, path)) ?? Root;
             string stem = Path.GetFileName(path);
             string file = Directory.Exists(dir) ? Directory.GetFiles(dir).FirstOrDefault(f => Path.GetFileNameWithoutExtension(f) == stem) : null;
@@ -307,7 +314,7 @@ namespace UnityEngine
         public RequireComponent(Type a, Type b) { m_Type0 = a; m_Type1 = b; }
         public RequireComponent(Type a, Type b, Type c) { m_Type0 = a; m_Type1 = b; m_Type2 = c; }
     }
-    [AttributeUsage(AttributeTargets.Field)] public sealed class HideInInspector : Attribute { }
+    [AttributeUsage(AttributeTargets.Field | AttributeTargets.Property)] public sealed class HideInInspector : Attribute { }
     [AttributeUsage(AttributeTargets.Field)] public sealed class SerializeField : Attribute { }
     [AttributeUsage(AttributeTargets.Class)] public sealed class ExecuteInEditMode : Attribute { }
     [AttributeUsage(AttributeTargets.Field)] public sealed class RangeAttribute : Attribute { public RangeAttribute(float min, float max) { } }

@@ -1,0 +1,40 @@
+// The house's progress script: the FrontPorch graph's component ("FrontPorchGraph"), the scene's
+// uScript master ("_uScript", shared with the other graphs), and the objects the graph looks up by
+// name for two of its events: the foyer lights trigger (entering it flickers the five chandelier
+// lights once and plays the flicker sound) and the sewing table (frobbing it opens it and makes it
+// unfrobbable). The graph stores its flags in the ScriptStateSaver (Build7Save), hears new games
+// and loads through the SaveManagerProxy, and reads the LightsOn modifier from GameOptions.
+using UnityEngine;
+
+namespace Host
+{
+    public static partial class Scene
+    {
+        static void Build13FrontPorch()
+        {
+            if (GameObject.Find("_uScript") == null) Make("_uScript", null, typeof(uScript_MasterComponent));
+
+            // The foyer: the trigger by the door, the chandelier's lights (found at the root) and the
+            // sound cube of their flicker.
+            var trigger = MakeInactive("FoyerLightsTrigger");
+            trigger.transform.position = new Vector3(0, 1, -8);
+            trigger.AddComponent<BoxCollider>().isTrigger = true;
+            trigger.SetActive(true);
+            foreach (var name in new[] { "FoyerChandelierFillLight1", "FoyerChandelierFillLight2", "FoyerChandelierFillLight3", "FoyerChandelierFillLight4", "FoyerChandelierSpotlight" })
+            {
+                var light = Animated(name, new Vector3(0, 3, -9), new AnimationClip { name = "FoyerLightAnim", length = 2f, wrapMode = WrapMode.Once });
+                light.AddComponent<Light>();
+            }
+            Sound("LightFlickerSoundCube", new Vector3(0, 3, -9), 2f, false);
+
+            // The sewing table, low behind the player and within frob reach.
+            var table = Thing("table_sewing", new Vector3(0, 0.6f, -1.2f), typeof(Frobbable));
+            table.GetComponent<Frobbable>().FrobPrompt = "Open";
+            table.SetActive(true);
+
+            var graph = MakeInactive("FrontPorchGraph");
+            graph.AddComponent<FrontPorch_Component>();
+            graph.SetActive(true);
+        }
+    }
+}

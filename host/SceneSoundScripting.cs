@@ -1,0 +1,29 @@
+// The house's music and sounds: the SoundScripting graph's component ("SoundScriptingGraph"), the
+// scene's uScript master ("_uScript", shared with the other graphs), and the objects the graph
+// looks up by name for two of its events: the foyer lights trigger (made by Build13FrontPorch;
+// entering it plays the synth sting once) and Sam's room phone (frobbing it plays its ring). The graph stores its flags in the ScriptStateSaver (Build7Save).
+using UnityEngine;
+
+namespace Host
+{
+    public static partial class Scene
+    {
+        static void Build14SoundScripting()
+        {
+            if (GameObject.Find("_uScript") == null) Make("_uScript", null, typeof(uScript_MasterComponent));
+
+            Sound("SynthBubbleSourceObject", new Vector3(0, 3, -9), 6f, false);
+
+            // The phone, behind the player to the right and within frob reach; it rings from its own source.
+            var phone = Thing("SamsRoomPhone", new Vector3(0.8f, 1.6f, -1.2f), typeof(Frobbable), typeof(AudioSource));
+            phone.GetComponent<Frobbable>().FrobPrompt = "Pick up";
+            phone.audio.playOnAwake = false;
+            phone.audio.clip = new AudioClip { name = "PhoneRing", length = 4f };
+            phone.SetActive(true);
+
+            var graph = MakeInactive("SoundScriptingGraph");
+            graph.AddComponent<SoundScripting_Component>();
+            graph.SetActive(true);
+        }
+    }
+}

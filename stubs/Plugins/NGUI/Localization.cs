@@ -1,0 +1,59 @@
+// Stand-in for NGUI's Localization, written from this game's callers (Localization.Localize from
+// doors, frobbables, diaries, HUD texts; LanguageListSetter reads instance.Languages).
+// Each language is a text file in Resources named as the language (src/Resources/English.txt),
+// read with Resources.Load(language): one "key = value" per line; lines starting with "//" and
+// lines without " = " are skipped; "\n" in a value stands for a line break.
+using System.Collections.Generic;
+using UnityEngine;
+
+public class Localization : MonoBehaviour
+{
+	static Localization mInstance;
+	public static Localization instance { get { return mInstance; } }
+
+	/// <summary>The languages offered; the first is used until currentLanguage is set.</summary>
+	public string[] Languages = { "English" };
+
+	string mLanguage;
+	Dictionary<string, string> mDictionary = new Dictionary<string, string>();
+
+	void Awake()
+	{
+		mInstance = this;
+		if (mLanguage == null && Languages != null && Languages.Length > 0) currentLanguage = Languages[0];
+	}
+
+	void OnDestroy()
+	{
+		if (mInstance == this) mInstance = null;
+	}
+
+	/// <summary>Setting it reads that language's file.</summary>
+	public string currentLanguage
+	{
+		get { return mLanguage; }
+		set
+		{
+			mLanguage = value;
+			mDictionary = new Dictionary<string, string>();
+			TextAsset file = Resources.Load(value, typeof(TextAsset)) as TextAsset;
+			if (file == null) { Debug.LogWarning("Localization: no file for language " + value); return; }
+			foreach (string raw in file.text.Split('\n'))
+			{
+				string line = raw.TrimEnd('\r');
+				if (line.TrimStart().StartsWith("//")) continue;
+				int eq = line.IndexOf(" = ");
+				if (eq < 0) continue;
+				mDictionary[line.Substring(0, eq).Trim()] = line.Substring(eq + 3).Replace("\\n", "\n");
+			}
+		}
+	}
+
+	/// <summary>The current language's text for key; an unknown key (or no Localization) gives the key back.</summary>
+	public static string Localize(string key)
+	{
+		string val;
+		if (key != null && mInstance != null && mInstance.mDictionary.TryGetValue(key, out val)) return val;
+		return key;
+	}
+}

@@ -1,0 +1,25 @@
+// The FrontPorch graph, run by its component in the scene: the foyer lights flicker, with their
+// sound, the first time the player (and only the player) enters their trigger.
+using UnityEngine;
+using Xunit;
+
+namespace Tests
+{
+    public class FrontPorchTests
+    {
+        [Fact]
+        public void ThePlayerEnteringTheFoyerFlickersItsLightsOnce()
+        {
+            Play.NewScene();
+            Play.Run("enter FoyerLightsTrigger Cup");
+            Assert.Contains("isPlaying=False", Play.Run("show LightFlickerSoundCube"));
+
+            Play.Run("exit FoyerLightsTrigger Cup", "enter FoyerLightsTrigger");
+            Assert.Contains("isPlaying=True", Play.Run("show LightFlickerSoundCube"));
+            Assert.True(GameObject.Find("FoyerChandelierSpotlight").animation.IsPlaying("FoyerLightAnim"));
+
+            Play.Run("seconds 3", "exit FoyerLightsTrigger", "enter FoyerLightsTrigger");
+            Assert.Contains("isPlaying=False", Play.Run("show LightFlickerSoundCube"));
+        }
+    }
+}
