@@ -1,9 +1,6 @@
 using System;
 using UnityEngine;
 
-[NodePath("Graphs")]
-[FriendlyName("", "")]
-[System.Serializable]
 public partial class MiscScripting : uScriptLogic
 {
    /// <summary>

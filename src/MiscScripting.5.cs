@@ -3,10 +3,6 @@ using UnityEngine;
 using Object = UnityEngine.Object;
 
 
-[NodePath("Graphs")]
-
-[FriendlyName("", "")]
-[System.Serializable]
 public partial class MiscScripting : uScriptLogic
 {
     /// <summary>

@@ -425,7 +425,7 @@ public partial class Training : uScriptLogic
       private bool logic_uScriptAct_StoreBoolValue_Out_109 = true;
       private uScriptAct_StoreBoolValue logic_uScriptAct_StoreBoolValue_uScriptAct_StoreBoolValue_110 = new uScriptAct_StoreBoolValue( );
       
-      private string logic_uScriptAct_StoreBoolValue_name_110 = "InventoryTraining";
+      private string logic_uScriptAct_StoreBoolValue_name_110 = "HasViewedInventory";
 
 
       private bool logic_uScriptAct_StoreBoolValue_value_110 = (bool)true;

@@ -872,4 +872,717 @@ public partial class Training : uScriptLogic
 			Relay_Read_52();
 		}
 	}
+
+	private void Relay_Read_74()
+	{
+		logic_uScriptAct_ReadBoolValue_uScriptAct_ReadBoolValue_74.Read(logic_uScriptAct_ReadBoolValue_name_74, out logic_uScriptAct_ReadBoolValue_value_74);
+		local_18_System_Boolean = logic_uScriptAct_ReadBoolValue_value_74;
+		bool test = logic_uScriptAct_ReadBoolValue_uScriptAct_ReadBoolValue_74.Out;
+		if (test)
+		{
+			Relay_In_20();
+		}
+	}
+
+	private void Relay_SetStatus_75()
+	{
+		{
+			logic_uScriptAct_NGUISetRoomStatus_uScriptAct_NGUISetRoomStatus_75.SetStatus(logic_uScriptAct_NGUISetRoomStatus_RoomName_75, logic_uScriptAct_NGUISetRoomStatus_status_75);
+			bool test = logic_uScriptAct_NGUISetRoomStatus_uScriptAct_NGUISetRoomStatus_75.Out;
+			if (test)
+			{
+				Relay_SetStatus_89();
+			}
+		}
+	}
+
+	private void Relay_In_77()
+	{
+		logic_uScriptCon_CompareString_A_77 = local_73_System_String;
+		logic_uScriptCon_CompareString_uScriptCon_CompareString_77.In(logic_uScriptCon_CompareString_A_77, logic_uScriptCon_CompareString_B_77);
+		bool test = logic_uScriptCon_CompareString_uScriptCon_CompareString_77.Same;
+		if (test)
+		{
+			Relay_HideMessage_49();
+		}
+	}
+
+	private void Relay_In_78()
+	{
+		logic_uScriptCon_Gate_uScriptCon_Gate_78.In(logic_uScriptCon_Gate_StartOpen_78, logic_uScriptCon_Gate_AutoCloseCount_78, out logic_uScriptCon_Gate_IsOpen_78);
+	}
+
+	private void Relay_Close_78()
+	{
+		logic_uScriptCon_Gate_uScriptCon_Gate_78.Close(logic_uScriptCon_Gate_StartOpen_78, logic_uScriptCon_Gate_AutoCloseCount_78, out logic_uScriptCon_Gate_IsOpen_78);
+	}
+
+	private void Relay_Out_78()
+	{
+		Relay_In_245();
+	}
+
+	private void Relay_In_79()
+	{
+		logic_uScriptCon_CompareBool_Bool_79 = local_65_System_Boolean;
+		logic_uScriptCon_CompareBool_uScriptCon_CompareBool_79.In(logic_uScriptCon_CompareBool_Bool_79);
+		bool test = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_79.False;
+		if (test)
+		{
+			Relay_Store_106();
+		}
+	}
+
+	private void Relay_In_81()
+	{
+		logic_uScriptCon_CompareString_A_81 = local_69_System_String;
+		logic_uScriptCon_CompareString_B_81 = local_14_System_String;
+		logic_uScriptCon_CompareString_uScriptCon_CompareString_81.In(logic_uScriptCon_CompareString_A_81, logic_uScriptCon_CompareString_B_81);
+		bool test = logic_uScriptCon_CompareString_uScriptCon_CompareString_81.Same;
+		if (test)
+		{
+			Relay_Read_11();
+		}
+	}
+
+	private void Relay_OnEnterTrigger_84()
+	{
+		local_255_UnityEngine_GameObject = event_UnityEngine_GameObject_GameObject_84;
+		if ((local_255_UnityEngine_GameObject as UnityEngine.Object) != (local_255_UnityEngine_GameObject_previous as UnityEngine.Object) || m_RegisteredForEvents == false)
+		{
+			local_255_UnityEngine_GameObject_previous = local_255_UnityEngine_GameObject;
+		}
+		{
+			Relay_In_251();
+		}
+	}
+
+	private void Relay_OnExitTrigger_84()
+	{
+		local_255_UnityEngine_GameObject = event_UnityEngine_GameObject_GameObject_84;
+		if ((local_255_UnityEngine_GameObject as UnityEngine.Object) != (local_255_UnityEngine_GameObject_previous as UnityEngine.Object) || m_RegisteredForEvents == false)
+		{
+			local_255_UnityEngine_GameObject_previous = local_255_UnityEngine_GameObject;
+		}
+	}
+
+	private void Relay_WhileInsideTrigger_84()
+	{
+		local_255_UnityEngine_GameObject = event_UnityEngine_GameObject_GameObject_84;
+		if ((local_255_UnityEngine_GameObject as UnityEngine.Object) != (local_255_UnityEngine_GameObject_previous as UnityEngine.Object) || m_RegisteredForEvents == false)
+		{
+			local_255_UnityEngine_GameObject_previous = local_255_UnityEngine_GameObject;
+		}
+	}
+
+	private void Relay_OnJournalExited_87()
+	{
+		local_46_System_String = event_UnityEngine_GameObject_JournalName_87;
+		{
+			Relay_In_98();
+		}
+	}
+
+	private void Relay_OnCommand_88()
+	{
+		local_57_System_String = event_UnityEngine_GameObject_Command_88;
+		{
+			Relay_In_53();
+		}
+	}
+
+	private void Relay_SetStatus_89()
+	{
+		{
+			logic_uScriptAct_NGUISetRoomStatus_uScriptAct_NGUISetRoomStatus_89.SetStatus(logic_uScriptAct_NGUISetRoomStatus_RoomName_89, logic_uScriptAct_NGUISetRoomStatus_status_89);
+			bool test = logic_uScriptAct_NGUISetRoomStatus_uScriptAct_NGUISetRoomStatus_89.Out;
+			if (test)
+			{
+				Relay_In_4();
+			}
+		}
+	}
+
+	private void Relay_In_90()
+	{
+		logic_uScriptCon_CompareBool_Bool_90 = local_85_System_Boolean;
+		logic_uScriptCon_CompareBool_uScriptCon_CompareBool_90.In(logic_uScriptCon_CompareBool_Bool_90);
+		bool test = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_90.False;
+		if (test)
+		{
+			Relay_Read_237();
+		}
+	}
+
+	private void Relay_Read_92()
+	{
+		logic_uScriptAct_ReadBoolValue_uScriptAct_ReadBoolValue_92.Read(logic_uScriptAct_ReadBoolValue_name_92, out logic_uScriptAct_ReadBoolValue_value_92);
+		local_17_System_Boolean = logic_uScriptAct_ReadBoolValue_value_92;
+		bool test = logic_uScriptAct_ReadBoolValue_uScriptAct_ReadBoolValue_92.Out;
+		if (test)
+		{
+			Relay_In_28();
+		}
+	}
+
+	private void Relay_OnFrob_94()
+	{
+		{
+			Relay_Read_92();
+		}
+	}
+
+	private void Relay_In_95()
+	{
+		logic_uScriptCon_CompareString_A_95 = local_42_System_String;
+		logic_uScriptCon_CompareString_B_95 = local_70_System_String;
+		logic_uScriptCon_CompareString_uScriptCon_CompareString_95.In(logic_uScriptCon_CompareString_A_95, logic_uScriptCon_CompareString_B_95);
+		bool test = logic_uScriptCon_CompareString_uScriptCon_CompareString_95.Same;
+		if (test)
+		{
+			Relay_Read_74();
+		}
+	}
+
+	private void Relay_In_98()
+	{
+		logic_uScriptCon_CompareString_A_98 = local_46_System_String;
+		logic_uScriptCon_CompareString_B_98 = local_58_System_String;
+		logic_uScriptCon_CompareString_uScriptCon_CompareString_98.In(logic_uScriptCon_CompareString_A_98, logic_uScriptCon_CompareString_B_98);
+		bool test = logic_uScriptCon_CompareString_uScriptCon_CompareString_98.Same;
+		if (test)
+		{
+			Relay_Read_35();
+		}
+	}
+
+	private void Relay_SetStatus_99()
+	{
+		{
+			logic_uScriptAct_NGUISetRoomStatus_uScriptAct_NGUISetRoomStatus_99.SetStatus(logic_uScriptAct_NGUISetRoomStatus_RoomName_99, logic_uScriptAct_NGUISetRoomStatus_status_99);
+			bool test = logic_uScriptAct_NGUISetRoomStatus_uScriptAct_NGUISetRoomStatus_99.Out;
+			if (test)
+			{
+				Relay_SetStatus_3();
+			}
+		}
+	}
+
+	private void Relay_In_100()
+	{
+		logic_uScriptCon_CompareBool_Bool_100 = local_86_System_Boolean;
+		logic_uScriptCon_CompareBool_uScriptCon_CompareBool_100.In(logic_uScriptCon_CompareBool_Bool_100);
+		bool test = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_100.False;
+		if (test)
+		{
+			Relay_SetStatus_37();
+		}
+	}
+
+	private void Relay_OnCommand_101()
+	{
+		local_42_System_String = event_UnityEngine_GameObject_Command_101;
+		{
+			Relay_In_95();
+		}
+	}
+
+	private void Relay_In_104()
+	{
+		logic_uScriptAct_SetFloat_uScriptAct_SetFloat_104.In(logic_uScriptAct_SetFloat_Value_104, out logic_uScriptAct_SetFloat_Target_104);
+		property_ValidFrobDistance_Detox_ScriptEditor_Parameter_ValidFrobDistance_103 = logic_uScriptAct_SetFloat_Target_104;
+		property_ValidFrobDistance_Detox_ScriptEditor_Parameter_ValidFrobDistance_103_Set_Refresh();
+	}
+
+	private void Relay_Store_106()
+	{
+		{
+			logic_uScriptAct_StoreBoolValue_uScriptAct_StoreBoolValue_106.Store(logic_uScriptAct_StoreBoolValue_name_106, logic_uScriptAct_StoreBoolValue_value_106);
+			bool test = logic_uScriptAct_StoreBoolValue_uScriptAct_StoreBoolValue_106.Out;
+			if (test)
+			{
+				Relay_In_113();
+			}
+		}
+	}
+
+	private void Relay_Read_108()
+	{
+		logic_uScriptAct_ReadBoolValue_uScriptAct_ReadBoolValue_108.Read(logic_uScriptAct_ReadBoolValue_name_108, out logic_uScriptAct_ReadBoolValue_value_108);
+		local_86_System_Boolean = logic_uScriptAct_ReadBoolValue_value_108;
+		bool test = logic_uScriptAct_ReadBoolValue_uScriptAct_ReadBoolValue_108.Out;
+		if (test)
+		{
+			Relay_In_100();
+		}
+	}
+
+	private void Relay_Store_109()
+	{
+		{
+			logic_uScriptAct_StoreBoolValue_uScriptAct_StoreBoolValue_109.Store(logic_uScriptAct_StoreBoolValue_name_109, logic_uScriptAct_StoreBoolValue_value_109);
+		}
+	}
+
+	private void Relay_Store_110()
+	{
+		{
+			logic_uScriptAct_StoreBoolValue_uScriptAct_StoreBoolValue_110.Store(logic_uScriptAct_StoreBoolValue_name_110, logic_uScriptAct_StoreBoolValue_value_110);
+			bool test = logic_uScriptAct_StoreBoolValue_uScriptAct_StoreBoolValue_110.Out;
+			if (test)
+			{
+				Relay_HideMessage_27();
+				Relay_HideMessage_215();
+			}
+		}
+	}
+
+	private void Relay_OnCommand_111()
+	{
+		local_131_System_String = event_UnityEngine_GameObject_Command_111;
+		{
+			Relay_In_128();
+		}
+	}
+
+	private void Relay_In_112()
+	{
+		logic_uScriptCon_Gate_uScriptCon_Gate_112.In(logic_uScriptCon_Gate_StartOpen_112, logic_uScriptCon_Gate_AutoCloseCount_112, out logic_uScriptCon_Gate_IsOpen_112);
+	}
+
+	private void Relay_Out_112()
+	{
+		Relay_In_248();
+	}
+
+	private void Relay_In_113()
+	{
+		logic_uScriptAct_Delay_uScriptAct_Delay_113.In(logic_uScriptAct_Delay_Duration_113);
+		logic_uScriptAct_Delay_DrivenDelay_113 = true;
+		bool test = logic_uScriptAct_Delay_uScriptAct_Delay_113.AfterDelay;
+		if (test)
+		{
+			Relay_ShowMessage_29();
+		}
+	}
+
+	private void Relay_DrivenDelay_113()
+	{
+		logic_uScriptAct_Delay_DrivenDelay_113 = logic_uScriptAct_Delay_uScriptAct_Delay_113.DrivenDelay();
+		if (logic_uScriptAct_Delay_DrivenDelay_113 && logic_uScriptAct_Delay_uScriptAct_Delay_113.AfterDelay)
+		{
+			Relay_ShowMessage_29();
+		}
+	}
+
+	private void Relay_Store_115()
+	{
+		{
+			logic_uScriptAct_StoreBoolValue_uScriptAct_StoreBoolValue_115.Store(logic_uScriptAct_StoreBoolValue_name_115, logic_uScriptAct_StoreBoolValue_value_115);
+			bool test = logic_uScriptAct_StoreBoolValue_uScriptAct_StoreBoolValue_115.Out;
+			if (test)
+			{
+				Relay_HideMessage_129();
+			}
+		}
+	}
+
+	private void Relay_In_116()
+	{
+		logic_uScriptCon_CompareBool_Bool_116 = local_117_System_Boolean;
+		logic_uScriptCon_CompareBool_uScriptCon_CompareBool_116.In(logic_uScriptCon_CompareBool_Bool_116);
+		bool test = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_116.False;
+		if (test)
+		{
+			Relay_In_112();
+		}
+	}
+
+	private void Relay_In_119()
+	{
+		logic_uScriptCon_CompareBool_Bool_119 = local_122_System_Boolean;
+		logic_uScriptCon_CompareBool_uScriptCon_CompareBool_119.In(logic_uScriptCon_CompareBool_Bool_119);
+		bool test = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_119.True;
+		if (test)
+		{
+			Relay_Read_135();
+		}
+	}
+
+	private void Relay_In_123()
+	{
+		if ((local_114_UnityEngine_GameObject as UnityEngine.Object) != (local_114_UnityEngine_GameObject_previous as UnityEngine.Object) || m_RegisteredForEvents == false)
+		{
+			local_114_UnityEngine_GameObject_previous = local_114_UnityEngine_GameObject;
+		}
+		logic_uScriptCon_CompareGameObjects_A_123 = local_114_UnityEngine_GameObject;
+		if ((local_118_UnityEngine_GameObject as UnityEngine.Object) != (local_118_UnityEngine_GameObject_previous as UnityEngine.Object) || m_RegisteredForEvents == false)
+		{
+			local_118_UnityEngine_GameObject_previous = local_118_UnityEngine_GameObject;
+		}
+		logic_uScriptCon_CompareGameObjects_B_123 = local_118_UnityEngine_GameObject;
+		logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_123.In(logic_uScriptCon_CompareGameObjects_A_123, logic_uScriptCon_CompareGameObjects_B_123, logic_uScriptCon_CompareGameObjects_CompareByTag_123, logic_uScriptCon_CompareGameObjects_CompareByName_123, logic_uScriptCon_CompareGameObjects_ReportNull_123);
+		bool test = logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_123.Same;
+		if (test)
+		{
+			Relay_In_130();
+		}
+	}
+
+	private void Relay_OnEnterTrigger_124()
+	{
+		local_114_UnityEngine_GameObject = event_UnityEngine_GameObject_GameObject_124;
+		if ((local_114_UnityEngine_GameObject as UnityEngine.Object) != (local_114_UnityEngine_GameObject_previous as UnityEngine.Object) || m_RegisteredForEvents == false)
+		{
+			local_114_UnityEngine_GameObject_previous = local_114_UnityEngine_GameObject;
+		}
+		{
+			Relay_In_123();
+		}
+	}
+
+	private void Relay_OnExitTrigger_124()
+	{
+		local_114_UnityEngine_GameObject = event_UnityEngine_GameObject_GameObject_124;
+		if ((local_114_UnityEngine_GameObject as UnityEngine.Object) != (local_114_UnityEngine_GameObject_previous as UnityEngine.Object) || m_RegisteredForEvents == false)
+		{
+			local_114_UnityEngine_GameObject_previous = local_114_UnityEngine_GameObject;
+		}
+	}
+
+	private void Relay_WhileInsideTrigger_124()
+	{
+		local_114_UnityEngine_GameObject = event_UnityEngine_GameObject_GameObject_124;
+		if ((local_114_UnityEngine_GameObject as UnityEngine.Object) != (local_114_UnityEngine_GameObject_previous as UnityEngine.Object) || m_RegisteredForEvents == false)
+		{
+			local_114_UnityEngine_GameObject_previous = local_114_UnityEngine_GameObject;
+		}
+	}
+
+	private void Relay_In_125()
+	{
+		if ((local_121_UnityEngine_GameObject as UnityEngine.Object) != (local_121_UnityEngine_GameObject_previous as UnityEngine.Object) || m_RegisteredForEvents == false)
+		{
+			local_121_UnityEngine_GameObject_previous = local_121_UnityEngine_GameObject;
+		}
+		logic_uScriptCon_CompareGameObjects_A_125 = local_121_UnityEngine_GameObject;
+		if ((local_118_UnityEngine_GameObject as UnityEngine.Object) != (local_118_UnityEngine_GameObject_previous as UnityEngine.Object) || m_RegisteredForEvents == false)
+		{
+			local_118_UnityEngine_GameObject_previous = local_118_UnityEngine_GameObject;
+		}
+		logic_uScriptCon_CompareGameObjects_B_125 = local_118_UnityEngine_GameObject;
+		logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_125.In(logic_uScriptCon_CompareGameObjects_A_125, logic_uScriptCon_CompareGameObjects_B_125, logic_uScriptCon_CompareGameObjects_CompareByTag_125, logic_uScriptCon_CompareGameObjects_CompareByName_125, logic_uScriptCon_CompareGameObjects_ReportNull_125);
+		bool test = logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_125.Same;
+		if (test)
+		{
+			Relay_In_130();
+		}
+	}
+
+	private void Relay_OnEnterTrigger_126()
+	{
+		local_121_UnityEngine_GameObject = event_UnityEngine_GameObject_GameObject_126;
+		if ((local_121_UnityEngine_GameObject as UnityEngine.Object) != (local_121_UnityEngine_GameObject_previous as UnityEngine.Object) || m_RegisteredForEvents == false)
+		{
+			local_121_UnityEngine_GameObject_previous = local_121_UnityEngine_GameObject;
+		}
+		{
+			Relay_In_125();
+		}
+	}
+
+	private void Relay_OnExitTrigger_126()
+	{
+		local_121_UnityEngine_GameObject = event_UnityEngine_GameObject_GameObject_126;
+		if ((local_121_UnityEngine_GameObject as UnityEngine.Object) != (local_121_UnityEngine_GameObject_previous as UnityEngine.Object) || m_RegisteredForEvents == false)
+		{
+			local_121_UnityEngine_GameObject_previous = local_121_UnityEngine_GameObject;
+		}
+	}
+
+	private void Relay_WhileInsideTrigger_126()
+	{
+		local_121_UnityEngine_GameObject = event_UnityEngine_GameObject_GameObject_126;
+		if ((local_121_UnityEngine_GameObject as UnityEngine.Object) != (local_121_UnityEngine_GameObject_previous as UnityEngine.Object) || m_RegisteredForEvents == false)
+		{
+			local_121_UnityEngine_GameObject_previous = local_121_UnityEngine_GameObject;
+		}
+	}
+
+	private void Relay_In_128()
+	{
+		logic_uScriptCon_CompareString_A_128 = local_131_System_String;
+		logic_uScriptCon_CompareString_B_128 = local_120_System_String;
+		logic_uScriptCon_CompareString_uScriptCon_CompareString_128.In(logic_uScriptCon_CompareString_A_128, logic_uScriptCon_CompareString_B_128);
+		bool test = logic_uScriptCon_CompareString_uScriptCon_CompareString_128.Same;
+		if (test)
+		{
+			Relay_Store_115();
+		}
+	}
+
+	private void Relay_ShowMessage_129()
+	{
+		logic_uScriptAct_DisplayTrainingMessage_TrainingMessage_129 = MapTraining;
+		logic_uScriptAct_DisplayTrainingMessage_uScriptAct_DisplayTrainingMessage_129.ShowMessage(logic_uScriptAct_DisplayTrainingMessage_TrainingMessage_129);
+	}
+
+	private void Relay_HideMessage_129()
+	{
+		logic_uScriptAct_DisplayTrainingMessage_TrainingMessage_129 = MapTraining;
+		logic_uScriptAct_DisplayTrainingMessage_uScriptAct_DisplayTrainingMessage_129.HideMessage(logic_uScriptAct_DisplayTrainingMessage_TrainingMessage_129);
+	}
+
+	private void Relay_In_130()
+	{
+		logic_uScriptAct_GetMapEnabled_uScriptAct_GetMapEnabled_130.In(out logic_uScriptAct_GetMapEnabled_Enabled_130);
+		local_122_System_Boolean = logic_uScriptAct_GetMapEnabled_Enabled_130;
+		bool test = logic_uScriptAct_GetMapEnabled_uScriptAct_GetMapEnabled_130.Out;
+		if (test)
+		{
+			Relay_In_119();
+		}
+	}
+
+	private void Relay_Read_135()
+	{
+		logic_uScriptAct_ReadBoolValue_uScriptAct_ReadBoolValue_135.Read(logic_uScriptAct_ReadBoolValue_name_135, out logic_uScriptAct_ReadBoolValue_value_135);
+		local_117_System_Boolean = logic_uScriptAct_ReadBoolValue_value_135;
+		bool test = logic_uScriptAct_ReadBoolValue_uScriptAct_ReadBoolValue_135.Out;
+		if (test)
+		{
+			Relay_In_116();
+		}
+	}
+
+	private void Relay_OnExamine_136()
+	{
+		{
+			Relay_Read_138();
+		}
+	}
+
+	private void Relay_OnUnExamine_136()
+	{
+		{
+			Relay_Read_149();
+		}
+	}
+
+	private void Relay_Read_138()
+	{
+		logic_uScriptAct_ReadBoolValue_uScriptAct_ReadBoolValue_138.Read(logic_uScriptAct_ReadBoolValue_name_138, out logic_uScriptAct_ReadBoolValue_value_138);
+		local_139_System_Boolean = logic_uScriptAct_ReadBoolValue_value_138;
+		bool test = logic_uScriptAct_ReadBoolValue_uScriptAct_ReadBoolValue_138.Out;
+		if (test)
+		{
+			Relay_In_140();
+		}
+	}
+
+	private void Relay_In_140()
+	{
+		logic_uScriptCon_CompareBool_Bool_140 = local_139_System_Boolean;
+		logic_uScriptCon_CompareBool_uScriptCon_CompareBool_140.In(logic_uScriptCon_CompareBool_Bool_140);
+		bool test = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_140.False;
+		if (test)
+		{
+			Relay_Open_231();
+			Relay_Read_221();
+		}
+	}
+
+	private void Relay_ShowMessage_141()
+	{
+		logic_uScriptAct_DisplayTrainingMessage_TrainingMessage_141 = MoveMouseTraining;
+		logic_uScriptAct_DisplayTrainingMessage_uScriptAct_DisplayTrainingMessage_141.ShowMessage(logic_uScriptAct_DisplayTrainingMessage_TrainingMessage_141);
+	}
+
+	private void Relay_HideMessage_141()
+	{
+		logic_uScriptAct_DisplayTrainingMessage_TrainingMessage_141 = MoveMouseTraining;
+		logic_uScriptAct_DisplayTrainingMessage_uScriptAct_DisplayTrainingMessage_141.HideMessage(logic_uScriptAct_DisplayTrainingMessage_TrainingMessage_141);
+	}
+
+	private void Relay_OnGrabbed_142()
+	{
+		{
+			Relay_Read_146();
+		}
+	}
+
+	private void Relay_OnLetGo_142()
+	{
+		{
+			Relay_HideMessage_144();
+		}
+	}
+
+	private void Relay_ShowMessage_144()
+	{
+		logic_uScriptAct_DisplayTrainingMessage_TrainingMessage_144 = ZoomtoExamineTraining;
+		logic_uScriptAct_DisplayTrainingMessage_uScriptAct_DisplayTrainingMessage_144.ShowMessage(logic_uScriptAct_DisplayTrainingMessage_TrainingMessage_144);
+	}
+
+	private void Relay_HideMessage_144()
+	{
+		logic_uScriptAct_DisplayTrainingMessage_TrainingMessage_144 = ZoomtoExamineTraining;
+		logic_uScriptAct_DisplayTrainingMessage_uScriptAct_DisplayTrainingMessage_144.HideMessage(logic_uScriptAct_DisplayTrainingMessage_TrainingMessage_144);
+	}
+
+	private void Relay_Read_146()
+	{
+		logic_uScriptAct_ReadBoolValue_uScriptAct_ReadBoolValue_146.Read(logic_uScriptAct_ReadBoolValue_name_146, out logic_uScriptAct_ReadBoolValue_value_146);
+		local_145_System_Boolean = logic_uScriptAct_ReadBoolValue_value_146;
+		bool test = logic_uScriptAct_ReadBoolValue_uScriptAct_ReadBoolValue_146.Out;
+		if (test)
+		{
+			Relay_In_147();
+		}
+	}
+
+	private void Relay_In_147()
+	{
+		logic_uScriptCon_CompareBool_Bool_147 = local_145_System_Boolean;
+		logic_uScriptCon_CompareBool_uScriptCon_CompareBool_147.In(logic_uScriptCon_CompareBool_Bool_147);
+		bool test = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_147.False;
+		if (test)
+		{
+			Relay_Read_216();
+		}
+	}
+
+	private void Relay_Read_149()
+	{
+		logic_uScriptAct_ReadBoolValue_uScriptAct_ReadBoolValue_149.Read(logic_uScriptAct_ReadBoolValue_name_149, out logic_uScriptAct_ReadBoolValue_value_149);
+		local_148_System_Boolean = logic_uScriptAct_ReadBoolValue_value_149;
+		bool test = logic_uScriptAct_ReadBoolValue_uScriptAct_ReadBoolValue_149.Out;
+		if (test)
+		{
+			Relay_In_150();
+		}
+	}
+
+	private void Relay_In_150()
+	{
+		logic_uScriptCon_CompareBool_Bool_150 = local_148_System_Boolean;
+		logic_uScriptCon_CompareBool_uScriptCon_CompareBool_150.In(logic_uScriptCon_CompareBool_Bool_150);
+		bool test = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_150.False;
+		if (test)
+		{
+			Relay_In_157();
+		}
+	}
+
+	private void Relay_In_151()
+	{
+		logic_uScriptAct_GetCurrentControlScheme_uScriptAct_GetCurrentControlScheme_151.In();
+		bool test = logic_uScriptAct_GetCurrentControlScheme_uScriptAct_GetCurrentControlScheme_151.WASD;
+		bool test_1 = logic_uScriptAct_GetCurrentControlScheme_uScriptAct_GetCurrentControlScheme_151.Gamepad;
+		if (test)
+		{
+			Relay_ShowMessage_141();
+		}
+		if (test_1)
+		{
+			Relay_ShowMessage_152();
+		}
+	}
+
+	private void Relay_ShowMessage_152()
+	{
+		logic_uScriptAct_DisplayTrainingMessage_TrainingMessage_152 = MoveThumbstickTraining;
+		logic_uScriptAct_DisplayTrainingMessage_uScriptAct_DisplayTrainingMessage_152.ShowMessage(logic_uScriptAct_DisplayTrainingMessage_TrainingMessage_152);
+	}
+
+	private void Relay_HideMessage_152()
+	{
+		logic_uScriptAct_DisplayTrainingMessage_TrainingMessage_152 = MoveThumbstickTraining;
+		logic_uScriptAct_DisplayTrainingMessage_uScriptAct_DisplayTrainingMessage_152.HideMessage(logic_uScriptAct_DisplayTrainingMessage_TrainingMessage_152);
+	}
+
+	private void Relay_OnRotate_153()
+	{
+		local_158_System_Single = event_UnityEngine_GameObject_RotationX_153;
+		local_159_System_Single = event_UnityEngine_GameObject_RotationY_153;
+		local_160_System_Single = event_UnityEngine_GameObject_RotationZ_153;
+		{
+			Relay_Read_162();
+			Relay_In_165();
+		}
+	}
+
+	private void Relay_In_155()
+	{
+		logic_uScriptAct_Delay_uScriptAct_Delay_155.In(logic_uScriptAct_Delay_Duration_155);
+		logic_uScriptAct_Delay_DrivenDelay_155 = true;
+		bool test = logic_uScriptAct_Delay_uScriptAct_Delay_155.Immediate;
+		bool test_1 = logic_uScriptAct_Delay_uScriptAct_Delay_155.AfterDelay;
+		if (test)
+		{
+			Relay_HideMessage_144();
+		}
+		if (test_1)
+		{
+			Relay_In_151();
+		}
+	}
+
+	private void Relay_DrivenDelay_155()
+	{
+		logic_uScriptAct_Delay_DrivenDelay_155 = logic_uScriptAct_Delay_uScriptAct_Delay_155.DrivenDelay();
+		if (logic_uScriptAct_Delay_DrivenDelay_155)
+		{
+			if (logic_uScriptAct_Delay_uScriptAct_Delay_155.Immediate)
+			{
+				Relay_HideMessage_144();
+			}
+			if (logic_uScriptAct_Delay_uScriptAct_Delay_155.AfterDelay)
+			{
+				Relay_In_151();
+			}
+		}
+	}
+
+	private void Relay_In_156()
+	{
+		logic_uScriptAct_Delay_uScriptAct_Delay_156.In(logic_uScriptAct_Delay_Duration_156);
+		logic_uScriptAct_Delay_DrivenDelay_156 = true;
+		bool test = logic_uScriptAct_Delay_uScriptAct_Delay_156.AfterDelay;
+		if (test)
+		{
+			Relay_Read_230();
+		}
+	}
+
+	private void Relay_DrivenDelay_156()
+	{
+		logic_uScriptAct_Delay_DrivenDelay_156 = logic_uScriptAct_Delay_uScriptAct_Delay_156.DrivenDelay();
+		if (logic_uScriptAct_Delay_DrivenDelay_156 && logic_uScriptAct_Delay_uScriptAct_Delay_156.AfterDelay)
+		{
+			Relay_Read_230();
+		}
+	}
+
+	private void Relay_In_157()
+	{
+		logic_uScriptAct_Delay_uScriptAct_Delay_157.In(logic_uScriptAct_Delay_Duration_157);
+		logic_uScriptAct_Delay_DrivenDelay_157 = true;
+		bool test = logic_uScriptAct_Delay_uScriptAct_Delay_157.Immediate;
+		if (test)
+		{
+			Relay_HideMessage_152();
+			Relay_HideMessage_141();
+		}
+	}
+
+	private void Relay_DrivenDelay_157()
+	{
+		logic_uScriptAct_Delay_DrivenDelay_157 = logic_uScriptAct_Delay_uScriptAct_Delay_157.DrivenDelay();
+		if (logic_uScriptAct_Delay_DrivenDelay_157 && logic_uScriptAct_Delay_uScriptAct_Delay_157.Immediate)
+		{
+			Relay_HideMessage_152();
+			Relay_HideMessage_141();
+		}
+	}
 }

@@ -1,0 +1,45 @@
+// The map's logic: the MapLogic graph's component ("MapLogicGraph"), the scene's uScript master
+// ("_uScript", shared with the other graphs), and what the graph looks up by name for its events:
+// the locked "FrontDoor" and its key (Build6Doors; frobbing the locked door marks the FrontHall
+// locked on the map, unlocking it marks it explored), the SaveManager and its SaveManagerProxy
+// (Build7Save; new game and load), and the second map piece, whose frob renames the library's
+// floor surfaces "LibrarySecret" and gives the three loose panels their prompt.
+using UnityEngine;
+
+namespace Host
+{
+    public static partial class Scene
+    {
+        static void Build9MapLogic()
+        {
+            if (GameObject.Find("_uScript") == null) Make("_uScript", null, typeof(uScript_MasterComponent));
+
+            // The map piece, to the left of the player within frob reach.
+            if (GameObject.Find("MapPiece2") == null)
+            {
+                var piece = Thing("MapPiece2", new Vector3(-1.2f, 1.6f, 0.8f), typeof(Frobbable));
+                piece.GetComponent<Frobbable>().FrobPrompt = "Pick up";
+                piece.SetActive(true);
+            }
+            // The library's floor (the map surfaces that tell the map where the player is) and the
+            // loose panels in the library, the foyer and the upstairs hall.
+            for (int i = 1; i <= 4; i++)
+            {
+                var floor = Make("floor_library_0" + i, null, typeof(MapSurface));
+                floor.transform.position = new Vector3(-10 - i, 0, 10);
+                floor.GetComponent<MapSurface>().MapRoomName = "Library";
+            }
+            foreach (var name in new[] { "LibraryPanelRemovable", "FoyerPanelRemovable", "UpstairsPanelRemovable" })
+            {
+                if (GameObject.Find(name) != null) continue;
+                var panel = Thing(name, new Vector3(-10, 1, 12), typeof(Frobbable));
+                panel.GetComponent<Frobbable>().FrobPrompt = "";
+                panel.SetActive(true);
+            }
+
+            var graph = MakeInactive("MapLogicGraph");
+            graph.AddComponent<MapLogic_Component>();
+            graph.SetActive(true);
+        }
+    }
+}
