@@ -78,7 +78,7 @@ namespace Host
             var parts = line.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
             string cmd = parts[0], a1 = parts.Length > 1 ? parts[1] : null, a2 = parts.Length > 2 ? parts[2] : null;
             var old = Debug.Sink;
-            Debug.Sink = s => { w.WriteLine(s); old(s); };
+            Debug.Sink = s => w.WriteLine(s);
             try
             {
                 switch (cmd)

@@ -2,8 +2,9 @@
 // ("_uScript", shared with the other graphs), and what the graph looks up by name for its events:
 // the locked "FrontDoor" and its key (Build6Doors; frobbing the locked door marks the FrontHall
 // locked on the map, unlocking it marks it explored), the SaveManager and its SaveManagerProxy
-// (Build7Save; new game and load), and the second map piece, whose frob renames the library's
-// floor surfaces "LibrarySecret" and gives the three loose panels their prompt.
+// (Build7Save; new game and load), the second map piece, whose frob renames the library's floor
+// surfaces "LibrarySecret" and gives the three loose panels their prompt, and the foyer's floor
+// surfaces, which a load renames "FrontHallSecret" once the understair map is found.
 using UnityEngine;
 
 namespace Host
@@ -21,14 +22,11 @@ namespace Host
                 piece.GetComponent<Frobbable>().FrobPrompt = "Pick up";
                 piece.SetActive(true);
             }
-            // The library's floor (the map surfaces that tell the map where the player is) and the
-            // loose panels in the library, the foyer and the upstairs hall.
-            for (int i = 1; i <= 4; i++)
-            {
-                var floor = Make("floor_library_0" + i, null, typeof(MapSurface));
-                floor.transform.position = new Vector3(-10 - i, 0, 10);
-                floor.GetComponent<MapSurface>().MapRoomName = "Library";
-            }
+            // The floors of the library and the foyer (the map surfaces that tell the map where the
+            // player is; a load renames them as the map's secrets found say) and the loose panels in
+            // the library, the foyer and the upstairs hall.
+            for (int i = 1; i <= 4; i++) MapSurface("floor_library_0" + i, "Library", new Vector3(-10 - i, 0, 10));
+            for (int i = 1; i <= 6; i++) MapSurface("floor_foyer_0" + i, "FrontHall", new Vector3(-i, 0, 3));
             foreach (var name in new[] { "LibraryPanelRemovable", "FoyerPanelRemovable", "UpstairsPanelRemovable" })
             {
                 if (GameObject.Find(name) != null) continue;
@@ -40,6 +38,13 @@ namespace Host
             var graph = MakeInactive("MapLogicGraph");
             graph.AddComponent<MapLogic_Component>();
             graph.SetActive(true);
+        }
+
+        static void MapSurface(string name, string room, Vector3 position)
+        {
+            var floor = Make(name, null, typeof(MapSurface));
+            floor.transform.position = position;
+            floor.GetComponent<MapSurface>().MapRoomName = room;
         }
     }
 }

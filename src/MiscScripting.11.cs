@@ -32,9 +32,9 @@ public partial class MiscScripting : uScriptLogic
    
    
    			logic_uScriptAct_AssignMaterial_Target_193 = all193.ToArray(); 
-   			// The Bailey_Orange value is applied as the material name. On success, Relay_In_192
+   			// The Bailey_Orange material is the one assigned. On success, Relay_In_192
    			// runs without waiting.
-   			logic_uScriptAct_AssignMaterial_materialName_193 = (string)Bailey_Orange; 
+   			logic_uScriptAct_AssignMaterial_materialName_193 = Bailey_Orange; 
    			logic_uScriptAct_AssignMaterial_uScriptAct_AssignMaterial_193.In( logic_uScriptAct_AssignMaterial_Target_193, logic_uScriptAct_AssignMaterial_materialName_193, logic_uScriptAct_AssignMaterial_MatChannel_193 );
    			
    
@@ -110,7 +110,7 @@ public partial class MiscScripting : uScriptLogic
    			logic_uScriptAct_AssignMaterial_Target_199 = all199.ToArray(); 
    			// The material name is taken from the Delicious field as a string. After it is
    			// assigned, delay 198 runs, and that delay then reaches Relay_In_173.
-   			logic_uScriptAct_AssignMaterial_materialName_199 = (string)Delicious; 
+   			logic_uScriptAct_AssignMaterial_materialName_199 = Delicious; 
    			logic_uScriptAct_AssignMaterial_uScriptAct_AssignMaterial_199.In( logic_uScriptAct_AssignMaterial_Target_199, logic_uScriptAct_AssignMaterial_materialName_199, logic_uScriptAct_AssignMaterial_MatChannel_199 );
    			
    
@@ -177,7 +177,7 @@ public partial class MiscScripting : uScriptLogic
    			logic_uScriptAct_AssignMaterial_Target_203 = all203.ToArray(); 
    			// The Theta material is applied before delay 201 starts. Delay 201 reaches node 173
    			// just as delay 198 does.
-   			logic_uScriptAct_AssignMaterial_materialName_203 = (string)Theta; 
+   			logic_uScriptAct_AssignMaterial_materialName_203 = Theta; 
    			logic_uScriptAct_AssignMaterial_uScriptAct_AssignMaterial_203.In( logic_uScriptAct_AssignMaterial_Target_203, logic_uScriptAct_AssignMaterial_materialName_203, logic_uScriptAct_AssignMaterial_MatChannel_203 );
    			
    
@@ -209,7 +209,7 @@ public partial class MiscScripting : uScriptLogic
    			logic_uScriptAct_AssignMaterial_Target_205 = all205.ToArray(); 
    			// The Ringo material leads to delay 207. When that delay elapses, it goes on to
    			// Relay_In_335.
-   			logic_uScriptAct_AssignMaterial_materialName_205 = (string)Ringo; 
+   			logic_uScriptAct_AssignMaterial_materialName_205 = Ringo; 
    			logic_uScriptAct_AssignMaterial_uScriptAct_AssignMaterial_205.In( logic_uScriptAct_AssignMaterial_Target_205, logic_uScriptAct_AssignMaterial_materialName_205, logic_uScriptAct_AssignMaterial_MatChannel_205 );
    			
    
@@ -331,7 +331,7 @@ public partial class MiscScripting : uScriptLogic
    
    
    			logic_uScriptAct_AssignMaterial_Target_209 = all209.ToArray(); 
-   			logic_uScriptAct_AssignMaterial_materialName_209 = (string)TV_Colorbars_Mat; 
+   			logic_uScriptAct_AssignMaterial_materialName_209 = TV_Colorbars_Mat; 
    			// Nothing is chained from this material node, so its output is not checked. The chain
    			// ends after the material is assigned.
    			logic_uScriptAct_AssignMaterial_uScriptAct_AssignMaterial_209.In( logic_uScriptAct_AssignMaterial_Target_209, logic_uScriptAct_AssignMaterial_materialName_209, logic_uScriptAct_AssignMaterial_MatChannel_209 );

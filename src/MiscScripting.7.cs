@@ -209,6 +209,23 @@ public partial class MiscScripting : uScriptLogic
 		}
 
 
+	/// <summary>
+	/// With a breakpoint set, keeps the first relay that reaches one (Update resumes it) and stops
+	/// the chain there.
+	/// </summary>
+	bool CheckDebugBreak(string guid, string name, ContinueExecution method)
+		{
+			if (true == m_Breakpoint)
+			{
+				if (null == m_ContinueExecution)
+				{
+					m_ContinueExecution = method;
+				}
+				return true;
+			}
+			return false;
+		}
+
 	#region Event Handlers
 
 	void Instance_OnFrob_0(object o, System.EventArgs e)

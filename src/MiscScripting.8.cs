@@ -87,6 +87,7 @@ public partial class MiscScripting : uScriptLogic
         if (this.CheckDebugBreak("11ad661a-55c1-403f-a2cb-bd32f9dd10ad", "Object Frobbed", new ContinueExecution(this.Relay_OnFrob_36))) {
             return;
         }
+        this.Relay_Read_38();
     }
     
     /// <summary>
@@ -190,6 +191,7 @@ public partial class MiscScripting : uScriptLogic
         if (this.CheckDebugBreak("5a22b558-1d5e-4436-821d-adab38db36fd", "Data Loaded", new ContinueExecution(this.Relay_DataLoadedEvent_45))) {
             return;
         }
+        this.Relay_Read_49();
     }
     
     private void Relay_In_47() {

@@ -7,11 +7,10 @@ using System;
 public partial class MiscScripting : uScriptLogic
 {
 	/// <summary>
-	/// Fixed limit of 1000, paired with relayCallCount, which starts at zero. Being a const, it is
-	/// compiled in and cannot be changed per scene or from the inspector, so raising or lowering it
-	/// means rebuilding the script.
+	/// Limit of 1000, paired with relayCallCount, which starts at zero. The relays read it as
+	/// this.MaxRelayCallCount.
 	/// </summary>
-	private const int MaxRelayCallCount = 1000;
+	private int MaxRelayCallCount = 1000;
 	private UnityEngine.GameObject parentGameObject;
 	private uScript_GUI thisScriptsOnGuiListener;
 	/// <summary>
@@ -41,6 +40,7 @@ public partial class MiscScripting : uScriptLogic
 	public UnityEngine.Material Fluffy1;
 	public UnityEngine.Material Fluffy2;
 	public UnityEngine.Material Gandalf_Lily;
+	public UnityEngine.Material Lanbenia2;
 	/// <summary>
 	/// Graph variables mostly come in pairs: a current value and one ending in _previous. If you
 	/// rename or retype one field of a pair, change its partner too so they stay matched. Variables

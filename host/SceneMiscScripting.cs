@@ -1,0 +1,46 @@
+// The house's small interactions: the MiscScripting graph's component ("MiscScriptingGraph", given
+// the thunder clip the scene assigns it), the scene's uScript master ("_uScript", shared with the
+// other graphs), and the objects the graph looks up by name for two of its events: the loose bell
+// (frobbing it knocks it down once, makes it grabbable and stores BellDislodged; a load brings that
+// back) and the basketball hoop's trigger (the ball dropping through it the first time stores Dunked
+// and plays the thunder clip on the ThunderSoundCube, made by Build9IntroOutro), with the first
+// diary and the foyer's secret door, whose prompts a load sets.
+using UnityEngine;
+
+namespace Host
+{
+    public static partial class Scene
+    {
+        static void Build9MiscScripting()
+        {
+            if (GameObject.Find("_uScript") == null) Make("_uScript", null, typeof(uScript_MasterComponent));
+
+            // The bell, right of the player and a little behind, within frob reach, resting until knocked.
+            var bell = Thing("bell_3", new Vector3(1.2f, 1.6f, -0.6f), typeof(Rigidbody), typeof(Frobbable));
+            bell.rigidbody.isKinematic = true;
+            bell.GetComponent<Frobbable>().FrobPrompt = "Ring";
+            bell.SetActive(true);
+
+            // The hoop's trigger and the ball.
+            var hoop = MakeInactive("BasketballHoopTrigger");
+            hoop.transform.position = new Vector3(20, 3, 20);
+            hoop.AddComponent<BoxCollider>().isTrigger = true;
+            hoop.SetActive(true);
+            Thing("Basketball", new Vector3(20, 4, 20), typeof(Rigidbody)).SetActive(true);
+
+            // What a load gives its prompt back: the first diary and the foyer's secret door (once
+            // the understair map is found).
+            foreach (var name in new[] { "Diary_FirstTime", "SecretDoorFoyer" })
+            {
+                if (GameObject.Find(name) != null) continue;
+                var prompted = Thing(name, new Vector3(-6, 1, 3), typeof(Frobbable));
+                prompted.GetComponent<Frobbable>().FrobPrompt = "";
+                prompted.SetActive(true);
+            }
+
+            var graph = MakeInactive("MiscScriptingGraph");
+            graph.AddComponent<MiscScripting_Component>().ExposedVariables.ThunderSound1 = new AudioClip { name = "Thunder1", length = 6f };
+            graph.SetActive(true);
+        }
+    }
+}
