@@ -27,6 +27,7 @@ namespace Host
   look OBJECT         turn the main camera to face an object, mouse at the screen's centre
   enter OBJECT [WHO]  WHO (default Player) enters OBJECT's trigger; exit, stay likewise
   collide A B         a collision between A and B
+  jointbreak OBJECT   OBJECT's joint breaks (the engine's OnJointBreak)
   click WIDGET        NGUI click (UICamera); doubleclick, select likewise
   pressui WIDGET      NGUI press then release; type WIDGET TEXT sends input text
   open OBJECT         the scene's UI wiring shows an object (close hides it)
@@ -101,6 +102,7 @@ namespace Host
                         Frames(1);
                         break;
                     case "collide": Engine.Collide(Find(a1), Find(a2)); Frames(1); break;
+                    case "jointbreak": Engine.JointBreak(Find(a1)); Frames(1); break;
                     case "click": case "doubleclick": case "select": case "pressui": case "type":
                         UiEvent(cmd, Find(a1), parts.Length > 2 ? string.Join(" ", parts.Skip(2)) : null);
                         Frames(1);

@@ -44,8 +44,8 @@ namespace Host
             spin.ClipName = "Spin";
             spin.SpeedCurve = AnimationCurve.Linear(0f, 0f, 1f, 2f);
             spin.ReverseCurve = AnimationCurve.Linear(0f, 2f, 1f, 0f);
+            fan.AddComponent<AudioSource>().playOnAwake = false; // its click, on and off sounds (SoundScripting)
             fan.SetActive(true);
-            fan.animation.Play("Spin");
 
             // Collision sounds: wood on wood knocks, glass with wood clinks, the rest thuds.
             var physics = MakeInactive("PhysicsSoundManager").AddComponent<PhysicsSoundManager>();

@@ -32,8 +32,15 @@ namespace Host
             table.GetComponent<Frobbable>().FrobPrompt = "Open";
             table.SetActive(true);
 
+            // The crucifix, whose first examination puts out the secret passage's light: its pull
+            // switch (a LightSwitch), spotlight and bulb.
+            Thing("Crucifix1", new Vector3(0.5f, 0.8f, 0.9f), typeof(Rigidbody), typeof(Grabbable)).SetActive(true);
+            Thing("LightPullSecretPassage", new Vector3(-10, 2, -10), typeof(Frobbable), typeof(LightSwitch)).SetActive(true);
+            Make("SpotlightSecretPassage", null, typeof(Light));
+            Thing("SecretPassage_LightBulb", new Vector3(-10, 3, -10)).SetActive(true);
+
             var graph = MakeInactive("FrontPorchGraph");
-            graph.AddComponent<FrontPorch_Component>();
+            graph.AddComponent<FrontPorch_Component>().ExposedVariables.LightbulbOffMaterial = new Material { name = "LightbulbOff" };
             graph.SetActive(true);
         }
     }

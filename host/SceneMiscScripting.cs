@@ -27,6 +27,11 @@ namespace Host
             hoop.AddComponent<BoxCollider>().isTrigger = true;
             hoop.SetActive(true);
             Thing("Basketball", new Vector3(20, 4, 20), typeof(Rigidbody)).SetActive(true);
+            // Sam's room: the lamps and television the graph frobs after the dunk's thunder, and the
+            // television's sound (SoundScripting mutes it).
+            foreach (var name in new[] { "SamsRoomLamp_Floor", "SamsRoomlamp_desk", "Sam_Bedside_lamp", "Sam_Bedside_Lamp_SecretSwitch", "TV_SamsRoom" })
+                Thing(name, new Vector3(10, 4, 10), typeof(Frobbable)).SetActive(true);
+            Sound("TV_Sams_Room", new Vector3(10, 4, 10), 60f, true);
 
             // What a load gives its prompt back: the first diary and the foyer's secret door (once
             // the understair map is found).

@@ -20,6 +20,8 @@ namespace Host
             phone.audio.playOnAwake = false;
             phone.audio.clip = new AudioClip { name = "PhoneRing", length = 4f };
             phone.SetActive(true);
+            // The base of Dad's office fan (Build11Audio), above the player: its frob spins the fan up or down.
+            Thing("Fan_Table_DadsOffice_Base", new Vector3(0, 2.8f, 1f), typeof(Frobbable)).SetActive(true);
 
             var graph = MakeInactive("SoundScriptingGraph");
             graph.AddComponent<SoundScripting_Component>();

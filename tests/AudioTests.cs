@@ -81,7 +81,7 @@ namespace Tests
         }
 
         [Fact]
-        public void TheLightNodeBrightensItsLampsAndTheAnimationNodeRunsTheFansCurves()
+        public void TheLightNodeBrightensItsLampsAndTheFansBaseRunsItsCurves()
         {
             NewGame();
             var lamps = new[] { GameObject.Find("SamsRoomFloorLampPointlight1"), null, GameObject.Find("SamsRoomFloorLampSpotlight") };
@@ -92,13 +92,11 @@ namespace Tests
             Assert.Equal(1.5f, lamps[0].light.intensity, 1);
             Assert.Equal(1f, lamps[2].light.intensity, 1);
 
-            var fan = GameObject.Find("fan_antique_DadsOffice");
-            new uScriptAct_AdjustAnimationSpeed().In(new[] { fan }, 2f);
-            Play.Run("seconds 1");
-            Assert.Equal(1f, fan.animation["Spin"].speed, 1);
-            new uScriptAct_AdjustAnimationSpeed().In(new[] { fan }, 2f, true);
-            Play.Run("seconds 2.1");
-            Assert.Equal(0f, fan.animation["Spin"].speed, 1);
+            var fan = GameObject.Find("fan_antique_DadsOffice").animation["Spin"];
+            Play.Run("look Fan_Table_DadsOffice_Base", "press Frob", "seconds 1");
+            Assert.Equal(1.9f, fan.speed, 1);
+            Play.Run("seconds 2.5", "press Frob", "seconds 4.5");
+            Assert.Equal(0f, fan.speed, 1);
         }
 
         [Fact]

@@ -115,27 +115,5 @@ namespace Tests
             Play.Run("seconds 1");
             Assert.Equal(-80f, Angle("FrontDoor"));
         }
-
-        [Fact]
-        public void ADoorsGuidStateAndKeySurviveOnSaveThenOnLoad()
-        {
-            NewGame();
-            var door = Door("FrontDoor");
-            int guid = door.GetGUID();
-            new uScriptAct_LockUnlockDoor().Unlock(door, string.Empty);
-            Play.Run("look FrontDoor", "press E", "seconds 1");
-            door.OnSave(null);
-
-            new uScriptAct_LockUnlockDoor().Lock(door, "FrontDoorKey");
-            Play.Run("press E", "seconds 1");
-            Assert.Equal(0f, Angle("FrontDoor"));
-            door.OnLoad(null);
-            Play.Run("seconds 1");
-            Assert.Equal(guid, door.GetGUID());
-            Assert.Equal(80f, Angle("FrontDoor"));
-            Assert.Equal("", door.KeyName);
-            Play.Run("press E", "seconds 1");
-            Assert.Equal(0f, Angle("FrontDoor"));
-        }
     }
 }

@@ -1,5 +1,6 @@
 // The FrontPorch graph, run by its component in the scene: the foyer lights flicker, with their
-// sound, the first time the player (and only the player) enters their trigger.
+// sound, the first time the player (and only the player) enters their trigger; examining the
+// crucifix puts out the secret passage's light, its switch's OnMaterial included.
 using UnityEngine;
 using Xunit;
 
@@ -20,6 +21,15 @@ namespace Tests
 
             Play.Run("seconds 3", "exit FoyerLightsTrigger", "enter FoyerLightsTrigger");
             Assert.Contains("isPlaying=False", Play.Run("show LightFlickerSoundCube"));
+        }
+
+        [Fact]
+        public void ExaminingTheCrucifixPutsOutTheSecretPassageLightAndItsSwitch()
+        {
+            Play.NewScene();
+            Play.Run("seconds 1.1", "press SkipIntro", "seconds 0.5", "look Crucifix1", "press Frob", "press Examine", "seconds 1.5");
+            Assert.Contains("OnMaterial=LightbulbOff", Play.Run("show LightPullSecretPassage"));
+            Assert.Contains("material=LightbulbOff", Play.Run("show SecretPassage_LightBulb"));
         }
     }
 }

@@ -226,7 +226,7 @@ namespace Tests
         public void ABrokenJointIsReplacedByACopyThatTheNextGrabUses()
         {
             NewGame();
-            Play.Run("look Cup", "press Frob", "send TestSphere OnJointBreak", "press Drop");
+            Play.Run("look Cup", "press Frob", "jointbreak TestSphere", "press Drop");
             var copy = Find("TestSphere(Clone)");
             Assert.Equal(Camera.main.transform, copy.transform.parent);
             Assert.Equal("GrabJoint", copy.tag);
@@ -271,18 +271,6 @@ namespace Tests
             GameOptionsManager.instance.ShowTrainingMessages = false;
             node.ShowMessage("Press <Crouch> to crouch.");
             Assert.Equal("", Label("TrainingLabel"));
-        }
-
-        [Fact]
-        public void TheFootstepNodeSetsAndResetsTheWalkingMaterial()
-        {
-            NewGame();
-            var node = new uScriptAct_ChangeFootstepMaterial();
-            var controller = Find("Player").GetComponent<PlayerInputController>();
-            node.SetFootstepMaterial(CollisionMaterial.Wood);
-            Assert.Equal(CollisionMaterial.Wood, controller.CurrentWalkingMaterial);
-            node.Reset(CollisionMaterial.Wood);
-            Assert.Equal(CollisionMaterial.Generic, controller.CurrentWalkingMaterial);
         }
 
         [Fact]

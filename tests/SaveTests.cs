@@ -65,6 +65,8 @@ namespace Tests
             int tv;
             new uScriptAct_ReadIntValue().Read("TV_On", out tv);
             Assert.Equal(1, tv);
+            Play.Run("look FrontDoor", "press E", "seconds 1");
+            Assert.Equal(0f, Angle("FrontDoor"));
         }
 
         [Fact]

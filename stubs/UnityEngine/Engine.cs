@@ -21,7 +21,7 @@ namespace UnityEngine
         static readonly List<KeyValuePair<Object, float>> destroys = new List<KeyValuePair<Object, float>>();
         static int suspended;
 
-        class Invocation { public MonoBehaviour target; public string method; public float at; public float repeat; }
+        class Invocation { public MonoBehaviour target; public string method; public float at; }
 
         /// <summary>Runs one frame of dt seconds.</summary>
         public static void Frame(float dt)
@@ -59,6 +59,14 @@ namespace UnityEngine
         {
             Deliver(a, "OnCollisionEnter", new Collision(b));
             Deliver(b, "OnCollisionEnter", new Collision(a));
+        }
+
+        /// <summary>The engine's OnJointBreak(float): the object's joint breaks, and is removed after.</summary>
+        public static void JointBreak(GameObject go)
+        {
+            var joint = go.GetComponent<Joint>();
+            Deliver(go, "OnJointBreak", 0f);
+            if (joint) Object.Destroy(joint);
         }
 
         /// <summary>Forgets the whole scene (tests start from an empty one).</summary>
@@ -111,7 +119,7 @@ namespace UnityEngine
                 else if (c is Behaviour b && awoken.Contains(c))
                 {
                     if (b.enabled) Call(c, "OnDisable");
-                    StopCoroutines(c as MonoBehaviour, null);
+                    StopCoroutines(c as MonoBehaviour);
                 }
             }
             foreach (Transform child in go.transform)
@@ -150,7 +158,7 @@ namespace UnityEngine
                 if (c is Behaviour b && b.enabled && c.gameObject.activeInHierarchy) Call(c, "OnDisable");
                 Call(c, "OnDestroy");
             }
-            StopCoroutines(c as MonoBehaviour, null);
+            StopCoroutines(c as MonoBehaviour);
             CancelInvoke(c as MonoBehaviour, null);
             c.destroyed = true;
             awoken.Remove(c); started.Remove(c);
@@ -180,7 +188,7 @@ namespace UnityEngine
             try
             {
                 var result = m.Invoke(c, args);
-                if (result is IEnumerator routine && c is MonoBehaviour mb) StartCoroutine(mb, routine, name);
+                if (result is IEnumerator routine && c is MonoBehaviour mb) StartCoroutine(mb, routine);
             }
             catch (TargetInvocationException e)
             {
@@ -196,22 +204,11 @@ namespace UnityEngine
                 if (!c.destroyed) taken |= Call(c, methodName, value, value != null);
             return taken;
         }
-        internal static Type FindType(string name)
-        {
-            foreach (var asm in AppDomain.CurrentDomain.GetAssemblies())
-            {
-                Type t;
-                try { t = asm.GetTypes().FirstOrDefault(x => x.Name == name && typeof(Component).IsAssignableFrom(x)); }
-                catch (ReflectionTypeLoadException) { continue; }
-                if (t != null) return t;
-            }
-            return null;
-        }
 
         // ---- coroutines and Invoke ----
-        internal static Coroutine StartCoroutine(MonoBehaviour owner, IEnumerator routine, string name)
+        internal static Coroutine StartCoroutine(MonoBehaviour owner, IEnumerator routine)
         {
-            var co = new Coroutine { routine = routine, owner = owner, methodName = name };
+            var co = new Coroutine { routine = routine, owner = owner };
             coroutines.Add(co);
             Step(co);
             return co;
@@ -241,25 +238,21 @@ namespace UnityEngine
                 Step(co);
             }
         }
-        internal static void StopCoroutines(MonoBehaviour owner, string name)
+        internal static void StopCoroutines(MonoBehaviour owner)
         {
             if (owner == null) return;
-            foreach (var co in coroutines.Where(c => c.owner == (object)owner && (name == null || c.methodName == name)).ToList()) { co.done = true; coroutines.Remove(co); }
+            foreach (var co in coroutines.Where(c => c.owner == (object)owner).ToList()) { co.done = true; coroutines.Remove(co); }
         }
-        internal static void StopCoroutine(MonoBehaviour owner, IEnumerator routine)
+        internal static void AddInvoke(MonoBehaviour target, string method, float time)
         {
-            foreach (var co in coroutines.Where(c => c.owner == (object)owner && c.routine == routine).ToList()) { co.done = true; coroutines.Remove(co); }
-        }
-        internal static void AddInvoke(MonoBehaviour target, string method, float time, float repeat)
-        {
-            invokes.Add(new Invocation { target = target, method = method, at = Time.time + time, repeat = repeat });
+            invokes.Add(new Invocation { target = target, method = method, at = Time.time + time });
         }
         static void RunInvokes()
         {
             foreach (var inv in invokes.Where(i => i.at <= Time.time).ToList())
             {
                 if (!invokes.Contains(inv)) continue;
-                if (inv.repeat > 0f) inv.at += inv.repeat; else invokes.Remove(inv);
+                invokes.Remove(inv);
                 if (Live(inv.target)) Call(inv.target, inv.method);
             }
         }
@@ -268,13 +261,9 @@ namespace UnityEngine
             if (target == null) return;
             invokes.RemoveAll(i => i.target == (object)target && (method == null || i.method == method));
         }
-        internal static bool IsInvoking(MonoBehaviour target, string method)
-        {
-            return invokes.Any(i => i.target == (object)target && (method == null || i.method == method));
-        }
 
         // ---- Instantiate ----
-        internal static Object Clone(Object original, Vector3? position, Quaternion? rotation)
+        internal static Object Clone(Object original)
         {
             if (original is GameObject || original is Component)
             {
@@ -290,8 +279,6 @@ namespace UnityEngine
                 }
                 finally { suspended--; }
                 copy.name = source.name + "(Clone)";
-                if (position.HasValue) copy.transform.position = position.Value;
-                if (rotation.HasValue) copy.transform.rotation = rotation.Value;
                 if (copy.activeInHierarchy) ActiveChanged(copy, true);
                 return original is GameObject ? copy : (Object)map[original];
             }

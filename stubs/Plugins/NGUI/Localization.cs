@@ -11,16 +11,15 @@ public class Localization : MonoBehaviour
 	static Localization mInstance;
 	public static Localization instance { get { return mInstance; } }
 
-	/// <summary>The languages offered; the first is used until currentLanguage is set.</summary>
+	/// <summary>The languages offered; the first is used.</summary>
 	public string[] Languages = { "English" };
 
-	string mLanguage;
 	Dictionary<string, string> mDictionary = new Dictionary<string, string>();
 
 	void Awake()
 	{
 		mInstance = this;
-		if (mLanguage == null && Languages != null && Languages.Length > 0) currentLanguage = Languages[0];
+		if (Languages != null && Languages.Length > 0) Load(Languages[0]);
 	}
 
 	void OnDestroy()
@@ -28,24 +27,19 @@ public class Localization : MonoBehaviour
 		if (mInstance == this) mInstance = null;
 	}
 
-	/// <summary>Setting it reads that language's file.</summary>
-	public string currentLanguage
+	/// <summary>Reads that language's file.</summary>
+	void Load(string language)
 	{
-		get { return mLanguage; }
-		set
+		mDictionary = new Dictionary<string, string>();
+		TextAsset file = Resources.Load(language, typeof(TextAsset)) as TextAsset;
+		if (file == null) { Debug.LogWarning("Localization: no file for language " + language); return; }
+		foreach (string raw in file.text.Split('\n'))
 		{
-			mLanguage = value;
-			mDictionary = new Dictionary<string, string>();
-			TextAsset file = Resources.Load(value, typeof(TextAsset)) as TextAsset;
-			if (file == null) { Debug.LogWarning("Localization: no file for language " + value); return; }
-			foreach (string raw in file.text.Split('\n'))
-			{
-				string line = raw.TrimEnd('\r');
-				if (line.TrimStart().StartsWith("//")) continue;
-				int eq = line.IndexOf(" = ");
-				if (eq < 0) continue;
-				mDictionary[line.Substring(0, eq).Trim()] = line.Substring(eq + 3).Replace("\\n", "\n");
-			}
+			string line = raw.TrimEnd('\r');
+			if (line.TrimStart().StartsWith("//")) continue;
+			int eq = line.IndexOf(" = ");
+			if (eq < 0) continue;
+			mDictionary[line.Substring(0, eq).Trim()] = line.Substring(eq + 3).Replace("\\n", "\n");
 		}
 	}
 

@@ -1,17 +1,15 @@
 // Stand-in for NGUI's input controls UISlider, UICheckbox, UIPopupList and UIInput, written from
 // this game's callers (the option Setters, ResolutionListPopulator, LanguageListSetter,
-// InputListener). A change of value is told to eventReceiver (its own object when unset) by the
-// message functionName with the new value, through SendMessage (DontRequireReceiver).
+// InputListener). A change of value is told to the control's own object by a message with the
+// new value, through SendMessage (DontRequireReceiver).
 using System.Collections.Generic;
 using UnityEngine;
 
 public class UISlider : UIWidget
 {
-	public GameObject eventReceiver;
-	public string functionName = "OnSliderChange";
 	float mValue = 1f;
 
-	/// <summary>0..1; a change is sent as functionName(float).</summary>
+	/// <summary>0..1; a change is sent as OnSliderChange(float).</summary>
 	public float sliderValue
 	{
 		get { return mValue; }
@@ -27,17 +25,15 @@ public class UISlider : UIWidget
 	/// <summary>Sends the current value to the receiver again.</summary>
 	public void ForceUpdate()
 	{
-		(eventReceiver != null ? eventReceiver : gameObject).SendMessage(functionName, mValue, SendMessageOptions.DontRequireReceiver);
+		gameObject.SendMessage("OnSliderChange", mValue, SendMessageOptions.DontRequireReceiver);
 	}
 }
 
 public class UICheckbox : UIWidget
 {
-	public GameObject eventReceiver;
-	public string functionName = "OnActivate";
 	bool mChecked;
 
-	/// <summary>A change is sent as functionName(bool).</summary>
+	/// <summary>A change is sent as OnActivate(bool).</summary>
 	public bool isChecked
 	{
 		get { return mChecked; }
@@ -45,7 +41,7 @@ public class UICheckbox : UIWidget
 		{
 			if (value == mChecked) return;
 			mChecked = value;
-			(eventReceiver != null ? eventReceiver : gameObject).SendMessage(functionName, mChecked, SendMessageOptions.DontRequireReceiver);
+			gameObject.SendMessage("OnActivate", mChecked, SendMessageOptions.DontRequireReceiver);
 		}
 	}
 
@@ -57,12 +53,10 @@ public class UICheckbox : UIWidget
 
 public class UIPopupList : UIWidget
 {
-	public GameObject eventReceiver;
-	public string functionName = "OnSelectionChange";
 	public List<string> items = new List<string>();
 	string mSelection;
 
-	/// <summary>The chosen item; a change is sent as functionName(string).</summary>
+	/// <summary>The chosen item; a change is sent as OnSelectionChange(string).</summary>
 	public string selection
 	{
 		get { return mSelection; }
@@ -70,7 +64,7 @@ public class UIPopupList : UIWidget
 		{
 			if (value == mSelection) return;
 			mSelection = value;
-			(eventReceiver != null ? eventReceiver : gameObject).SendMessage(functionName, mSelection, SendMessageOptions.DontRequireReceiver);
+			gameObject.SendMessage("OnSelectionChange", mSelection, SendMessageOptions.DontRequireReceiver);
 		}
 	}
 }
@@ -82,12 +76,6 @@ public class UIInput : UIWidget
 	public string text = "";
 	/// <summary>Characters past this many are not taken (0: no limit).</summary>
 	public int maxChars;
-
-	public bool selected
-	{
-		get { return UICamera.selectedObject == gameObject; }
-		set { if (value) UICamera.selectedObject = gameObject; else if (selected) UICamera.selectedObject = null; }
-	}
 
 	void OnSelect(bool isSelected)
 	{

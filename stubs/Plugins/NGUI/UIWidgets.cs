@@ -5,7 +5,6 @@ using UnityEngine;
 
 public class UIWidget : MonoBehaviour
 {
-	public Color color = Color.white;
 }
 
 /// <summary>A line of text on screen.</summary>

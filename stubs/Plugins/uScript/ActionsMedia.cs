@@ -158,8 +158,6 @@ public class uScriptAct_PlaySound : uScriptLogic
 /// <summary>Loads the clip named from Resources.</summary>
 public class uScriptAct_LoadAudioClip : uScriptLogic
 {
-	public bool Out { get { return true; } }
-
 	public void In(string name, out AudioClip audioClip)
 	{
 		audioClip = Resources.Load(name, typeof(AudioClip)) as AudioClip;

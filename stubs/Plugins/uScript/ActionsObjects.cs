@@ -49,8 +49,6 @@ public class uScriptAct_ToggleComponent : uScriptLogic
 	public event EventHandler OffOut;
 	public event EventHandler ToggleOut;
 
-	public bool Out { get { return true; } }
-
 	public void TurnOn(GameObject[] Target, string[] ComponentName)
 	{
 		Apply(Target, ComponentName, c => true);
@@ -109,8 +107,6 @@ public class uScriptAct_LookAt : uScriptLogic
 	public enum LockAxis { None, X, Y, Z }
 
 	public event EventHandler Finished;
-
-	public bool Out { get { return true; } }
 
 	public void In(GameObject[] Target, object Focus, float time, LockAxis lockAxis)
 	{
@@ -216,11 +212,9 @@ public class uScriptAct_MoveToLocationFixed : uScriptLogic
 	public event EventHandler Finished;
 
 	public bool Out { get { return true; } }
-	public bool Cancelled { get; private set; }
 
 	public void In(GameObject[] targetArray, Vector3 location, bool asOffset, float speed)
 	{
-		Cancelled = false;
 		var targets = new System.Collections.Generic.List<Transform>();
 		foreach (GameObject go in targetArray) if (go != null) targets.Add(go.transform);
 		int pending = targets.Count;
@@ -237,7 +231,6 @@ public class uScriptAct_MoveToLocationFixed : uScriptLogic
 	public void Cancel(GameObject[] targetArray, Vector3 location, bool asOffset, float speed)
 	{
 		foreach (GameObject go in targetArray) if (go != null) uScriptNodeMotion.End(go, "move");
-		Cancelled = true;
 	}
 }
 

@@ -30,48 +30,38 @@ public class uScriptCon_CompareBool : uScriptLogic
 public class uScriptCon_CompareGameObjects : uScriptLogic
 {
 	public bool Same { get; private set; }
-	public bool Different { get; private set; }
 
 	/// <summary>Compares by tag and/or by name when asked, else as the same object. With a null input
-	/// neither output is set unless ReportNull (then two nulls are Same).</summary>
+	/// Same is unset unless ReportNull (then two nulls are Same).</summary>
 	public void In(GameObject A, GameObject B, bool CompareByTag, bool CompareByName, bool ReportNull)
 	{
-		Same = Different = false;
-		bool same;
 		if (A == null || B == null)
 		{
-			if (!ReportNull) return;
-			same = A == null && B == null;
+			Same = ReportNull && A == null && B == null;
 		}
 		else if (CompareByTag || CompareByName)
 		{
-			same = (!CompareByTag || A.tag == B.tag) && (!CompareByName || A.name == B.name);
+			Same = (!CompareByTag || A.tag == B.tag) && (!CompareByName || A.name == B.name);
 		}
 		else
 		{
-			same = A == B;
+			Same = A == B;
 		}
-		Same = same;
-		Different = !same;
 	}
 }
 
 public class uScriptCon_CompareInt : uScriptLogic
 {
-	public bool GreaterThan { get; private set; }
 	public bool GreaterThanOrEqualTo { get; private set; }
 	public bool EqualTo { get; private set; }
 	public bool NotEqualTo { get; private set; }
-	public bool LessThanOrEqualTo { get; private set; }
 	public bool LessThan { get; private set; }
 
 	public void In(int A, int B)
 	{
-		GreaterThan = A > B;
 		GreaterThanOrEqualTo = A >= B;
 		EqualTo = A == B;
 		NotEqualTo = A != B;
-		LessThanOrEqualTo = A <= B;
 		LessThan = A < B;
 	}
 }
@@ -148,7 +138,6 @@ public class uScriptCon_Gate : uScriptLogic
 public class uScriptCon_IsPlatform : uScriptLogic
 {
 	public bool IsPlatform { get; private set; }
-	public bool IsNotPlatform { get { return !IsPlatform; } }
 
 	/// <summary>Whether Application.platform is one of ValidPlatforms.</summary>
 	public void In(RuntimePlatform[] ValidPlatforms)

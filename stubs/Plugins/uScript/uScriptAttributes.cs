@@ -5,44 +5,36 @@ using System;
 [AttributeUsage(AttributeTargets.All)]
 public class FriendlyNameAttribute : Attribute
 {
-	public string FriendlyName;
-	public string Description;
-	public FriendlyNameAttribute(string name) { FriendlyName = name; }
-	public FriendlyNameAttribute(string name, string description) { FriendlyName = name; Description = description; }
+	public FriendlyNameAttribute(string name) { }
+	public FriendlyNameAttribute(string name, string description) { }
 }
 
 [AttributeUsage(AttributeTargets.All)]
 public class NodePathAttribute : Attribute
 {
-	public string Value;
-	public NodePathAttribute(string path) { Value = path; }
+	public NodePathAttribute(string path) { }
 }
 
 [AttributeUsage(AttributeTargets.All)]
 public class NodeToolTipAttribute : Attribute
 {
-	public string Value;
-	public NodeToolTipAttribute(string toolTip) { Value = toolTip; }
+	public NodeToolTipAttribute(string toolTip) { }
 }
 
 [AttributeUsage(AttributeTargets.All)]
 public class NodeDescriptionAttribute : Attribute
 {
-	public string Value;
-	public NodeDescriptionAttribute(string description) { Value = description; }
+	public NodeDescriptionAttribute(string description) { }
 }
 
 [AttributeUsage(AttributeTargets.All)]
 public class NodeComponentTypeAttribute : Attribute
 {
-	public Type ComponentType;
-	public NodeComponentTypeAttribute(Type type) { ComponentType = type; }
+	public NodeComponentTypeAttribute(Type type) { }
 }
 
 [AttributeUsage(AttributeTargets.All)]
 public class SocketStateAttribute : Attribute
 {
-	public bool Visible;
-	public bool Locked;
-	public SocketStateAttribute(bool visible, bool locked) { Visible = visible; Locked = locked; }
+	public SocketStateAttribute(bool visible, bool locked) { }
 }

@@ -30,7 +30,6 @@ public class uScriptCode : MonoBehaviour
 
 public interface uScriptIUnityVersion
 {
-	float Version { get; }
 }
 
 /// <summary>The master component on the scene's uScript object. It must wake before the graphs'
