@@ -17,7 +17,7 @@ namespace UnityEngine
             get { return mainCam ? mainCam : Object.FindObjectsOfType<Camera>().FirstOrDefault(c => c.enabled && c.tag == "MainCamera"); }
             set { mainCam = value; }
         }
-        [Obsolete] public static Camera mainCamera { get { return main; } }
+        public static Camera mainCamera { get { return main; } }
         public float fieldOfView { get; set; } = 60f;
 
         /// <summary>A ray from the camera through a screen point, in a plain pinhole model.</summary>
