@@ -41,9 +41,10 @@ namespace Host
             return go;
         }
 
-        /// <summary>Where the player stands: the main camera on "Player".</summary>
+        /// <summary>Where the player stands: the main camera on "Player"; and the uScript master every graph reports to.</summary>
         static void Build0Player()
         {
+            Make("_uScript", null, typeof(uScript_MasterComponent));
             var player = Make("Player", null, typeof(Camera), typeof(CharacterController));
             player.tag = "MainCamera";
             player.layer = LayerMask.NameToLayer("Player");

@@ -1,5 +1,5 @@
-// The house's progress script: the FrontPorch graph's component ("FrontPorchGraph"), the scene's
-// uScript master ("_uScript", shared with the other graphs), and the objects the graph looks up by
+// The house's progress script: the FrontPorch graph's component ("FrontPorchGraph") and the
+// objects the graph looks up by
 // name for two of its events: the foyer lights trigger (entering it flickers the five chandelier
 // lights once and plays the flicker sound) and the sewing table (frobbing it opens it and makes it
 // unfrobbable). The graph stores its flags in the ScriptStateSaver (Build7Save), hears new games
@@ -12,7 +12,6 @@ namespace Host
     {
         static void Build13FrontPorch()
         {
-            if (GameObject.Find("_uScript") == null) Make("_uScript", null, typeof(uScript_MasterComponent));
 
             // The foyer: the trigger by the door, the chandelier's lights (found at the root) and the
             // sound cube of their flicker.

@@ -1,6 +1,6 @@
 // The opening and the ending: the IntroOutro graph's component ("IntroOutroGraph") with the credit
-// planes and the fade material the scene gives it, the scene's uScript master ("_uScript"), and
-// the objects the graph looks up by name: the title cards and black background of the intro, the
+// planes and the fade material the scene gives it, and the objects
+// the graph looks up by name: the title cards and black background of the intro, the
 // sound cubes it fades, the voice-over sources, the start points, the letters whose frob starts the
 // ending, and the green room (its teleport point and the trigger that sends a finished game's
 // player back to the house). The new game comes from the SaveManager (Build7Save), the SkipIntro
@@ -14,7 +14,6 @@ namespace Host
         static void Build9IntroOutro()
         {
             // The graphs read the master when they start and report to it every frame.
-            if (GameObject.Find("_uScript") == null) Make("_uScript", null, typeof(uScript_MasterComponent));
 
             // The intro's cards, animated by name.
             Animated("BlackBackground", new Vector3(0, 1.6f, 0.5f), Clip("FadeUpBlackBackgroundInstant", 0.1f), Clip("FadeDown_5sec", 5));

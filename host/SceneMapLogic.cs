@@ -1,5 +1,5 @@
-// The map's logic: the MapLogic graph's component ("MapLogicGraph"), the scene's uScript master
-// ("_uScript", shared with the other graphs), and what the graph looks up by name for its events:
+// The map's logic: the MapLogic graph's component ("MapLogicGraph") and what
+// the graph looks up by name for its events:
 // the locked "FrontDoor" and its key (Build6Doors; frobbing the locked door marks the FrontHall
 // locked on the map, unlocking it marks it explored), the SaveManager and its SaveManagerProxy
 // (Build7Save; new game and load), the second map piece, whose frob renames the library's floor
@@ -13,7 +13,6 @@ namespace Host
     {
         static void Build9MapLogic()
         {
-            if (GameObject.Find("_uScript") == null) Make("_uScript", null, typeof(uScript_MasterComponent));
 
             // The map piece, to the left of the player within frob reach.
             if (GameObject.Find("MapPiece2") == null)

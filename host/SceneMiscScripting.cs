@@ -1,6 +1,6 @@
 // The house's small interactions: the MiscScripting graph's component ("MiscScriptingGraph", given
-// the thunder clip the scene assigns it), the scene's uScript master ("_uScript", shared with the
-// other graphs), and the objects the graph looks up by name for two of its events: the loose bell
+// the thunder clip the scene assigns it) and the objects
+// the graph looks up by name for two of its events: the loose bell
 // (frobbing it knocks it down once, makes it grabbable and stores BellDislodged; a load brings that
 // back) and the basketball hoop's trigger (the ball dropping through it the first time stores Dunked
 // and plays the thunder clip on the ThunderSoundCube, made by Build9IntroOutro), with the first
@@ -13,7 +13,6 @@ namespace Host
     {
         static void Build9MiscScripting()
         {
-            if (GameObject.Find("_uScript") == null) Make("_uScript", null, typeof(uScript_MasterComponent));
 
             // The bell, right of the player and a little behind, within frob reach, resting until knocked.
             var bell = Thing("bell_3", new Vector3(1.2f, 1.6f, -0.6f), typeof(Rigidbody), typeof(Frobbable));

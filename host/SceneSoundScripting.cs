@@ -1,5 +1,5 @@
-// The house's music and sounds: the SoundScripting graph's component ("SoundScriptingGraph"), the
-// scene's uScript master ("_uScript", shared with the other graphs), and the objects the graph
+// The house's music and sounds: the SoundScripting graph's component ("SoundScriptingGraph") and
+// the objects the graph
 // looks up by name for two of its events: the foyer lights trigger (made by Build13FrontPorch;
 // entering it plays the synth sting once) and Sam's room phone (frobbing it plays its ring). The graph stores its flags in the ScriptStateSaver (Build7Save).
 using UnityEngine;
@@ -10,7 +10,6 @@ namespace Host
     {
         static void Build14SoundScripting()
         {
-            if (GameObject.Find("_uScript") == null) Make("_uScript", null, typeof(uScript_MasterComponent));
 
             Sound("SynthBubbleSourceObject", new Vector3(0, 3, -9), 6f, false);
 

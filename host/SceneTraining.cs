@@ -1,5 +1,5 @@
-// The tutorial: the Training graph's component ("TrainingGraph"), the scene's uScript master
-// ("_uScript", shared with the other graphs), and what the graph looks up by name for its events:
+// The tutorial: the Training graph's component ("TrainingGraph") and what
+// the graph looks up by name for its events:
 // the upstairs crouch trigger (entering it shows the crouch message on the HUD; the Crouch command
 // counts the crouch and hides it), the stairs map trigger (entering it shows the map message while
 // the map option is on and the map was never viewed; the Map command hides it), and the front door
@@ -14,7 +14,6 @@ namespace Host
     {
         static void Build9Training()
         {
-            if (GameObject.Find("_uScript") == null) Make("_uScript", null, typeof(uScript_MasterComponent));
 
             TrainingTrigger("CrouchTutorialUpstairsTrigger", new Vector3(5, 4, 5));
             TrainingTrigger("StairsMapTrigger", new Vector3(5, 2, 0));
