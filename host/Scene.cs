@@ -1,6 +1,6 @@
-// The scene, built in code as Unity would load it from the game's scene file. Each part of the
-// game adds its objects in its own file (SceneXxx.cs) through a static method named Build...;
-// they run in the order of their names.
+// The scene, built in code as Unity would load it from the game's scene file (the level "House",
+// which Application.LoadLevel builds again). Each part of the game adds its objects in its own
+// file (SceneXxx.cs) through a static method named Build...; they run in the order of their names.
 using System;
 using System.IO;
 using System.Linq;
@@ -18,6 +18,12 @@ namespace Host
             Resources.Root = Path.Combine(AppContext.BaseDirectory, "Resources");
             Application.persistentDataPath = dataPath ?? Path.Combine(Path.GetTempPath(), "game-host-data");
             Directory.CreateDirectory(Application.persistentDataPath);
+            Engine.AddLevel("House", AddParts);
+        }
+
+        /// <summary>The level "House", as its file would make it; loading the level runs this again.</summary>
+        static void AddParts()
+        {
             var parts = typeof(Scene).GetMethods(BindingFlags.Static | BindingFlags.NonPublic)
                 .Where(m => m.Name.StartsWith("Build") && m.GetParameters().Length == 0)
                 .OrderBy(m => m.Name, StringComparer.Ordinal);

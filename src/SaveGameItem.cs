@@ -57,7 +57,7 @@ public class SaveGameItem : MonoBehaviour {
 			 //Otherwise, ask the save manager to save the game - if an index was set.
 			 StartCoroutine(SManager.CreateNewSaveGame(SaveIndex));
 
-		} else {
+		} else if(!LoadInsteadOfSave) {
 			//Create a new save if no index was set.
 			StartCoroutine(MakeNewSave());
 		}

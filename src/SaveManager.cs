@@ -18,6 +18,10 @@ public class SaveManager : MonoBehaviour {
 	public string SaveFolderName = "Saves";
 
 	private static SaveManager mInstance;
+	/// <summary>
+	/// The save that the level being loaded takes on.
+	/// </summary>
+	private static SaveGame SaveToLoad;
 	private Dictionary<int, Saveable> Saveables = new Dictionary<int, Saveable>();
 	private List<SaveGame> Saves = new List<SaveGame>();
 
@@ -71,12 +75,19 @@ public class SaveManager : MonoBehaviour {
 	}
 
 	/// <summary>
-	/// Starting without a save is a new game. Waits a frame so every graph has hooked its events;
-	/// the HUD's loading screen, shown from its Awake, comes off then.
+	/// Starting without a save to load is a new game. Waits a frame so every graph has hooked its
+	/// events and every Saveable has registered; the HUD's loading screen, shown from its Awake,
+	/// comes off then.
 	/// </summary>
 	IEnumerator Start() {
 		yield return null;
-		BroadcastMessage("NewGameStarted", SendMessageOptions.DontRequireReceiver);
+		if(SaveToLoad != null) {
+			SaveGame save = SaveToLoad;
+			SaveToLoad = null;
+			yield return StartCoroutine(ApplySave(save));
+		} else {
+			BroadcastMessage("NewGameStarted", SendMessageOptions.DontRequireReceiver);
+		}
 		if(NGUI_HUD.isActive) {
 			NGUI_HUD.instance.SetLoadScreenEnabled(false);
 		}
@@ -133,10 +144,18 @@ public class SaveManager : MonoBehaviour {
 	}
 
 	/// <summary>
-	/// Gives each registered Saveable its saved SaveInfo and runs its OnLoad, then tells the graphs.
+	/// Reloads the level; the new scene's SaveManager applies the save once it starts.
 	/// </summary>
 	public IEnumerator LoadSaveGame(int index) {
-		SaveGame save = Saves[index];
+		SaveToLoad = Saves[index];
+		Application.LoadLevel(Application.loadedLevelName);
+		yield break;
+	}
+
+	/// <summary>
+	/// Gives each registered Saveable its saved SaveInfo and runs its OnLoad, then tells the graphs.
+	/// </summary>
+	IEnumerator ApplySave(SaveGame save) {
 		Dictionary<int, SaveInformation> infos = Read<Dictionary<int, SaveInformation>>(save.SaveDir + "SaveInformation.xml");
 		foreach(KeyValuePair<int, Saveable> pair in new List<KeyValuePair<int, Saveable>>(Saveables)) {
 			SaveInformation info;

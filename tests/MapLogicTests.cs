@@ -47,7 +47,7 @@ namespace Tests
             Engine.Frame(Program.FrameTime);
             SkipIntro();
             Assert.Contains("MapRoomName=\"Library\"", Play.Run("show floor_library_03"));
-            shown = Play.Run("open LoadList", "doubleclick LoadSlot(Clone)#0", "frames 2", "show floor_library_03", "show UpstairsPanelRemovable");
+            shown = Play.Run("open LoadList", "doubleclick LoadSlot(Clone)#0", "seconds 0.5", "show floor_library_03", "show UpstairsPanelRemovable");
             Assert.Contains("MapRoomName=\"LibrarySecret\"", shown);
             Assert.Contains("FrobPrompt=\"Grab loose panel\"", shown);
         }

@@ -36,16 +36,9 @@ namespace Tests
         }
 
         [Fact]
-        public void LoadingASaveBringsTheWorldBackAndRaisesDataLoaded()
+        public void LoadingASaveReloadsTheLevelWithTheSavedWorldAndRaisesDataLoadedNotANewGame()
         {
-            Play.NewScene();
-            int newGames = 0, loads = 0;
-            var proxy = GameObject.Find("SaveManagerProxy");
-            proxy.AddComponent<uScript_NewGameStarted>().NewGameEvent += (s, e) => newGames++;
-            proxy.AddComponent<uScript_DataFinishedLoading>().DataLoadedEvent += (s, e) => loads++;
-            SkipIntro();
-            Assert.Equal(1, newGames);
-
+            NewGame();
             new uScriptAct_StoreIntValue().Store("TV_On", 1);
             Play.Run("look FrontDoorKey", "press E", "look FrontDoor", "press E", "seconds 1");
             Play.Run("open SaveList", "doubleclick SaveSlot(Clone)#0", "close SaveList");
@@ -56,7 +49,13 @@ namespace Tests
             GameObject.Find("Player").transform.position = new Vector3(5, 1.6f, 5);
             Assert.Equal(0f, Angle("FrontDoor"));
 
-            Play.Run("open LoadList", "doubleclick LoadSlot(Clone)#0", "frames 2");
+            Play.Run("open LoadList", "doubleclick LoadSlot(Clone)#0");
+            int newGames = 0, loads = 0;
+            var proxy = GameObject.Find("SaveManagerProxy");
+            proxy.AddComponent<uScript_NewGameStarted>().NewGameEvent += (s, e) => newGames++;
+            proxy.AddComponent<uScript_DataFinishedLoading>().DataLoadedEvent += (s, e) => loads++;
+            Play.Run("frames 3");
+            Assert.Equal(0, newGames);
             Assert.Equal(1, loads);
             Assert.Equal(80f, Angle("FrontDoor"));
             Assert.Equal("", GameObject.Find("FrontDoor").GetComponent<Door>().KeyName);
@@ -67,6 +66,21 @@ namespace Tests
             Assert.Equal(1, tv);
             Play.Run("look FrontDoor", "press E", "seconds 1");
             Assert.Equal(0f, Angle("FrontDoor"));
+        }
+
+        [Fact]
+        public void ALoadUndoesWhatChangedAfterTheSaveAndAnEmptyLoadSlotDoesNothing()
+        {
+            NewGame();
+            Play.Run("open SaveList", "doubleclick SaveSlot(Clone)#0", "close SaveList", "look FrontDoorKey", "press E");
+            Play.Run("open LoadList", "doubleclick LoadSlot(Clone)#1", "frames 2");
+            Assert.Single(Directory.GetDirectories(Path.Combine(Application.persistentDataPath, "Saves")));
+
+            Play.Run("doubleclick LoadSlot(Clone)#0", "seconds 1");
+            Assert.NotNull(GameObject.Find("FrontDoorKey"));
+            Assert.False(NGUI_Inventory.instance.HasKeyItemFor("FrontDoorKey"));
+            Assert.Contains("text=\"Locked!\"", Play.Run("look FrontDoor", "press E", "show DoorLabel"));
+            Assert.Contains("CurrentContext=DefaultInputContext", Play.Run("show InputHandler"));
         }
 
         [Fact]

@@ -20,6 +20,8 @@ namespace UnityEngine
         static readonly List<Invocation> invokes = new List<Invocation>();
         static readonly List<KeyValuePair<Object, float>> destroys = new List<KeyValuePair<Object, float>>();
         static int suspended;
+        static readonly Dictionary<string, Action> levels = new Dictionary<string, Action>();
+        static string levelToLoad;
 
         class Invocation { public MonoBehaviour target; public string method; public float at; }
 
@@ -36,7 +38,29 @@ namespace UnityEngine
             foreach (var b in Behaviours()) if (started.Contains(b) && Live(b)) Call(b, "OnGUI");
             var due = destroys.Where(d => d.Value <= Time.time).ToList();
             foreach (var d in due) { destroys.Remove(d); DestroyNow(d.Key); }
+            if (levelToLoad != null) LoadLevelNow();
             Input.EndFrame();
+        }
+
+        /// <summary>Host: build makes the level of that name (it stands for the level's file); the level loads now.</summary>
+        public static void AddLevel(string name, Action build)
+        {
+            levels[name] = build;
+            Application.loadedLevelName = name;
+            build();
+        }
+        internal static void LoadLevel(string name)
+        {
+            if (levels.ContainsKey(name)) levelToLoad = name;
+            else Debug.LogError("Level '" + name + "' couldn't be loaded because it has not been added to the build settings.");
+        }
+        /// <summary>As Unity at the end of a frame: the scene's objects are destroyed, then the level is built anew. Time and input go on.</summary>
+        static void LoadLevelNow()
+        {
+            Application.loadedLevelName = levelToLoad;
+            foreach (var go in Roots().ToList()) DestroyNow(go);
+            Forget();
+            levels[Application.loadedLevelName]();
         }
 
         /// <summary>Sends OnApplicationQuit to every active component.</summary>
@@ -74,9 +98,13 @@ namespace UnityEngine
         {
             // The old scene's objects count as destroyed (== null), as after Unity loads a new scene.
             foreach (var go in gameObjects) { go.destroyed = true; foreach (var c in go.components) c.destroyed = true; }
-            gameObjects.Clear(); assets.Clear(); awoken.Clear(); started.Clear(); Resources.Forget();
-            coroutines.Clear(); invokes.Clear(); destroys.Clear();
+            Forget();
             Time.Reset(); Input.EndFrame(); Input.Clear();
+        }
+        static void Forget()
+        {
+            gameObjects.Clear(); assets.Clear(); awoken.Clear(); started.Clear(); Resources.Forget();
+            coroutines.Clear(); invokes.Clear(); destroys.Clear(); levelToLoad = null;
             Camera.main = null;
         }
 

@@ -83,7 +83,8 @@ namespace UnityEngine
         public static bool isEditor { get; set; }
         public static RuntimePlatform platform { get; set; } = RuntimePlatform.LinuxPlayer;
         public static string persistentDataPath { get; set; } = Path.Combine(Path.GetTempPath(), "unity-standin");
-        public static string loadedLevelName { get; private set; } = "";
+        public static string loadedLevelName { get; internal set; } = "";
+        public static void LoadLevel(string name) { Engine.LoadLevel(name); }
         public static void Quit() { Engine.Quit(); }
     }
 
