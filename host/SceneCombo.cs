@@ -1,4 +1,4 @@
-// The combination lock: a padlock to frob, the lock screen with one input field per digit (hidden
+// The combination lock: Sam's locker's lock to frob, the lock screen with one input field per digit (hidden
 // until a lock is opened) and its input context; and the options' controls list with a KeyBindItem
 // (and its key label) per control.
 using UnityEngine;
@@ -19,9 +19,16 @@ namespace Host
             NGUITools.SetActive(lockScreen.ComboLockPanel, false);
             lockScreenObject.SetActive(true);
 
-            var padlock = Thing("Padlock", new Vector3(1.5f, 1.6f, 1.5f), typeof(Frobbable), typeof(ComboListener), typeof(uScript_ComboLockActivated));
+            // Sam's locker: the lock with its parts, its door (locked to no key: the combination opens
+            // it) and the sound of a wrong try. The FrontPorch graph finds them by name.
+            var padlock = Thing("SamsLockerComboLock", new Vector3(1.5f, 1.6f, 1.5f), typeof(Frobbable), typeof(ComboListener), typeof(uScript_ComboLockActivated));
             padlock.GetComponent<Frobbable>().FrobPrompt = "Open lock";
+            foreach (var part in new[] { "lock_combination", "dial", "U" }) Make(part, padlock);
             padlock.SetActive(true);
+            var lockerDoor = MakeDoor("SamLockerDoor", new Vector3(3f, 1.6f, 1.5f));
+            lockerDoor.KeyName = "SamLocker";
+            lockerDoor.gameObject.SetActive(true);
+            Sound("LockedLockerSoundSource", padlock.transform.position, 1f, false);
 
             var controls = MakeInactive("ControlsList");
             controls.AddComponent<ControlRemappingPopulator>();

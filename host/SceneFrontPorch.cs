@@ -1,9 +1,10 @@
 // The house's progress script: the FrontPorch graph's component ("FrontPorchGraph") and the
-// objects the graph looks up by
-// name for two of its events: the foyer lights trigger (entering it flickers the five chandelier
-// lights once and plays the flicker sound) and the sewing table (frobbing it opens it and makes it
-// unfrobbable). The graph stores its flags in the ScriptStateSaver (Build7Save), hears new games
-// and loads through the SaveManagerProxy, and reads the LightsOn modifier from GameOptions.
+// objects the graph looks up by name for its events: the foyer lights trigger (entering it
+// flickers the five chandelier lights once and plays the flicker sound), the sewing table
+// (frobbing it opens it and makes it unfrobbable), the east wing's door and the halves of the
+// locker's combination (Sam's locker itself is in Build9Combo). The graph stores its flags in the
+// ScriptStateSaver (Build7Save), hears new games and loads through the SaveManagerProxy, and reads
+// the LightsOn modifier from GameOptions.
 using UnityEngine;
 
 namespace Host
@@ -38,9 +39,28 @@ namespace Host
             Make("SpotlightSecretPassage", null, typeof(Light));
             Thing("SecretPassage_LightBulb", new Vector3(-10, 3, -10)).SetActive(true);
 
+            // The east wing's door, whose opening the graph stores and whose lock it sets at a new game
+            // and a load.
+            MakeDoor("EastWingDoor", new Vector3(5, 1.6f, -5)).gameObject.SetActive(true);
+
+            // The locker combination's two halves: each a note to read, and the pick-up the graph
+            // frobs when the note is left; with both in the inventory it swaps them for the whole.
+            ComboPiece(1, new Vector3(-1.85f, 1.6f, 0.77f));
+            ComboPiece(2, new Vector3(0.77f, 1.6f, -1.85f));
+
             var graph = MakeInactive("FrontPorchGraph");
             graph.AddComponent<FrontPorch_Component>().ExposedVariables.LightbulbOffMaterial = new Material { name = "LightbulbOff" };
             graph.SetActive(true);
+        }
+
+        static void ComboPiece(int half, Vector3 position)
+        {
+            var note = Thing("ComboPiece" + half, position, typeof(Frobbable), typeof(Journal));
+            note.GetComponent<Frobbable>().FrobPrompt = "Read";
+            note.GetComponent<Journal>().JournalItem = JournalAsset("LockerCombo" + half, "Locker combination", "", "LockerCombo" + half + "Text", null);
+            note.GetComponent<Journal>().DestroyOnAddToInventory = false;
+            note.SetActive(true);
+            MakePickUp("ComboPiece" + half + "Pickup", new Vector3(5, 1.6f, 5), Key("Key_LockerCombo" + half, "LockerCombo" + half, "Locker combination", "LockerCombo" + half + "Text"));
         }
     }
 }

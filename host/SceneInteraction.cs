@@ -45,7 +45,7 @@ namespace Host
             examine.MouseYAxes = new List<string> { "MouseY" };
             examine.GamepadXAxes = new List<string> { "RightStickX" };
             examine.GamepadYAxes = new List<string> { "RightStickY" };
-            player.AddComponent<PlayerInputController>().FrobLayerMask = (1 << LayerMask.NameToLayer("Frobbable")) | (1 << LayerMask.NameToLayer("DoorsNonCollide"));
+            player.AddComponent<PlayerInputController>().FrobLayerMask = (1 << LayerMask.NameToLayer("Frobbable")) | (1 << LayerMask.NameToLayer("DoorsNonCollide")) | (1 << LayerMask.NameToLayer("Map"));
             player.SetActive(true);
 
             // The HUD: its camera, labels, reticule and loading screen.

@@ -14,8 +14,8 @@ namespace Host
             map.FloorPrefixes = new[] { "F1_", "F2_" };
             map.Floors = new List<MapFloor>
             {
-                MapFloor(page, "Ground", 0, "FrontPorch", "FrontHall"),
-                MapFloor(page, "Upstairs", 1, "UpstairsHall", "ParentsRoom"),
+                MapFloor(page, "Ground", 0, "FrontPorch", "FrontHall", "Library", "LibrarySecret", "FoyerMark", "LibraryMark", "FrontHallSecret"),
+                MapFloor(page, "Upstairs", 1, "UpstairsHall", "ParentsRoom", "UpstairsHallMark", "ParentsRoomCL"),
             };
             // The page wakes with the menu, then stays hidden until its tab opens it.
             page.SetActive(true);

@@ -24,7 +24,7 @@ namespace Host
             // The floors of the library and the foyer (the map surfaces that tell the map where the
             // player is; a load renames them as the map's secrets found say) and the loose panels in
             // the library, the foyer and the upstairs hall.
-            for (int i = 1; i <= 4; i++) MapSurface("floor_library_0" + i, "Library", new Vector3(-10 - i, 0, 10));
+            for (int i = 1; i <= 4; i++) MapSurface("floor_library_0" + i, "Library", new Vector3(i, 0, -3));
             for (int i = 1; i <= 6; i++) MapSurface("floor_foyer_0" + i, "FrontHall", new Vector3(-i, 0, 3));
             foreach (var name in new[] { "LibraryPanelRemovable", "FoyerPanelRemovable", "UpstairsPanelRemovable" })
             {
@@ -43,6 +43,8 @@ namespace Host
         {
             var floor = Make(name, null, typeof(MapSurface));
             floor.transform.position = position;
+            floor.AddComponent<BoxCollider>().size = new Vector3(1f, 0.1f, 1f);
+            floor.layer = LayerMask.NameToLayer("Map");
             floor.GetComponent<MapSurface>().MapRoomName = room;
         }
     }

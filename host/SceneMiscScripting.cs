@@ -33,14 +33,11 @@ namespace Host
             Sound("TV_Sams_Room", new Vector3(10, 4, 10), 60f, true);
 
             // What a load gives its prompt back: the first diary and the foyer's secret door (once
-            // the understair map is found).
-            foreach (var name in new[] { "Diary_FirstTime", "SecretDoorFoyer" })
-            {
-                if (GameObject.Find(name) != null) continue;
-                var prompted = Thing(name, new Vector3(-6, 1, 3), typeof(Frobbable));
-                prompted.GetComponent<Frobbable>().FrobPrompt = "";
-                prompted.SetActive(true);
-            }
+            // the understair map is found), a door within reach whose opening the graph hears.
+            var diary = Thing("Diary_FirstTime", new Vector3(-6, 1, 3), typeof(Frobbable));
+            diary.GetComponent<Frobbable>().FrobPrompt = "";
+            diary.SetActive(true);
+            MakeDoor("SecretDoorFoyer", new Vector3(-1.85f, 1.6f, -0.77f)).gameObject.SetActive(true);
 
             var graph = MakeInactive("MiscScriptingGraph");
             graph.AddComponent<MiscScripting_Component>().ExposedVariables.ThunderSound1 = new AudioClip { name = "Thunder1", length = 6f };

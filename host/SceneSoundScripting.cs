@@ -1,7 +1,8 @@
 // The house's music and sounds: the SoundScripting graph's component ("SoundScriptingGraph") and
 // the objects the graph
 // looks up by name for two of its events: the foyer lights trigger (made by Build13FrontPorch;
-// entering it plays the synth sting once) and Sam's room phone (frobbing it plays its ring). The graph stores its flags in the ScriptStateSaver (Build7Save).
+// entering it plays the synth sting once), the start menu's music (played when the menu is entered)
+// and Sam's room phone (frobbing it plays its ring). The graph stores its flags in the ScriptStateSaver (Build7Save).
 using UnityEngine;
 
 namespace Host
@@ -12,6 +13,7 @@ namespace Host
         {
 
             Sound("SynthBubbleSourceObject", new Vector3(0, 3, -9), 6f, false);
+            Sound("StartMenuMusicSourceObject", new Vector3(0, 1.6f, 0), 60f, true);
 
             // The phone, behind the player to the right and within frob reach; it rings from its own source.
             var phone = Thing("SamsRoomPhone", new Vector3(0.8f, 1.6f, -1.2f), typeof(Frobbable), typeof(AudioSource));

@@ -101,6 +101,9 @@ public class FrobManager : MonoBehaviour {
             // Searches the hit object and its children, so a collider on a parent can find a child
             // Frobbable. DistanceToFrobbable keeps its last value when nothing is hit.
             FoundFrobbable = hit.collider.gameObject.GetComponentInChildren<Frobbable>();
+            // A map surface looked at sets its room on the map.
+            MapSurface Surface = hit.collider.GetComponent<MapSurface>();
+            if (Surface) NGUI_Map.instance.SetRoomStatus(Surface.MapRoomName, Surface.StatusToSet);
 
             DistanceToFrobbable = hit.distance;
         }

@@ -482,7 +482,7 @@ public partial class FrontPorch : uScriptLogic
     /*uScriptAct_ReadIntValue*/
     System.Int32 logic_uScriptAct_ReadIntValue_value_88 = (int)0;
     /*uScript_GiveInventoryItem*/
-    System.Boolean logic_uScriptAct_GiveInventoryItem_Remove_92 = (System.Boolean)true;
+    System.Boolean logic_uScriptAct_GiveInventoryItem_Remove_92 = (System.Boolean)false;
     /*uScriptCon_Gate*/
     System.Boolean logic_uScriptCon_Gate_IsOpen_93 = (System.Boolean)false;
     /*uScriptAct_Delay*/

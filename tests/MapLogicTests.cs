@@ -41,6 +41,7 @@ namespace Tests
             string shown = Play.Run("look MapPiece2", "press E", "seconds 0.2", "show floor_library_03", "show FoyerPanelRemovable");
             Assert.Contains("MapRoomName=\"LibrarySecret\"", shown);
             Assert.Contains("FrobPrompt=\"Grab loose panel\"", shown);
+            Assert.Contains("LibrarySecretLabel (active)", Play.Run("open MapScreen", "show LibrarySecretLabel", "close MapScreen"));
             Play.Run("open SaveList", "doubleclick SaveSlot(Clone)#0", "close SaveList");
 
             Scene.Build(dir);

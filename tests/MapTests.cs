@@ -93,5 +93,15 @@ namespace Tests
             Assert.Equal(parentsRoom, Room(1, 1).GetStatus());
             Assert.Contains("MapUpstairs (inactive)", Play.Run("open MapScreen", "show MapUpstairs"));
         }
+
+        [Fact]
+        public void LookingAtAMapSurfaceSetsItsRoomOnTheMap()
+        {
+            Play.NewScene();
+            Play.Run("seconds 1.1", "press SkipIntro", "seconds 0.5", "look floor_library_01");
+            Assert.Equal(MapRoomStatus.Occupied, Room(0, 2).GetStatus());
+            Assert.Contains("LibraryLabel (active)", Play.Run("open MapScreen", "show LibraryLabel"));
+            Assert.Equal("Occ_F1_Library_O", Image(Room(0, 2)));
+        }
     }
 }

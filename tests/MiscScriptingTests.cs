@@ -1,5 +1,6 @@
 // The MiscScripting graph: the loose bell that a frob knocks down (and a load in a new session
-// knocks down again), and the basketball hoop whose first dunk plays the thunder.
+// knocks down again), the basketball hoop whose first dunk plays the thunder, and the foyer's
+// secret door.
 using System.IO;
 using Host;
 using UnityEngine;
@@ -49,6 +50,18 @@ namespace Tests
             GameObject.Find("MiscScriptingGraph").GetComponent<MiscScripting_Component>().ExposedVariables.ThunderSound1 = new AudioClip { name = "Thunder2" };
             Play.Run("exit BasketballHoopTrigger Basketball", "enter BasketballHoopTrigger Basketball");
             Assert.Equal("Thunder1", cube.lastOneShot.name);
+        }
+
+        [Fact]
+        public void OpeningTheFoyersSecretDoorStoresThatTheUnderstairMapIsFound()
+        {
+            Play.NewScene();
+            SkipIntro();
+            Play.Run("look SecretDoorFoyer", "press Frob", "seconds 1");
+            bool found;
+            new uScriptAct_ReadBoolValue().Read("UnderstairMap", out found);
+            Assert.True(found);
+            Assert.NotEqual(0f, GameObject.Find("SecretDoorFoyer").GetComponent<HingeJoint>().angle);
         }
     }
 }

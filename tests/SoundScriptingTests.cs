@@ -1,5 +1,5 @@
-// The SoundScripting graph: the foyer's synth sting that its trigger plays once, and the phone
-// whose frob makes it ring.
+// The SoundScripting graph: the foyer's synth sting that its trigger plays once, the phone whose
+// frob makes it ring, and the start menu's music.
 using UnityEngine;
 using Xunit;
 
@@ -28,6 +28,16 @@ namespace Tests
             Assert.False(Playing("SamsRoomPhone"));
             Play.Run("press Frob");
             Assert.True(Playing("SamsRoomPhone"));
+        }
+
+        [Fact]
+        public void EnteringTheStartMenuPlaysItsMusic()
+        {
+            Play.NewScene();
+            Play.Run("seconds 1.1", "press SkipIntro", "seconds 0.5");
+            Assert.False(Playing("StartMenuMusicSourceObject"));
+            Play.Run("send Player ReturnToStartMenu");
+            Assert.True(Playing("StartMenuMusicSourceObject"));
         }
     }
 }

@@ -54,11 +54,11 @@ namespace UnityEngine
             if (levels.ContainsKey(name)) levelToLoad = name;
             else Debug.LogError("Level '" + name + "' couldn't be loaded because it has not been added to the build settings.");
         }
-        /// <summary>As Unity at the end of a frame: the scene's objects are destroyed, then the level is built anew. Time and input go on.</summary>
+        /// <summary>As Unity at the end of a frame: the scene's objects are destroyed (the last made first), then the level is built anew. Time and input go on.</summary>
         static void LoadLevelNow()
         {
             Application.loadedLevelName = levelToLoad;
-            foreach (var go in Roots().ToList()) DestroyNow(go);
+            foreach (var go in Roots().Reverse().ToList()) DestroyNow(go);
             Forget();
             levels[Application.loadedLevelName]();
         }
