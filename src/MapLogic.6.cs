@@ -403,7 +403,7 @@ public partial class MapLogic : uScriptLogic
 			logic_uScriptCon_CompareBool_Bool_40 = local_38_System_Boolean; 
 			logic_uScriptCon_CompareBool_uScriptCon_CompareBool_40.In( logic_uScriptCon_CompareBool_Bool_40 );
 			bool test = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_40.True;
-			if (test == true) { Relay_Store_42(); }
+			if (test == true) { Relay_Store_42(); Relay_Close_2(); }
 		} else { uScriptDebug.Log("Possible infinite loop detected in uScript MapLogic.uscript at Compare Bool.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning); }
 	}
 	
@@ -468,7 +468,7 @@ public partial class MapLogic : uScriptLogic
 			logic_uScriptCon_CompareBool_Bool_52 = local_54_System_Boolean; 
 			logic_uScriptCon_CompareBool_uScriptCon_CompareBool_52.In( logic_uScriptCon_CompareBool_Bool_52 );
 			bool test = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_52.True;
-			if (test == true) { Relay_Store_60(); }
+			if (test == true) { Relay_Store_60(); Relay_Close_31(); }
 		} else { uScriptDebug.Log("Possible infinite loop detected in uScript MapLogic.uscript at Compare Bool.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning); }
 	}
 	

@@ -13,7 +13,7 @@ namespace Tests
         static MapRoomStatus FrontHall() { return NGUI_Map.instance.Floors[0].Rooms[1].GetStatus(); }
 
         [Fact]
-        public void FrobbingTheLockedFrontDoorMarksTheHallLockedAndUnlockingItMarksItExplored()
+        public void FrobbingTheLockedFrontDoorMarksTheHallLockedAndUnlockingItMarksItExploredAlsoAfterALoad()
         {
             Play.NewScene();
             SkipIntro();
@@ -29,6 +29,9 @@ namespace Tests
             bool unlocked;
             new uScriptAct_ReadBoolValue().Read("FrontDoorUnlocked", out unlocked);
             Assert.True(unlocked);
+
+            Play.Run("open SaveList", "doubleclick SaveSlot(Clone)#0", "close SaveList", "open LoadList", "doubleclick LoadSlot(Clone)#0", "seconds 1", "look FrontDoor", "press E", "seconds 0.5");
+            Assert.Equal(MapRoomStatus.Explored, FrontHall());
         }
 
         [Fact]
