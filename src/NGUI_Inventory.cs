@@ -81,6 +81,10 @@ public class NGUI_Inventory : MonoBehaviour
 	/// </summary>
 	public void AddItem( InventoryItem Item, bool HoldAddedText )
 	{
+		if ( Items.Exists( i => i.name == Item.name ) )
+		{
+			return;
+		}
 		Items.Add( Item );
 
 		if ( Item is KeyItem )

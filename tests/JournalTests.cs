@@ -74,6 +74,14 @@ namespace Tests
         }
 
         [Fact]
+        public void AJournalLeftInTheWorldIsListedOnceHoweverOftenItIsRead()
+        {
+            NewGame();
+            Play.Run("look UnderstairMapJournal", "press Frob", "press ExitJournal", "press Frob", "press ExitJournal");
+            Assert.Equal(new[] { "May 12th Map Under the Stairs" }, Rows());
+        }
+
+        [Fact]
         public void ThePlayAudioDiaryNodePlaysADiaryUntilStopDiary()
         {
             NewGame();
