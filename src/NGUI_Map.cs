@@ -55,6 +55,7 @@ public class MapRoom
 		{
 		 	Resources.UnloadAsset(texture.material.mainTexture);
 		}
+		texture.enabled = false;
 		if(RoomLabel)
 		{
 			NGUITools.SetActive(RoomLabel.gameObject,false);	

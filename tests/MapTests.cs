@@ -56,6 +56,16 @@ namespace Tests
         }
 
         [Fact]
+        public void ARoomThatALoadHidesIsNotDrawn()
+        {
+            Play.NewScene();
+            Play.Run("seconds 1.1", "press SkipIntro", "seconds 0.5", "open SaveList", "doubleclick SaveSlot(Clone)#0", "close SaveList", "open LoadList", "doubleclick LoadSlot(Clone)#0");
+            string shown = Play.Run("enter FrontHallMapTrigger", "open MapScreen", "show FrontHall");
+            Assert.Equal(MapRoomStatus.Hidden, Room(0, 1).GetStatus());
+            Assert.Contains("enabled=False", shown);
+        }
+
+        [Fact]
         public void TheSameStatusTwiceKeepsThePath()
         {
             Play.NewScene();
