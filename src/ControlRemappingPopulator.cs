@@ -29,6 +29,10 @@ public class ControlRemappingPopulator : MonoBehaviour
 
 	public void StartRemapping( UILabel Label, KeyBindItem Item, string ControlName )
 	{
+		if ( RemapItem )
+		{
+			RemapLabel.text = RemapItem.AssociatedKeyName;
+		}
 		RemapLabel = Label;
 		RemapItem = Item;
 		RemapControlName = ControlName;

@@ -96,7 +96,8 @@ namespace Tests
         {
             NewGame();
             Assert.Equal("E", Find("FrobKeyLabel").GetComponent<UILabel>().text);
-            Play.Run("pressui FrobKeyItem");
+            Play.Run("pressui ZoomKeyItem", "pressui FrobKeyItem");
+            Assert.Equal("Z", Find("ZoomKeyLabel").GetComponent<UILabel>().text);
             Assert.Equal("Press a key...", Find("FrobKeyLabel").GetComponent<UILabel>().text);
             Play.Run("press F");
             Assert.Equal("F", Find("FrobKeyLabel").GetComponent<UILabel>().text);
