@@ -228,6 +228,9 @@ namespace Tests
             NewGame();
             Play.Run("look Cup", "press Frob", "jointbreak TestSphere", "press Drop");
             var copy = Find("TestSphere(Clone)");
+            string sphere = Play.Run("show TestSphere").Split('\n')[0];
+            string copied = Play.Run("show TestSphere(Clone)").Split('\n')[0];
+            Assert.Equal(sphere.Substring(sphere.IndexOf(" at ")), copied.Substring(copied.IndexOf(" at ")));
             Assert.Equal(Camera.main.transform, copy.transform.parent);
             Assert.Equal("GrabJoint", copy.tag);
             Play.Run("look Book", "press Frob");

@@ -320,8 +320,8 @@ namespace UnityEngine
             copy.selfActive = source.selfActive;
             map[source] = copy;
             map[source.transform] = copy.transform;
-            copy.transform.localPosition = source.transform.localPosition;
-            copy.transform.localRotation = source.transform.localRotation;
+            copy.transform.localPosition = source.transform.position;
+            copy.transform.localRotation = source.transform.rotation;
             copy.transform.localScale = source.transform.localScale;
             foreach (var c in source.components.Where(c => !(c is Transform) && !c.destroyed))
             {
