@@ -32,7 +32,7 @@ public enum DoorState { CLOSED, OPEN_LEFT, OPEN_RIGHT, PARTIAL_OPEN_LEFT, PARTIA
 public enum AudioGroup { SoundEffects, Music, Voice }
 
 public enum ControlScheme { WASD, Explorer, Gamepad }
-public enum ModifierNames {DisableAudioDiaries, DisableMap, UnlockDoors, LightsOn}
+public enum ModifierNames {DisableAudioDiaries, DisableMap, UnlockDoors, LightsOn, Walking}
 
 public enum VolumeType {Main, Voice, Effects, Music}
 					   

@@ -427,9 +427,9 @@ public partial class IntroOutro : uScriptLogic
     bool logic_uScriptAct_Toggle_IgnoreChildren_295 = (bool) true;
     bool logic_uScriptAct_Toggle_IgnoreChildren_297 = (bool) true;
     /// <summary>
-    /// Modifier queried by node 304, fixed to ModifierNames.DisableAudioDiaries.
+    /// Modifier queried by node 304, fixed to ModifierNames.Walking.
     /// </summary>
-    ModifierNames logic_uScriptAct_GetModifierValue_name_304 = ModifierNames.DisableAudioDiaries;
+    ModifierNames logic_uScriptAct_GetModifierValue_name_304 = ModifierNames.Walking;
     /// <summary>
     /// These SetFloat values have no cast and start at zero, like the (float)-cast targets around
     /// them.

@@ -1,5 +1,5 @@
 // The IntroOutro graph: the intro a new game starts and the SkipIntro command ends, and the ending
-// the letters' frob starts, with its branch on the audio diaries modifier.
+// the letters' frob starts, with its branch on the Walking modifier (no option sets it: it reads Off).
 using UnityEngine;
 using Xunit;
 
@@ -35,13 +35,13 @@ namespace Tests
         }
 
         [Fact]
-        public void WithAudioDiariesOffTheLettersOnlyOpen()
+        public void WithAudioDiariesOffTheLettersStillEndTheGame()
         {
             Play.NewScene();
             GameOptionsManager.instance.UseAudioDiaries = false;
             Play.Run("seconds 1.1", "press SkipIntro", "seconds 0.5", "look LettersToKatieFrobbable", "press Frob", "seconds 13");
             Assert.Equal(0f, GameObject.Find("LettersToKatieFrobbable").GetComponent<Frobbable>().ValidFrobDistance);
-            Assert.Equal(At("Player_Startpoint"), At("Player"));
+            Assert.Equal(At("GreenroomTeleportPoint"), At("Player"));
         }
     }
 }
