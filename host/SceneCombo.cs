@@ -1,6 +1,6 @@
-// The combination lock: Sam's locker's lock to frob, the lock screen with one input field per digit (hidden
-// until a lock is opened) and its input context; and the options' controls list with a KeyBindItem
-// (and its key label) per control.
+// The combination lock: Sam's locker's lock to frob, the lock screen with one input field per
+// digit (hidden until a lock is opened) and its input context; and the options' controls list with
+// a KeyBindItem (and its key label) per control.
 using UnityEngine;
 
 namespace Host

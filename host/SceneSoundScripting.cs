@@ -1,8 +1,8 @@
 // The house's music and sounds: the SoundScripting graph's component ("SoundScriptingGraph") and
-// the objects the graph
-// looks up by name for two of its events: the foyer lights trigger (made by Build13FrontPorch;
-// entering it plays the synth sting once), the start menu's music (played when the menu is entered)
-// and Sam's room phone (frobbing it plays its ring). The graph stores its flags in the ScriptStateSaver (Build7Save).
+// the objects the graph looks up by name for its events: the foyer lights trigger (made by
+// Build13FrontPorch; entering it plays the synth sting once), the start menu's music (played when
+// the menu is entered) and Sam's room phone (frobbing it plays its ring). The graph stores its
+// flags in the ScriptStateSaver (Build7Save).
 using UnityEngine;
 
 namespace Host
