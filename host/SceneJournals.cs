@@ -65,7 +65,7 @@ namespace Host
             note.GetComponent<Frobbable>().FrobPrompt = "Read";
             note.GetComponent<Journal>().JournalItem = grounded;
             note.SetActive(true);
-            var map = Thing("UnderstairMapJournal", new Vector3(1.5f, 1.6f, -1.5f), typeof(Frobbable), typeof(Journal));
+            var map = Thing("UnderstairMap", new Vector3(1.5f, 1.6f, -1.5f), typeof(Frobbable), typeof(Journal));
             map.GetComponent<Frobbable>().FrobPrompt = "Read";
             map.GetComponent<Journal>().JournalItem = understairMap;
             map.GetComponent<Journal>().DestroyOnAddToInventory = false;

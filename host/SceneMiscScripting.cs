@@ -32,10 +32,13 @@ namespace Host
                 Thing(name, new Vector3(10, 4, 10), typeof(Frobbable)).SetActive(true);
             Sound("TV_Sams_Room", new Vector3(10, 4, 10), 60f, true);
 
-            // What a load gives its prompt back: the first diary and the foyer's secret door (once
-            // the understair map is found), a door within reach whose opening the graph hears.
-            var diary = Thing("Diary_FirstTime", new Vector3(-6, 1, 3), typeof(Frobbable));
-            diary.GetComponent<Frobbable>().FrobPrompt = "";
+            // The first diary, within reach behind the player: the graph closes its first reading
+            // and takes its Journal away; a load gives its prompt back. Then the foyer's secret door
+            // (its prompt set once the understair map is found), a door whose opening the graph hears.
+            var diary = Thing("Diary_FirstTime", new Vector3(0.4f, 1.6f, -1.8f), typeof(Frobbable), typeof(Journal));
+            diary.GetComponent<Frobbable>().FrobPrompt = "Read";
+            diary.GetComponent<Journal>().JournalItem = JournalAsset("FirstDiary", "Diary", "March 2nd", "FirstDiaryText", null);
+            diary.GetComponent<Journal>().DestroyOnAddToInventory = false;
             diary.SetActive(true);
             MakeDoor("SecretDoorFoyer", new Vector3(-1.85f, 1.6f, -0.77f)).gameObject.SetActive(true);
 

@@ -1,8 +1,9 @@
 // The house's music and sounds: the SoundScripting graph's component ("SoundScriptingGraph") and
 // the objects the graph looks up by name for its events: the foyer lights trigger (made by
 // Build13FrontPorch; entering it plays the synth sting once), the start menu's music (played when
-// the menu is entered) and Sam's room phone (frobbing it plays its ring). The graph stores its
-// flags in the ScriptStateSaver (Build7Save).
+// the menu is entered), the first-time stings of the understair map and the foyer's secret door,
+// and Sam's room phone (frobbing it plays its ring). The graph stores its flags in the
+// ScriptStateSaver (Build7Save).
 using UnityEngine;
 
 namespace Host
@@ -14,6 +15,9 @@ namespace Host
 
             Sound("SynthBubbleSourceObject", new Vector3(0, 3, -9), 6f, false);
             Sound("StartMenuMusicSourceObject", new Vector3(0, 1.6f, 0), 60f, true);
+            // The first-time stings of the understair map and the foyer's secret door.
+            Sound("GloomJingleSourceObject", new Vector3(0, 3, 0), 5f, false);
+            Sound("SynthGloomSourceObject", new Vector3(0, 3, 0), 5f, false);
 
             // The phone, behind the player to the right and within frob reach; it rings from its own source.
             var phone = Thing("SamsRoomPhone", new Vector3(0.8f, 1.6f, -1.2f), typeof(Frobbable), typeof(AudioSource));

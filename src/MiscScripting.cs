@@ -307,13 +307,13 @@ public partial class MiscScripting : uScriptLogic
 	private Frobbable logic_uScriptAct_SetFrobText_obj_60 = new Frobbable();
 	private Frobbable logic_uScriptAct_FrobObject_obj_62 = new Frobbable();
 	/// <summary>
-	/// Every StoreBoolValue value in this class starts true. That includes the long run from 267 to
-	/// 282, where each field is its own copy and none of them shares state with another.
+	/// The New Game chain (67, 79, then 267 to 282) stores false: none of its once-only events has
+	/// happened yet. Each field is its own copy and none of them shares state with another.
 	/// </summary>
-	private bool logic_uScriptAct_StoreBoolValue_value_67 = (bool)true;
+	private bool logic_uScriptAct_StoreBoolValue_value_67 = (bool)false;
 	private bool logic_uScriptAct_ReadBoolValue_value_75 = default(bool);
 	private bool logic_uScriptCon_CompareBool_Bool_76 = true;
-	private bool logic_uScriptAct_StoreBoolValue_value_79 = (bool)true;
+	private bool logic_uScriptAct_StoreBoolValue_value_79 = (bool)false;
 	private bool logic_uScriptCon_CompareBool_Bool_83 = true;
 	private bool logic_uScriptAct_ReadBoolValue_value_85 = default(bool);
 	private Frobbable logic_uScriptAct_SetFrobText_obj_90 = new Frobbable();
@@ -424,22 +424,22 @@ public partial class MiscScripting : uScriptLogic
 	private bool logic_uScriptCon_CompareBool_Bool_257 = true;
 	private Frobbable logic_uScriptAct_SetFrobText_obj_259 = new Frobbable();
 	private bool logic_uScriptAct_ReadBoolValue_value_262 = default(bool);
-	private bool logic_uScriptAct_StoreBoolValue_value_267 = (bool)true;
-	private bool logic_uScriptAct_StoreBoolValue_value_268 = (bool)true;
-	private bool logic_uScriptAct_StoreBoolValue_value_269 = (bool)true;
-	private bool logic_uScriptAct_StoreBoolValue_value_270 = (bool)true;
-	private bool logic_uScriptAct_StoreBoolValue_value_271 = (bool)true;
-	private bool logic_uScriptAct_StoreBoolValue_value_272 = (bool)true;
-	private bool logic_uScriptAct_StoreBoolValue_value_273 = (bool)true;
-	private bool logic_uScriptAct_StoreBoolValue_value_274 = (bool)true;
-	private bool logic_uScriptAct_StoreBoolValue_value_275 = (bool)true;
-	private bool logic_uScriptAct_StoreBoolValue_value_276 = (bool)true;
-	private bool logic_uScriptAct_StoreBoolValue_value_277 = (bool)true;
-	private bool logic_uScriptAct_StoreBoolValue_value_278 = (bool)true;
-	private bool logic_uScriptAct_StoreBoolValue_value_279 = (bool)true;
-	private bool logic_uScriptAct_StoreBoolValue_value_280 = (bool)true;
-	private bool logic_uScriptAct_StoreBoolValue_value_281 = (bool)true;
-	private bool logic_uScriptAct_StoreBoolValue_value_282 = (bool)true;
+	private bool logic_uScriptAct_StoreBoolValue_value_267 = (bool)false;
+	private bool logic_uScriptAct_StoreBoolValue_value_268 = (bool)false;
+	private bool logic_uScriptAct_StoreBoolValue_value_269 = (bool)false;
+	private bool logic_uScriptAct_StoreBoolValue_value_270 = (bool)false;
+	private bool logic_uScriptAct_StoreBoolValue_value_271 = (bool)false;
+	private bool logic_uScriptAct_StoreBoolValue_value_272 = (bool)false;
+	private bool logic_uScriptAct_StoreBoolValue_value_273 = (bool)false;
+	private bool logic_uScriptAct_StoreBoolValue_value_274 = (bool)false;
+	private bool logic_uScriptAct_StoreBoolValue_value_275 = (bool)false;
+	private bool logic_uScriptAct_StoreBoolValue_value_276 = (bool)false;
+	private bool logic_uScriptAct_StoreBoolValue_value_277 = (bool)false;
+	private bool logic_uScriptAct_StoreBoolValue_value_278 = (bool)false;
+	private bool logic_uScriptAct_StoreBoolValue_value_279 = (bool)false;
+	private bool logic_uScriptAct_StoreBoolValue_value_280 = (bool)false;
+	private bool logic_uScriptAct_StoreBoolValue_value_281 = (bool)false;
+	private bool logic_uScriptAct_StoreBoolValue_value_282 = (bool)false;
 	/// <summary>
 	/// Both StoreIntValue fields, 283 and 284, start at 0 through default(int).
 	/// </summary>

@@ -77,7 +77,7 @@ namespace Tests
         public void AJournalLeftInTheWorldIsListedOnceHoweverOftenItIsRead()
         {
             NewGame();
-            Play.Run("look UnderstairMapJournal", "press Frob", "press ExitJournal", "press Frob", "press ExitJournal");
+            Play.Run("look UnderstairMap", "press Frob", "press ExitJournal", "press Frob", "press ExitJournal");
             Assert.Equal(new[] { "May 12th Map Under the Stairs" }, Rows());
         }
 

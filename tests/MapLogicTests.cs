@@ -1,5 +1,6 @@
 // The MapLogic graph: the map's room statuses as doors are frobbed and unlocked, and the second
-// map piece, whose secret the graph gives the library's floor again after a load.
+// map piece, whose secret the graph gives the library's floor again after a load, and the
+// understair map, whose first reading hides the front hall and shows its secret.
 using System.IO;
 using Host;
 using UnityEngine;
@@ -54,6 +55,24 @@ namespace Tests
             shown = Play.Run("open LoadList", "doubleclick LoadSlot(Clone)#0", "seconds 0.5", "show floor_library_03", "show UpstairsPanelRemovable");
             Assert.Contains("MapRoomName=\"LibrarySecret\"", shown);
             Assert.Contains("FrobPrompt=\"Grab loose panel\"", shown);
+        }
+
+        [Fact]
+        public void ReadingTheUnderstairMapTheFirstTimeHidesTheFrontHallAndShowsItsSecret()
+        {
+            Play.NewScene();
+            SkipIntro();
+            string[] read = { "look UnderstairMap", "press Frob", "seconds 1", "press ExitJournal", "seconds 3" };
+            Play.Run(read);
+            string shown = Play.Run("show GloomJingleSourceObject", "show SecretDoorFoyer", "open MapScreen", "show FrontHallLabel", "show FrontHallSecretLabel", "close MapScreen");
+            Assert.Contains("isPlaying=True", shown);
+            Assert.Contains("FrobPrompt=\"Open panel\"", shown);
+            Assert.Contains("FrontHallLabel (inactive)", shown);
+            Assert.Contains("FrontHallSecretLabel (active)", shown);
+
+            Play.Run("seconds 10");
+            Play.Run(read);
+            Assert.Contains("isPlaying=False", Play.Run("show GloomJingleSourceObject"));
         }
     }
 }

@@ -1,6 +1,6 @@
 // The MiscScripting graph: the loose bell that a frob knocks down (and a load in a new session
-// knocks down again), the basketball hoop whose first dunk plays the thunder, and the foyer's
-// secret door.
+// knocks down again), the basketball hoop whose first dunk plays the thunder, the foyer's secret
+// door and the first diary.
 using System.IO;
 using Host;
 using UnityEngine;
@@ -53,15 +53,33 @@ namespace Tests
         }
 
         [Fact]
-        public void OpeningTheFoyersSecretDoorStoresThatTheUnderstairMapIsFound()
+        public void TheFoyersFloorKeepsItsNameAfterALoadUntilTheSecretDoorIsOpenedWhoseStingPlaysOnce()
         {
             Play.NewScene();
             SkipIntro();
-            Play.Run("look SecretDoorFoyer", "press Frob", "seconds 1");
-            bool found;
-            new uScriptAct_ReadBoolValue().Read("UnderstairMap", out found);
-            Assert.True(found);
-            Assert.NotEqual(0f, GameObject.Find("SecretDoorFoyer").GetComponent<HingeJoint>().angle);
+            const string save = "open SaveList", slot = "doubleclick SaveSlot(Clone)#0", saved = "close SaveList";
+            const string load = "open LoadList", loadSlot = "doubleclick LoadSlot(Clone)#0";
+            Assert.Contains("MapRoomName=\"FrontHall\"", Play.Run(save, slot, saved, load, loadSlot, "seconds 1", "show floor_foyer_01"));
+
+            Assert.Contains("isPlaying=True", Play.Run("look SecretDoorFoyer", "press Frob", "seconds 1", "show SynthGloomSourceObject"));
+            Assert.Contains("isPlaying=False", Play.Run("seconds 8", "press Frob", "seconds 2", "press Frob", "seconds 1", "show SynthGloomSourceObject"));
+            Assert.Contains("MapRoomName=\"FrontHallSecret\"", Play.Run(save, slot, saved, load, loadSlot, "seconds 1", "show floor_foyer_01"));
+        }
+
+        [Fact]
+        public void TheFirstDiaryIsClosedAfterItsFirstReadingAndRefusedAfter()
+        {
+            Play.NewScene();
+            SkipIntro();
+            Assert.Contains("JournalReader (active)", Play.Run("look Diary_FirstTime", "press Frob", "seconds 1", "show JournalReader"));
+            string shown = Play.Run("seconds 8", "show JournalReader", "show Diary_FirstTime");
+            Assert.Contains("JournalReader (inactive)", shown);
+            Assert.Contains("FrobPrompt=\"Okay, not reading any more of that.\"", shown);
+            Assert.Null(GameObject.Find("Diary_FirstTime").GetComponent<Journal>());
+
+            shown = Play.Run("press Frob", "seconds 1", "show Diary_FirstTime", "show JournalReader");
+            Assert.DoesNotContain("Okay, not reading", shown);
+            Assert.Contains("JournalReader (inactive)", shown);
         }
     }
 }
