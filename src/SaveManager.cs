@@ -127,12 +127,10 @@ public class SaveManager : MonoBehaviour {
 		meta.SaveVersion = SaveVersion;
 		meta.LevelName = Application.loadedLevelName;
 
-		// A destroyed object can't save again; its last values stand, marked by ObjectDestroyed.
+		// A destroyed object saves too (marked by ObjectDestroyed), so its OnLoad finds every value.
 		Dictionary<int, SaveInformation> infos = new Dictionary<int, SaveInformation>();
 		foreach(KeyValuePair<int, Saveable> pair in Saveables) {
-			if((pair.Value as MonoBehaviour) != null) {
-				pair.Value.OnSave(save.SaveDir);
-			}
+			pair.Value.OnSave(save.SaveDir);
 			infos[pair.Key] = pair.Value.SaveInfo;
 		}
 

@@ -77,8 +77,9 @@ namespace Tests
             Assert.Contains("FrobPrompt=\"Okay, not reading any more of that.\"", shown);
             Assert.Null(GameObject.Find("Diary_FirstTime").GetComponent<Journal>());
 
+            // The graph's random switch has six outputs and five prompts: the sixth leaves the prompt as it is.
             shown = Play.Run("press Frob", "seconds 1", "show Diary_FirstTime", "show JournalReader");
-            Assert.DoesNotContain("Okay, not reading", shown);
+            Assert.Matches("FrobPrompt=\"(Nope!|Definitely not reading any more of that\\.|Not gonna happen\\.|I\\.\\.\\. no\\.|Okay, not reading any more of that\\.)\"", shown);
             Assert.Contains("JournalReader (inactive)", shown);
         }
     }

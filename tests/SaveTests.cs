@@ -142,17 +142,19 @@ namespace Tests
         }
 
         [Fact]
-        public void APickUpTakenBeforeASaveIsDestroyedAgainWhenTheSaveLoads()
+        public void APickUpAndAJournalTakenBeforeASaveAreDestroyedAgainWhenTheSaveLoads()
         {
             NewGame();
             string dataPath = Application.persistentDataPath;
-            Play.Run("look LockerKey", "press E", "open SaveList", "doubleclick SaveSlot(Clone)#0");
+            Play.Run("look LockerKey", "press E", "look GroundedNoteJournal", "press E", "seconds 1", "press ExitJournal", "seconds 1");
+            Play.Run("open SaveList", "doubleclick SaveSlot(Clone)#0");
 
             Host.Scene.Build(dataPath);
             SkipIntro();
             Assert.NotNull(GameObject.Find("LockerKey"));
             Play.Run("open LoadList", "doubleclick LoadSlot(Clone)#0", "frames 2");
             Assert.Null(GameObject.Find("LockerKey"));
+            Assert.Null(GameObject.Find("GroundedNoteJournal"));
             Assert.True(NGUI_Inventory.instance.HasKeyItemFor("Locker"));
         }
     }
