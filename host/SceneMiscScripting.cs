@@ -4,7 +4,8 @@
 // (frobbing it knocks it down once, makes it grabbable and stores BellDislodged; a load brings that
 // back) and the basketball hoop's trigger (the ball dropping through it the first time stores Dunked
 // and plays the thunder clip on the ThunderSoundCube, made by Build9IntroOutro), with the first
-// diary and the foyer's secret door, whose prompts a load sets.
+// diary, which the graph lets the player read once, and the foyer's secret door, whose prompt a
+// load sets.
 using UnityEngine;
 
 namespace Host
@@ -33,8 +34,9 @@ namespace Host
             Sound("TV_Sams_Room", new Vector3(10, 4, 10), 60f, true);
 
             // The first diary, within reach behind the player: the graph closes its first reading
-            // and takes its Journal away; a load gives its prompt back. Then the foyer's secret door
-            // (its prompt set once the understair map is found), a door whose opening the graph hears.
+            // and takes its Journal away (which marks the journal destroyed, so a load removes the
+            // diary). Then the foyer's secret door (its prompt set once the understair map is
+            // found), a door whose opening the graph hears.
             var diary = Thing("Diary_FirstTime", new Vector3(0.4f, 1.6f, -1.8f), typeof(Frobbable), typeof(Journal));
             diary.GetComponent<Frobbable>().FrobPrompt = "Read";
             diary.GetComponent<Journal>().JournalItem = JournalAsset("FirstDiary", "Diary", "March 2nd", "FirstDiaryText", null);
