@@ -115,6 +115,7 @@ public class AudioDiaryPlayer : MonoBehaviour {
 		}
 		NGUI_HUD.instance.HideAudioDiaryText();
         CurrentDiary = null;
+        isPaused = false;
         
         SubtitleManager.instance.DiaryStopped();
         

@@ -181,6 +181,13 @@ namespace Tests
             Assert.True(voice.isPlaying);
             Assert.Equal(new[] { "entered", "exited" }, entered);
 
+            // A diary stopped while the menu has it paused leaves the next diary free to pause.
+            Play.Run("send Player ReturnToStartMenu", "press StopDiary", "send Player LeaveStartMenu");
+            new uScriptAct_PlayAudioDiary().In("JaneDoe/10 - Lonnie");
+            Play.Run("send Player ReturnToStartMenu", "frames 1");
+            Assert.False(voice.isPlaying);
+            Play.Run("send Player LeaveStartMenu", "frames 1");
+
             string log = Play.Run("send Player QuitGame");
             Assert.Contains("Total Play time: 00h:00m:1", log);
             Assert.False(voice.isPlaying);
