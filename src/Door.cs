@@ -306,7 +306,7 @@ public class Door: MonoBehaviour, Saveable
 
 				OpenDoor(SwingDegrees * (VecDot / Mathf.Abs(VecDot)));
 			} else {
-				OpenDoor(SwingDegrees);
+				OpenDoor(OneWayDoorState == OneWayDoorType.LEFT ? -SwingDegrees : SwingDegrees);
 			}
 		}
 	}

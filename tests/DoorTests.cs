@@ -87,7 +87,7 @@ namespace Tests
             NewGame();
             Play.Run("look ClosetDoor", "press E", "frames 5", "collide ClosetDoor Player", "seconds 1");
             float stopped = Angle("ClosetDoor");
-            Assert.InRange(stopped, 10f, 70f);
+            Assert.InRange(stopped, -70f, -10f);
             Play.Run("press E", "seconds 1");
             Assert.Equal(0f, Angle("ClosetDoor"));
         }
