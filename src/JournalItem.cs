@@ -8,4 +8,8 @@ public class JournalItem : InventoryItem {
 	void Start() {
 		HideInventoryOnActivate = true;
 	}
+
+	void OnEnable() {
+		HideInventoryOnActivate = true;
+	}
 }
