@@ -101,6 +101,10 @@ public class ManagedAudioSource : MonoBehaviour {
 				// Fades start from the current scalar, so a fade reversed partway continues
 				// without a jump.
 				StartingVolume = CurrentInteractionScalar;
+				if (TotalFadeTime <= 0.0f) {
+					CurrentInteractionScalar = TargetVolume;
+					SetVolume();
+				}
 			}
 		}
 		else if(DebugSoundManagement) {
@@ -129,6 +133,10 @@ public class ManagedAudioSource : MonoBehaviour {
 				ElapsedFadeTime = 0.0f;
 				TotalFadeTime = Interaction.FadeOutDuration;
 				StartingVolume = CurrentInteractionScalar;
+				if (TotalFadeTime <= 0.0f) {
+					CurrentInteractionScalar = TargetVolume;
+					SetVolume();
+				}
 			}
 		}
 		else if(DebugSoundManagement) {
