@@ -64,13 +64,13 @@ public class MapRoom
 	
 	public void PreLoadImages(int floor)
 	{
-		// This overwrites DisplayImagePath with the explored path whatever the current Status is.
-		DisplayImagePath = NGUI_Map.instance.MapPathPrefix;
-		DisplayImagePath += NGUI_Map.instance.ExploredImagePrefix;
-		DisplayImagePath += NGUI_Map.instance.FloorPrefixes[floor];
-		DisplayImagePath += (RoomNameOverride != string.Empty ? RoomNameOverride : RoomName);
+		// This builds the explored path in a local and leaves DisplayImagePath untouched.
+		string preloadPath = NGUI_Map.instance.MapPathPrefix;
+		preloadPath += NGUI_Map.instance.ExploredImagePrefix;
+		preloadPath += NGUI_Map.instance.FloorPrefixes[floor];
+		preloadPath += (RoomNameOverride != string.Empty ? RoomNameOverride : RoomName);
 		
-		Texture2D tempTexture = Resources.Load(DisplayImagePath,typeof(Texture2D)) as Texture2D;		
+		Texture2D tempTexture = Resources.Load(preloadPath,typeof(Texture2D)) as Texture2D;		
 		Resources.UnloadAsset(tempTexture);
 	}
 	
