@@ -34,17 +34,17 @@ namespace Tests
         public void TheClockChimesAfterTenToFifteenSecondsAndTheVolumeNodeRunsTheMusicsCurve()
         {
             NewGame();
-            Play.Run("seconds 8");
-            Assert.Null(Source("GrandfatherClock").clip);
-            Play.Run("seconds 6");
-            Assert.Equal("Chime", Source("GrandfatherClock").clip.name);
-
-            Play.Run("seconds 3");
+            // The curve runs before the clock can first chime, so no chime lowers the music meanwhile.
             new uScriptAct_AdjustManagedVolume().In(new[] { GameObject.Find("Gramophone") }, 2f);
             Play.Run("seconds 1");
             Assert.Equal(0.6f, Music(), 2);
             Play.Run("seconds 1.1");
             Assert.Equal(0.4f, Music(), 3);
+
+            Play.Run("seconds 5.9");
+            Assert.Null(Source("GrandfatherClock").clip);
+            Play.Run("seconds 6");
+            Assert.Equal("Chime", Source("GrandfatherClock").clip.name);
         }
 
         [Fact]
