@@ -54,7 +54,7 @@ public partial class FrontPorch : uScriptLogic
                 return;
             }
             // The Push field decides whether Context_228 is pushed or popped. The move is
-            // cancelled only after the node reports Out.
+            // started only after the node reports Out.
             logic_uScriptAct_PushPopInputContext_uScriptAct_PushPopInputContext_228.PushOrPop( logic_uScriptAct_PushPopInputContext_Context_228, logic_uScriptAct_PushPopInputContext_Push_228 );
             bool logic_uScriptAct_PushPopInputContext_Out_228 = logic_uScriptAct_PushPopInputContext_uScriptAct_PushPopInputContext_228.Out;
             if ( logic_uScriptAct_PushPopInputContext_Out_228 == true )
@@ -560,7 +560,7 @@ public partial class FrontPorch : uScriptLogic
             return;
         }
         // When the door unlocks, the input context is pushed or popped first (228), then the move
-        // is cancelled (227), then the chain goes on to 446.
+        // starts (227), then the chain goes on to 446.
         Relay_PushOrPop_228();
     }
     
